@@ -1,0 +1,502 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+using PacketDef;
+using ProtoBuf;
+
+public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
+{
+    private static KProductInfo Read(KProductInfo instance, ProtoReader source)
+    {
+        Def.ERewardReceiveType rewardReceiveType = default(Def.ERewardReceiveType);
+        Def.EProductEventType productEventType = default(Def.EProductEventType);
+        Def.EProductState productState = default(Def.EProductState);
+        Def.EBuyLimitType buyLimitType = default(Def.EBuyLimitType);
+        int value;
+        string text;
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case (1):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iProductID = source.ReadInt32();
+                    break;
+                case (2):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iShopCategoryKey = source.ReadInt32();
+                    break;
+                case (3):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iProductOrder = source.ReadInt32();
+                    break;
+                case (4):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    text = source.ReadString();
+                    if (text != null)
+                        instance.strProductName = text;
+                    break;
+                case (5):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    text = source.ReadString();
+                    if (text != null)
+                        instance.strProductDesc = text;
+                    break;
+                case (6):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    text = source.ReadString();
+                    if (text != null)
+                        instance.strProductExtraDesc = text;
+                    break;
+                case (7):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    text = source.ReadString();
+                    if (text != null)
+                        instance.strProductIcon = text;
+                    break;
+                case (8):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iShowGachaDirection = source.ReadInt32();
+                    break;
+                case (9):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iRewardID = source.ReadInt32();
+                    break;
+                case (10):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    value = source.ReadInt32();
+                    switch (value)
+                    {
+                        case 0:
+                            rewardReceiveType = Def.ERewardReceiveType.RRT_INSTANT;
+                            break;
+                        case 1:
+                            rewardReceiveType = Def.ERewardReceiveType.RRT_MAIL;
+                            break;
+                        case 2:
+                            rewardReceiveType = Def.ERewardReceiveType.RRT_PACKAGE;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(Def.ERewardReceiveType), value);
+                            break;
+                    }
+                    instance.eRewardReceiveType = rewardReceiveType;
+                    break;
+                case (11):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iSystemMailID = source.ReadInt32();
+                    break;
+                case (12):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iPriceItemID = source.ReadInt32();
+                    break;
+                case (13):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.biPrice = source.ReadInt64();
+                    break;
+                case (14):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iBonusItemID = source.ReadInt32();
+                    break;
+                case (15):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.biBonusItemAmount = source.ReadInt64();
+                    break;
+                case (16):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    value = source.ReadInt32();
+                    switch (value)
+                    {
+                        case 0:
+                            productEventType = Def.EProductEventType.PET_NONE;
+                            break;
+                        case 1:
+                            productEventType = Def.EProductEventType.PET_NEW;
+                            break;
+                        case 2:
+                            productEventType = Def.EProductEventType.PET_EVENT;
+                            break;
+                        case 3:
+                            productEventType = Def.EProductEventType.PET_LIMIT;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(Def.EProductEventType), value);
+                            break;
+                    }
+                    instance.eProductEventType = productEventType;
+                    break;
+                case (17):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    value = source.ReadInt32();
+                    switch (value)
+                    {
+                        case 0:
+                            productState = Def.EProductState.PST_READY;
+                            break;
+                        case 1:
+                            productState = Def.EProductState.PST_SELLING;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(Def.EProductState), value);
+                            break;
+                    }
+                    instance.eProductState = productState;
+                    break;
+                case (18):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    value = source.ReadInt32();
+                    switch (value)
+                    {
+                        case 0:
+                            buyLimitType = Def.EBuyLimitType.BLT_NONE;
+                            break;
+                        case 1:
+                            buyLimitType = Def.EBuyLimitType.BLT_YEAR;
+                            break;
+                        case 2:
+                            buyLimitType = Def.EBuyLimitType.BLT_MONTH;
+                            break;
+                        case 3:
+                            buyLimitType = Def.EBuyLimitType.BLT_WEEK;
+                            break;
+                        case 4:
+                            buyLimitType = Def.EBuyLimitType.BLT_DAY;
+                            break;
+                        case 5:
+                            buyLimitType = Def.EBuyLimitType.BLT_PERM;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(Def.EBuyLimitType), value);
+                            break;
+                    }
+                    instance.eBuyLimitType = buyLimitType;
+                    break;
+                case (19):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iBuyLimitCount = source.ReadInt32();
+                    break;
+                case (20):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.bMultipleBuy = source.ReadBoolean();
+                    break;
+                case (21):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iBuyCountDP = source.ReadInt32();
+                    break;
+                case (22):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iQuestID = source.ReadInt32();
+                    break;
+                case (23):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    text = source.ReadString();
+                    if (text != null)
+                        instance.strDevNote = text;
+                    break;
+                case (24):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.dtRegDate = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                    break;
+                case (25):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.dtUpdateDate = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                    break;
+                case (26):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.bCash = source.ReadBoolean();
+                    break;
+                case (27):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    text = source.ReadString();
+                    if (text != null)
+                        instance.strOpenTag = text;
+                    break;
+                case (28):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.biPriceOriginal = source.ReadInt64();
+                    break;
+                case (29):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iAccountAuth = source.ReadInt32();
+                    break;
+                case (30):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iSalesTurnCount = source.ReadInt32();
+                    break;
+                case (31):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    instance.iPrevBuyProductID = source.ReadInt32();
+                    break;
+                case (32):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    text = source.ReadString();
+                    if (text != null)
+                        instance.strTransKey = text;
+                    break;
+                default:
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+                    source.SkipField();
+                    break;
+            }
+
+        if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new KProductInfo(), source); 
+        return instance;
+    }
+
+    private static void Write(KProductLimitedBuyData instance, ProtoWriter dest)
+    {
+        if(instance.GetType() != typeof(KProductLimitedBuyData))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(KProductLimitedBuyData), instance.GetType());
+        int num = instance.iProductID;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, wireType: ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        int num2 = instance.iBuyCount;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 2, wireType: ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        global::System.DateTime obj = instance.dtLastBuyDate;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 3, wireType: ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(obj, dest);
+        int num3 = instance.iSalesTurnCount;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 4, wireType: ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+    }
+
+    private static KProductLimitedBuyData Read(KProductLimitedBuyData instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case (1):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductLimitedBuyData(), source); 
+                    instance.iProductID = source.ReadInt32();
+                    break;
+                case (2):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductLimitedBuyData(), source); 
+                    instance.iBuyCount = source.ReadInt32();
+                    break;
+                case (3):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductLimitedBuyData(), source); 
+                    instance.dtLastBuyDate = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                    break;
+                case (4):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductLimitedBuyData(), source); 
+                    instance.iSalesTurnCount = source.ReadInt32();
+                    break;
+                default:
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KProductLimitedBuyData(), source); 
+                    source.SkipField();
+                    break;
+            }
+
+        if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new KProductLimitedBuyData(), source); 
+        return instance;
+    }
+
+    private static void Write(KPromotionPopupInfo instance, ProtoWriter dest)
+    {
+        if(instance.GetType() != typeof(KPromotionPopupInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(KPromotionPopupInfo), instance.GetType());
+        long num = instance.biUID;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, wireType: ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+        global::System.DateTime obj = instance.tmStart;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 2, wireType: ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(obj, dest);
+        global::System.DateTime obj2 = instance.tmEnd;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 3, wireType: ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(obj2, dest);
+        string value = instance.strURL;
+        if (value != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 4, wireType: ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+        }
+        string value2 = instance.strDeepLink;
+        if (value2 == null)
+            return;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 5, wireType: ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
+    }
+
+    private static KPromotionPopupInfo Read(KPromotionPopupInfo instance, ProtoReader source)
+    {
+        string text;
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case (1):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KPromotionPopupInfo(), source); 
+                    instance.biUID = source.ReadInt64();
+                    break;
+                case (2):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KPromotionPopupInfo(), source); 
+                    instance.tmStart = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                    break;
+                case (3):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KPromotionPopupInfo(), source); 
+                    instance.tmEnd = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                    break;
+                case (4):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KPromotionPopupInfo(), source); 
+                    text = source.ReadString();
+                    if (text != null)
+                        instance.strURL = text;
+                    break;
+                case (5):
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KPromotionPopupInfo(), source); 
+                    text = source.ReadString();
+                    if (text != null)
+                        instance.strDeepLink = text;
+                    break;
+                default:
+                    if (instance == null)
+                        ProtoBuf.ProtoReader.NoteObject(instance = new KPromotionPopupInfo(), source); 
+                    source.SkipField();
+                    break;
+            }
+
+        if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new KPromotionPopupInfo(), source); 
+        return instance;
+    }
+
+    private static void Write(KProvenance instance, ProtoWriter dest)
+    {
+        SubItemToken val;
+        KProvenanceShop shop = instance as KProvenanceShop;
+        KProvenanceContents contents = instance as KProvenanceContents;
+        KProvenanceSelectBox selectBox = instance as KProvenanceSelectBox;
+        KProvenanceRandomPick randomPick = instance as KProvenanceRandomPick;
+        KProvenanceItemCraftTreasureBoxOpen treasureBoxOpen = instance as KProvenanceItemCraftTreasureBoxOpen;
+        if (shop != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 501, wireType: ProtoBuf.WireType.String, dest);
+            val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(shop, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+        }
+        else if (contents != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 502, wireType: ProtoBuf.WireType.String, dest);
+            val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(contents, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+        }
+        else if (selectBox != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 503, wireType: ProtoBuf.WireType.String, dest);
+            val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(selectBox, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+        }
+        else if (randomPick != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 504, wireType: ProtoBuf.WireType.String, dest);
+            val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(randomPick, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+        }
+        else if (treasureBoxOpen != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 505, wireType: ProtoBuf.WireType.String, dest);
+            val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(treasureBoxOpen, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+        }
+        else
+        {
+            if (instance.GetType() != typeof(KProvenance))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(KProvenance), instance.GetType());
+        }
+        Def.ENoticeProvenanceType eType = instance.eType;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, wireType: ProtoBuf.WireType.Variant, dest);
+        switch (eType)
+        {
+            case Def.ENoticeProvenanceType.NPT_SHOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_SHOP, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_CONTENTS:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_CONTENTS, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_SELECTBOX:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_SELECTBOX, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_RANDOMPICK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_RANDOMPICK, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_ITEMPACKAGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_ITEMPACKAGE, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_MASSGACHA:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_MASSGACHA, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_EPICGACHA:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_EPICGACHA, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_MVP_SELECT_BOX:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_MVP_SELECT_BOX, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_ITEM_CRAFT_TREASURE_BOX_OPEN:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_ITEM_CRAFT_TREASURE_BOX_OPEN, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_SHARE_ROULETTE_REWARD:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_SHARE_ROULETTE_REWARD, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_TOWERPVP_INDIVIDUAL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_TOWERPVP_INDIVIDUAL, dest);
+                break;
+            case Def.ENoticeProvenanceType.NPT_ACCOUNT_LEVEL_REWARD:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_ACCOUNT_LEVEL_REWARD, dest);
+                break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, eType);
+                break;
+        }
+    }
+}
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,418 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System.Collections.Generic;
+
+public sealed partial class ProtoSerializer : TypeModel
+{
+
+    private static PacketDef.KLabyrinthPlayData Read(PacketDef.KLabyrinthPlayData value, ProtoReader source)
+    {
+		while (source.ReadFieldHeader() > 0) {
+			switch (source.FieldNumber)
+			{
+				case 6:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+					long playNo = source.ReadInt64();
+					value.biPlayNo = playNo;
+					break;
+				case 7:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+					int partyFormation = source.ReadInt32();
+					value.iPartyFormation = partyFormation;
+					break;
+				case 8:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+					int themeID = source.ReadInt32();
+					value.iThemeID = themeID;
+					break;
+				case 9:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+					int grade = source.ReadInt32();
+					value.iGrade = grade;
+					break;
+				case 10:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+					int labyrinthState = source.ReadInt32();
+					if (labyrinthState < 0 || labyrinthState > 12) source.ThrowEnumException(typeof(Def.ELabyrinthState), labyrinthState);
+					value.eLabyrinthState = (Def.ELabyrinthState)labyrinthState;
+					break;
+				case 11:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+					int entryType = source.ReadInt32();
+					if (entryType < 0 || entryType > 5) source.ThrowEnumException(typeof(Def.ELabyrinthEntryType), entryType);
+					value.eLabyrinthEntryType = (Def.ELabyrinthEntryType)entryType;
+					break;
+				case 12:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+					PacketDef.KLabyrinthPlayData.KStageData stageData = value.kStageData;
+					SubItemToken stageToken = ProtoReader.StartSubItem(source);
+					stageData = Read(stageData, source);
+					ProtoReader.EndSubItem(stageToken, source);
+					if (stageData != null) {
+						value.kStageData = stageData;
+					}
+					break;
+				case 13:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+					System.DateTime createDate = BclHelpers.ReadDateTime(source);
+					value.dtCreateDate = createDate;
+					break;
+				default:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(value == null) { value = new PacketDef.KLabyrinthPlayData(); ProtoReader.NoteObject(value, source); }
+		return value;
+    }
+
+    private static void Write(PacketDef.KLabyrinthPlayData.KSpecialMonsterData value, ProtoWriter dest)
+    {
+		if(value.GetType() != typeof(PacketDef.KLabyrinthPlayData.KSpecialMonsterData)) TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KLabyrinthPlayData.KSpecialMonsterData), value.GetType());
+		int monsterNo = value.iMonsterNo;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(monsterNo, dest);
+		int monsterID = value.iMonsterID;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(monsterID, dest);
+		int rewardID = value.iRewardID;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(rewardID, dest);
+		bool isAlive = value.bIsAlive;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteBoolean(isAlive, dest);
+    }
+
+    private static PacketDef.KLabyrinthPlayData.KSpecialMonsterData Read(PacketDef.KLabyrinthPlayData.KSpecialMonsterData value, ProtoReader source)
+    {
+		while (source.ReadFieldHeader() > 0) {
+			switch (source.FieldNumber)
+			{
+				case 1:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KSpecialMonsterData(); ProtoReader.NoteObject(value, source); }
+					int monsterNo = source.ReadInt32();
+					value.iMonsterNo = monsterNo;
+					break;
+				case 2:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KSpecialMonsterData(); ProtoReader.NoteObject(value, source); }
+					int monsterID = source.ReadInt32();
+					value.iMonsterID = monsterID;
+					break;
+				case 3:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KSpecialMonsterData(); ProtoReader.NoteObject(value, source); }
+					int rewardID = source.ReadInt32();
+					value.iRewardID = rewardID;
+					break;
+				case 4:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KSpecialMonsterData(); ProtoReader.NoteObject(value, source); }
+					bool isAlive = source.ReadBoolean();
+					value.bIsAlive = isAlive;
+					break;
+				default:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KSpecialMonsterData(); ProtoReader.NoteObject(value, source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(value == null) { value = new PacketDef.KLabyrinthPlayData.KSpecialMonsterData(); ProtoReader.NoteObject(value, source); }
+		return value;
+    }
+
+    private static void Write(PacketDef.KLabyrinthPlayData.KStageData value, ProtoWriter dest)
+    {
+		if(value.GetType() != typeof(PacketDef.KLabyrinthPlayData.KStageData)) TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KLabyrinthPlayData.KStageData), value.GetType());
+		{
+			int stageNo = value.iStageNo;
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(stageNo, dest);
+		}
+		{
+			Def.ELabyrinthStageType stageType = value.eStageType;
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			switch (stageType)
+			{
+				case Def.ELabyrinthStageType.ELST_Normal:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case Def.ELabyrinthStageType.ELST_Boss:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case Def.ELabyrinthStageType.ELST_Open:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				case Def.ELabyrinthStageType.ELST_Shop:
+					ProtoWriter.WriteInt32(3, dest);
+					break;
+				case Def.ELabyrinthStageType.ELST_Special:
+					ProtoWriter.WriteInt32(4, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, stageType);
+					break;
+			}
+		}
+		{
+			Def.ELabyrinthSpecialStageType specialStageType = value.eSpecialStageType;
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			switch (specialStageType)
+			{
+				case Def.ELabyrinthSpecialStageType.ELSST_NONE:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case Def.ELabyrinthSpecialStageType.ELSST_Rest:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case Def.ELabyrinthSpecialStageType.ELSST_Select:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				case Def.ELabyrinthSpecialStageType.ELSST_Revisit:
+					ProtoWriter.WriteInt32(3, dest);
+					break;
+				case Def.ELabyrinthSpecialStageType.ELSST_Maze:
+					ProtoWriter.WriteInt32(4, dest);
+					break;
+				case Def.ELabyrinthSpecialStageType.ELSST_SelectRare:
+					ProtoWriter.WriteInt32(5, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, specialStageType);
+					break;
+			}
+		}
+		int mapID = value.iMapID;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(mapID, dest);
+
+		if (value.lstSpecialMonsters != null)
+		{
+
+			List<PacketDef.KLabyrinthPlayData.KSpecialMonsterData> specialMonsters = value.lstSpecialMonsters;
+			foreach (PacketDef.KLabyrinthPlayData.KSpecialMonsterData nestedValue in specialMonsters) {
+				ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+				SubItemToken nestedToken = ProtoWriter.StartSubItem(nestedValue, dest);
+				Write(nestedValue, dest);
+				ProtoWriter.EndSubItem(nestedToken, dest);
+			}
+
+		}
+    }
+
+    private static PacketDef.KLabyrinthPlayData.KStageData Read(PacketDef.KLabyrinthPlayData.KStageData value, ProtoReader source)
+    {
+		while (source.ReadFieldHeader() > 0) {
+			switch (source.FieldNumber)
+			{
+				case 1:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KStageData(); ProtoReader.NoteObject(value, source); }
+					int stageNo = source.ReadInt32();
+					value.iStageNo = stageNo;
+					break;
+				case 2:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KStageData(); ProtoReader.NoteObject(value, source); }
+					int stageType = source.ReadInt32();
+					if (stageType < 0 || stageType > 4) source.ThrowEnumException(typeof(Def.ELabyrinthStageType), stageType);
+					value.eStageType = (Def.ELabyrinthStageType)stageType;
+					break;
+				case 3:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KStageData(); ProtoReader.NoteObject(value, source); }
+					int specialStageType = source.ReadInt32();
+					if (specialStageType < 0 || specialStageType > 5) source.ThrowEnumException(typeof(Def.ELabyrinthSpecialStageType), specialStageType);
+					value.eSpecialStageType = (Def.ELabyrinthSpecialStageType)specialStageType;
+					break;
+				case 4:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KStageData(); ProtoReader.NoteObject(value, source); }
+					int mapID = source.ReadInt32();
+					value.iMapID = mapID;
+					break;
+				case 5:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KStageData(); ProtoReader.NoteObject(value, source); }
+					List<PacketDef.KLabyrinthPlayData.KSpecialMonsterData> monsters = value.lstSpecialMonsters;
+					List<PacketDef.KLabyrinthPlayData.KSpecialMonsterData> originalMonsters = monsters;
+					if(monsters == null) monsters = new List<PacketDef.KLabyrinthPlayData.KSpecialMonsterData>();
+					{ int fieldNumber = source.FieldNumber;
+						do {
+							SubItemToken monsterToken = ProtoReader.StartSubItem(source);
+							PacketDef.KLabyrinthPlayData.KSpecialMonsterData monster = Read(null, source);
+							ProtoReader.EndSubItem(monsterToken, source);
+							monsters.Add(monster);
+						} while (source.TryReadFieldHeader(fieldNumber));
+					}
+					originalMonsters = (originalMonsters == monsters)?null:monsters;
+					if (originalMonsters != null) {
+						value.lstSpecialMonsters = originalMonsters;
+					}
+					break;
+				default:
+					if(value == null) { value = new PacketDef.KLabyrinthPlayData.KStageData(); ProtoReader.NoteObject(value, source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(value == null) { value = new PacketDef.KLabyrinthPlayData.KStageData(); ProtoReader.NoteObject(value, source); }
+		return value;
+    }
+
+    private static void Write(PacketDef.KLimitedCountData value, ProtoWriter dest)
+    {
+		if(value.GetType() != typeof(PacketDef.KLimitedCountData)) TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KLimitedCountData), value.GetType());
+		{
+			Def.ELimitedCountType limitedCountType = value.eLimitedCountType;
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			switch (limitedCountType)
+			{
+				case Def.ELimitedCountType.ELCT_Test:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_GuildCostume:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_GuildCostumePiece:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_AstrologyReceipt:
+					ProtoWriter.WriteInt32(3, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_ED:
+					ProtoWriter.WriteInt32(4, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_RefreshStoneNormal:
+					ProtoWriter.WriteInt32(5, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_RefreshStoneHigh:
+					ProtoWriter.WriteInt32(6, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_10InitialCubeKey:
+					ProtoWriter.WriteInt32(8, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_EXP:
+					ProtoWriter.WriteInt32(9, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_Social:
+					ProtoWriter.WriteInt32(10, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_Max_level_cube_key_reward_count:
+					ProtoWriter.WriteInt32(11, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_Max_level_cube_key_reward_ED:
+					ProtoWriter.WriteInt32(12, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_Max_level_cube_key_reward_bingo_count:
+					ProtoWriter.WriteInt32(13, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_United_Armor_01:
+					ProtoWriter.WriteInt32(14, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_United_Armor_02:
+					ProtoWriter.WriteInt32(15, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_Event_Stamp:
+					ProtoWriter.WriteInt32(16, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_NOADZSokusenryoku:
+					ProtoWriter.WriteInt32(17, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_NOADZMysteryShop:
+					ProtoWriter.WriteInt32(18, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_NOADZMysteryShopTicket:
+					ProtoWriter.WriteInt32(19, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_NOADZEmergencyMissionOpen:
+					ProtoWriter.WriteInt32(20, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_NOADZShopCoin:
+					ProtoWriter.WriteInt32(21, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_BadGuys:
+					ProtoWriter.WriteInt32(22, dest);
+					break;
+				case Def.ELimitedCountType.ELCT_BadGuysItem:
+					ProtoWriter.WriteInt32(23, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, limitedCountType);
+					break;
+			}
+		}
+		{
+			long valueCount = value.biValueCount;
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteInt64(valueCount, dest);
+		}
+		{
+			System.DateTime lastDate = value.dtLastDate;
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			BclHelpers.WriteDateTime(lastDate, dest);
+		}
+    }
+
+    private static PacketDef.KLimitedCountData Read(PacketDef.KLimitedCountData value, ProtoReader source)
+    {
+		while (source.ReadFieldHeader() > 0) {
+			switch (source.FieldNumber)
+			{
+				case 1:
+					if(value == null) { value = new PacketDef.KLimitedCountData(); ProtoReader.NoteObject(value, source); }
+					int limitedCountType = source.ReadInt32();
+					if (limitedCountType < 0 || limitedCountType == 7 || limitedCountType > 23) source.ThrowEnumException(typeof(Def.ELimitedCountType), limitedCountType);
+					value.eLimitedCountType = (Def.ELimitedCountType)limitedCountType;
+					break;
+				case 2:
+					if(value == null) { value = new PacketDef.KLimitedCountData(); ProtoReader.NoteObject(value, source); }
+					long valueCount = source.ReadInt64();
+					value.biValueCount = valueCount;
+					break;
+				case 3:
+					if(value == null) { value = new PacketDef.KLimitedCountData(); ProtoReader.NoteObject(value, source); }
+					System.DateTime lastDate = BclHelpers.ReadDateTime(source);
+					value.dtLastDate = lastDate;
+					break;
+				default:
+					if(value == null) { value = new PacketDef.KLimitedCountData(); ProtoReader.NoteObject(value, source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(value == null) { value = new PacketDef.KLimitedCountData(); ProtoReader.NoteObject(value, source); }
+		return value;
+    }
+
+    private static void Write(PacketDef.KLotterySlotData value, ProtoWriter dest)
+    {
+		if(value.GetType() != typeof(PacketDef.KLotterySlotData)) TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KLotterySlotData), value.GetType());
+		int slotNo = value.iSlotNo;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(slotNo, dest);
+		int rewardOrder = value.iRewardOrder;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(rewardOrder, dest);
+    }
+
+    private static PacketDef.KLotterySlotData Read(PacketDef.KLotterySlotData value, ProtoReader source)
+    {
+		while (source.ReadFieldHeader() > 0) {
+			switch (source.FieldNumber)
+			{
+				case 1:
+					if(value == null) { value = new PacketDef.KLotterySlotData(); ProtoReader.NoteObject(value, source); }
+					int slotNo = source.ReadInt32();
+					value.iSlotNo = slotNo;
+					break;
+				case 2:
+					if(value == null) { value = new PacketDef.KLotterySlotData(); ProtoReader.NoteObject(value, source); }
+					int rewardOrder = source.ReadInt32();
+					value.iRewardOrder = rewardOrder;
+					break;
+				default:
+					if(value == null) { value = new PacketDef.KLotterySlotData(); ProtoReader.NoteObject(value, source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(value == null) { value = new PacketDef.KLotterySlotData(); ProtoReader.NoteObject(value, source); }
+		return value;
+    }
+
+}
