@@ -211,6 +211,7 @@ namespace Def
 		eLose					= 3,
 	} // EBattleResult //
 
+#if false // the serializer handles Scripts/Protocol/PacketDefine.cs's EMarbleCostType (0, 1, 2); this copy stays out of the build
 	public enum EMarbleCostType
 	{
 		eNone					= 0,
@@ -218,6 +219,7 @@ namespace Def
 		eItem					= 2,
 		eFreePoint				= 3,
 	} // EMarbleCostType //
+#endif
 
 	public enum EBoardQuestGrade
 	{
