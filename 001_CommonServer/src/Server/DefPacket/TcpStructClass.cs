@@ -531,7 +531,7 @@ namespace PacketDef
         {
             bool bEnable = true;
 
-            dicSystemConfig.TryGetValue(eType_, out bEnable);
+            if (dicSystemConfig.ContainsKey(eType_)) bEnable = dicSystemConfig[eType_];
             return bEnable;
         }
 
