@@ -1278,4 +1278,200 @@ namespace Def
 		eNewUser = 1,
 		eReturnUser = 2,
 	}
+	
+	public enum EReleaseTickType
+	{
+	}
+	
+	public enum EReplayType
+	{
+		RPT_NONE = 0,
+		REPLAY_TYPE_WORLDMAP_RAID = 1,
+		REPLAY_TYPE_ASYNC_PVP = 2,
+		REPLAY_TYPE_ASYNC_TUTORIAL = 3,
+	}
+	
+	public enum EResourceType
+	{
+		ePrana = 0,
+		RT_SKILL_PT = 1,
+		RT_MY_COLLECTION_POINT = 2,
+		RT_LEAGUE_POINT = 3,
+		RT_PAPER = 4,
+		RT_PCBANG_POINT = 5,
+		RT_RAID_POINT = 6,
+		RT_PVP_DRAGON_POINT = 7,
+		RT_DUNGEON_POINT = 8,
+		RT_GUILD_POINT = 9,
+	}
+	
+	public enum ERewardReceiveType
+	{
+		RRT_INSTANT = 0,
+		eMail = 1,
+		RRT_PACKAGE = 2,
+	}
+	
+	public enum ERewardType
+	{
+		None = 0,
+		Char = 1,
+		InventoryImmediate = 2,
+		InventoryDelayed = 3,
+		Mail = 4,
+		Production = 5,
+		Script = 6,
+		ScriptInventory = 7,
+		ScriptExchange = 8,
+		MailComplete = 9,
+		MailFail = 10,
+		Features = 11,
+		ScriptFeatures = 12,
+		BeautyShop = 13,
+	}
+	
+	public enum EServerType
+	{
+		ST_NONE = 0,
+		ST_LOGIN = 1,
+		ST_BATTLE = 2,
+		ST_PATCH = 3,
+		ST_BATTLE_SERVER = 4,
+		ST_CENTER = 5,
+		ST_GACHA = 6,
+		ST_GAME_TOOL = 7,
+		ST_HENIR = 8,
+		ST_REDIS = 9,
+		ST_REDIS_CLUSTER = 10,
+		ST_FRIEND_GAMEEDIT = 11,
+		ST_HENIR_WORLD_RAID = 12,
+	}
+	
+	public enum EServiceProvider
+	{
+		SP_K1_NORMAL = 0,
+		SP_GOOGLE = 1,
+		SP_APPLE = 2,
+		eMax = 3,
+	}
+	
+	public enum EShopCategoryType
+	{
+		eNone = 0,
+		DAILY = 1,
+		INSTANT = 2,
+		SUPPORT = 3,
+	}
+	
+	public enum EShopDisplayType
+	{
+		eNone = 0,
+		ITEM = 1,
+		ITEM_RANDOM = 2,
+		ITEM_SELECT_GIFT = 3,
+		ITEM_LIMIT = 4,
+		ITEM_LIMIT_RANDOM = 5,
+		ITEM_LIMIT_SELECT_GIFT = 6,
+		HERO = 7,
+		HERO_LIMIT = 8,
+		ATTEND_SPECIAL = 9,
+		FOR_STARTER = 10,
+		MONTH_CARD = 11,
+		FOR_TIME_LIMIT = 12,
+		FOR_BATTLE_PASS = 13,
+		PRIVATE_ROOM = 14,
+		MAP_RE_DROP = 15,
+		STATIC = 16,
+	}
+	
+	public enum EShopProductEventType
+	{
+		eNone = 0,
+		REMOVE = 1,
+		DDAY = 2,
+		SELECTABLE_ITEM = 3,
+		RANDOM_ITEM = 4,
+	}
+	
+	public enum ETeamPVPLeaveReason
+	{
+		NONE = 0,
+		GiveUp = 1,
+		Disconnect = 2,
+		Kick = 3,
+	}
+	
+	public enum ETeamPVPMatchingFailReason
+	{
+		NONE = 0,
+		TIME_OUT = 1,
+		GRADE_FAIL = 2,
+		NO_OPPONENT = 3,
+		GOTO_SD = 4,
+	}
+	
+	public enum ETeamPVPUserState
+	{
+		NONE = 0,
+		READY_FOR_BATTLE = 1,
+		INTRO = 2,
+		LOSE = 3,
+		WIN = 4,
+		STANDBY = 5,
+	}
+	
+	public enum ETeamPVPUserType
+	{
+		ETPUT_NONE = 0,
+		ETPUT_LEADER = 1,
+		ETPUT_MANAGER = 2,
+		ETPUT_AUDIENCE = 3,
+	}
+	
+	public enum ETranslationGroup
+	{
+		ETG_HERO_MEMO = 0,
+		ETG_PARTY_NAME = 1,
+		ETG_GUILD_NAME = 2,
+		ETG_NICKNAME = 3,
+		ETG_CHAT_MSG = 4,
+	}
+	
+	public enum EUserEventType
+	{
+		NONE = 0,
+		ATTENDANCE = 1,
+		FIRST_RECHARGE = 2,
+		RECHARGE = 3,
+		PROMOTION_GOODS = 4,
+		TOTAL_ATTENDANCE = 5,
+		FEVER_TIME = 6,
+		LUCKY_DICE_EVENT = 7,
+		BANNER_NEWS = 8,
+		EVENT_PAGE = 9,
+		TWITTER_EVENT = 10,
+		CC_CUP_EVENT = 11,
+		EVENT_BANNER = 12,
+		TEAM_BATTLE = 13,
+		BASEPACKAGE_DAILY = 14,
+		BASEPACKAGE_DAILY_PLUS = 15,
+		ORIGINAL_EVENT = 16,
+		SOULSTONE_EVENT = 17,
+		STAMP_EVENT = 18,
+		FRIEND_EVENT = 19,
+		COOKIE_FLIP_EVENT = 20,
+		NX_NP_MISSION = 21,
+		ENCHANT_FLIP_EVENT = 22,
+		BINGO_EVENT = 23,
+		EQUIP_TRANSCEND_EVENT = 24,
+	}
+	
+	public enum TeamPVPDecision
+	{
+		NONE = 0,
+		ATTACK = 1,
+		DEFENCE = 2,
+		SURRENDER = 3,
+		RECOVER = 4,
+	}
 }
