@@ -34,7 +34,7 @@ namespace PacketDef
 	public class KGemShopProduct
 	{
 		[ProtoMember(1, IsRequired = true)]
-		public Def.ECashShopCategory eShopCategory = Def.ECashShopCategory.eUnknown;
+		public Def.ECashShopCategory eShopCategory = Def.ECashShopCategory.eNone;
 		[ProtoMember(2, IsRequired = true)]
 		public int iSlotID = 0;
 		[ProtoMember(3, IsRequired = true)]	// 서버 내부적으로만 쓰이는 값
@@ -350,7 +350,7 @@ namespace PacketDef
 		[ProtoMember(1, IsRequired = true)]
         public int iReleaseTick = 0;
 		[ProtoMember(2, IsRequired = true)]
-        public Def.EClientOS eTargetOS = Def.EClientOS.AOS;
+        public Def.EClientOS eTargetOS = Def.EClientOS.eAndroid;
 		[ProtoMember(3, IsRequired = true)]
         public KMarketReceiptData kReceipt = new KMarketReceiptData();
 	}
@@ -408,7 +408,7 @@ namespace PacketDef
 		[ProtoMember(1, IsRequired = true)]
         public int iReleaseTick = 0;
 		[ProtoMember(2, IsRequired = true)]
-        public Def.EClientOS eTargetOS = Def.EClientOS.AOS;
+        public Def.EClientOS eTargetOS = Def.EClientOS.eAndroid;
 		[ProtoMember(3, IsRequired = true)]
         public List<KMarketReceiptData> lstReceiptData = new List<KMarketReceiptData>();
 	}
