@@ -13,8 +13,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using IO = System.IO;
-namespace Common
-{
     public sealed partial class ProtoSerializer: TypeModel
     {
         private static global::NetError.NetErr Read(global::NetError.NetErr x, ProtoReader source)
@@ -2975,4 +2973,3 @@ namespace Common
             return _result; 
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace PacketDef
-{
   public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel 
   {
     private static PacketDef.PS_TEAM_PVP_MY_GUILD_RANK_REQ Read(PacketDef.PS_TEAM_PVP_MY_GUILD_RANK_REQ instance, global::ProtoBuf.ProtoReader source)
@@ -157,7 +155,7 @@ namespace PacketDef
             var clientAction = instance.kClientAction;
             var actionToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var existing = clientAction;
-            clientAction = PacketDef.ProtoSerializer.Read(existing, source);
+            clientAction = global::ProtoSerializer.Read(existing, source);
             global::ProtoBuf.ProtoReader.EndSubItem(actionToken, source);
             {
               var tmp = clientAction;
@@ -182,7 +180,7 @@ namespace PacketDef
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, dest);
         var clientAction = instance.kClientAction;
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(clientAction, dest);
-        PacketDef.ProtoSerializer.Write(clientAction, dest);
+        global::ProtoSerializer.Write(clientAction, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -261,7 +259,7 @@ namespace PacketDef
             var clientAction = instance.kClientAction;
             var actionToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var existing = clientAction;
-            clientAction = PacketDef.ProtoSerializer.Read(existing, source);
+            clientAction = global::ProtoSerializer.Read(existing, source);
             global::ProtoBuf.ProtoReader.EndSubItem(actionToken, source);
             {
               var tmp = clientAction;
@@ -286,7 +284,7 @@ namespace PacketDef
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         var clientAction = instance.kClientAction;
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(clientAction, dest);
-        PacketDef.ProtoSerializer.Write(clientAction, dest);
+        global::ProtoSerializer.Write(clientAction, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -321,7 +319,7 @@ namespace PacketDef
             var clientAction = instance.kClientAction;
             var actionToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var existing = clientAction;
-            clientAction = PacketDef.ProtoSerializer.Read(existing, source);
+            clientAction = global::ProtoSerializer.Read(existing, source);
             global::ProtoBuf.ProtoReader.EndSubItem(actionToken, source);
             {
               var tmp = clientAction;
@@ -359,7 +357,7 @@ namespace PacketDef
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
         var clientAction = instance.kClientAction;
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(clientAction, dest);
-        PacketDef.ProtoSerializer.Write(clientAction, dest);
+        global::ProtoSerializer.Write(clientAction, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -404,7 +402,7 @@ namespace PacketDef
             var clientAction = instance.kClientAction;
             var actionToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var existing = clientAction;
-            clientAction = PacketDef.ProtoSerializer.Read(existing, source);
+            clientAction = global::ProtoSerializer.Read(existing, source);
             global::ProtoBuf.ProtoReader.EndSubItem(actionToken, source);
             {
               var tmp = clientAction;
@@ -437,7 +435,7 @@ namespace PacketDef
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
         var clientAction = instance.kClientAction;
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(clientAction, dest);
-        PacketDef.ProtoSerializer.Write(clientAction, dest);
+        global::ProtoSerializer.Write(clientAction, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -486,7 +484,7 @@ namespace PacketDef
             var notify = instance.kNotify;
             var notifyToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var existing = notify;
-            notify = (PacketDef.PS_MATCH_SUCCESS_TEAM_PVP_BATTLE_NOT)PacketDef.ProtoSerializer.Read((PacketDef.OKInfo)existing, source);
+            notify = (PacketDef.PS_MATCH_SUCCESS_TEAM_PVP_BATTLE_NOT)global::ProtoSerializer.Read((PacketDef.OKInfo)existing, source);
             global::ProtoBuf.ProtoReader.EndSubItem(notifyToken, source);
             {
               var tmp = notify;
@@ -504,4 +502,3 @@ namespace PacketDef
     }
   }
   
-}

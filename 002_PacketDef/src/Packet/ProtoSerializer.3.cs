@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using PacketDef;
 using Def;
+using ProtoBuf;
+using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         private static PacketDef.KDailyTowerClearData Read(PacketDef.KDailyTowerClearData instance, ProtoBuf.ProtoReader source)
@@ -614,5 +614,4 @@ namespace ProtoBuf.Meta
             BclHelpers.WriteDateTime(val3, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

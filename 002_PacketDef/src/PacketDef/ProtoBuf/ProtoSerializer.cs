@@ -6,8 +6,6 @@ using System.Collections.Generic;
 
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace PacketDef
-{
     public sealed partial class ProtoSerializer : TypeModel
     {
 
@@ -711,6 +709,5 @@ namespace PacketDef
             return obj;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class ProtoSerializer : TypeModel
     {
         private static void Write(global::PacketDef.GS_BEGIN_GUIDE_QUEST_REQ obj, ProtoBuf.ProtoWriter dest)
@@ -74,6 +74,5 @@ namespace ProtoBuf.Meta
             ProtoWriter.WriteInt64(tmp0, dest);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,6 +1,6 @@
 using PacketDef;
 using pb = global::ProtoBuf;
-namespace ProtoBuf.Meta {
+using ProtoBuf.Meta;
 public sealed partial class ProtoSerializer : TypeModel {
 private static PacketDef.TEST_GS_FILL_ATTENDANCE_CHECK_REQ Read(PacketDef.TEST_GS_FILL_ATTENDANCE_CHECK_REQ instance, global::ProtoBuf.ProtoReader source) {
     int num;
@@ -495,6 +495,5 @@ private static PacketDef.TEST_GS_SET_ACCOUNT_EXP_REQ Read(PacketDef.TEST_GS_SET_
 }
 private static void Write(PacketDef.TEST_GS_FINISH_ALL_GUIDE_QUEST_REQ instance, global::ProtoBuf.ProtoWriter dest) {
 if(typeof(PacketDef.TEST_GS_FINISH_ALL_GUIDE_QUEST_REQ) != ((object)instance).GetType()) {TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.TEST_GS_FINISH_ALL_GUIDE_QUEST_REQ), ((object)instance).GetType());}
-}
 }
 }

@@ -3,8 +3,6 @@
 #pragma warning disable 612, 1591
 #pragma warning disable CS1591
 
-namespace PacketDef
-{
   public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     private static PacketDef.GS_GAME_DATA_ACK Read(PacketDef.GS_GAME_DATA_ACK instance, global::ProtoBuf.ProtoReader source)
@@ -24,7 +22,7 @@ namespace PacketDef
             }
             PacketDef.KAccountAssetData kAccountAssetData14 = instance.kAccountAssetData;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KAccountAssetData kAccountAssetData13 = PacketDef.ProtoSerializer.Read(kAccountAssetData14, source);
+            PacketDef.KAccountAssetData kAccountAssetData13 = global::ProtoSerializer.Read(kAccountAssetData14, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             kAccountAssetData = kAccountAssetData13;
             if (kAccountAssetData != null)
@@ -48,7 +46,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KHeroData> list = lstNormalHeros;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KHeroData kHeroData = (PacketDef.KHeroData) PacketDef.ProtoSerializer.Read((PacketDef.KHeroDataSimple) null, source);
+              PacketDef.KHeroData kHeroData = (PacketDef.KHeroData) global::ProtoSerializer.Read((PacketDef.KHeroDataSimple) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kHeroData);
             }
@@ -75,7 +73,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KHeroData> list = lstMonsterCardHeros;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KHeroData kHeroData = (PacketDef.KHeroData) PacketDef.ProtoSerializer.Read((PacketDef.KHeroDataSimple) null, source);
+              PacketDef.KHeroData kHeroData = (PacketDef.KHeroData) global::ProtoSerializer.Read((PacketDef.KHeroDataSimple) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kHeroData);
             }
@@ -133,7 +131,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KEquipItemData> list = lstEquipItems;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KEquipItemData kEquipItemData = (PacketDef.KEquipItemData) PacketDef.ProtoSerializer.Read((PacketDef.KEquipItemDataSimple) null, source);
+              PacketDef.KEquipItemData kEquipItemData = (PacketDef.KEquipItemData) global::ProtoSerializer.Read((PacketDef.KEquipItemDataSimple) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kEquipItemData);
             }
@@ -160,7 +158,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KEquipItemData> list = lstAccessoryItems;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KEquipItemData kEquipItemData = (PacketDef.KEquipItemData) PacketDef.ProtoSerializer.Read((PacketDef.KEquipItemDataSimple) null, source);
+              PacketDef.KEquipItemData kEquipItemData = (PacketDef.KEquipItemData) global::ProtoSerializer.Read((PacketDef.KEquipItemDataSimple) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kEquipItemData);
             }
@@ -187,7 +185,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KMaterialItemData> list = lstMaterialItems;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KMaterialItemData kMaterialItemData = PacketDef.ProtoSerializer.Read((PacketDef.KMaterialItemData) null, source);
+              PacketDef.KMaterialItemData kMaterialItemData = global::ProtoSerializer.Read((PacketDef.KMaterialItemData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kMaterialItemData);
             }
@@ -214,7 +212,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KPartyData> list = lstPartyData;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KPartyData kPartyData = PacketDef.ProtoSerializer.Read((PacketDef.KPartyData) null, source);
+              PacketDef.KPartyData kPartyData = global::ProtoSerializer.Read((PacketDef.KPartyData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kPartyData);
             }
@@ -241,7 +239,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KClearData> list = lstClearContents;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KClearData kClearData = PacketDef.ProtoSerializer.Read((PacketDef.KClearData) null, source);
+              PacketDef.KClearData kClearData = global::ProtoSerializer.Read((PacketDef.KClearData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kClearData);
             }
@@ -261,7 +259,7 @@ namespace PacketDef
             }
             PacketDef.KMissionData kMissionData14 = instance.kMissionData;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KMissionData kMissionData13 = PacketDef.ProtoSerializer.Read(kMissionData14, source);
+            PacketDef.KMissionData kMissionData13 = global::ProtoSerializer.Read(kMissionData14, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             PacketDef.KMissionData kMissionData = kMissionData13;
             if (kMissionData != null)
@@ -278,7 +276,7 @@ namespace PacketDef
             }
             PacketDef.KMailData kMailData14 = instance.kMailData;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KMailData kMailData13 = PacketDef.ProtoSerializer.Read(kMailData14, source);
+            PacketDef.KMailData kMailData13 = global::ProtoSerializer.Read(kMailData14, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             PacketDef.KMailData kMailData = kMailData13;
             if (kMailData != null)
@@ -302,7 +300,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KBoardQuestSlot> list = lstBoardQuestSlot;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KBoardQuestSlot kBoardQuestSlot = PacketDef.ProtoSerializer.Read((PacketDef.KBoardQuestSlot) null, source);
+              PacketDef.KBoardQuestSlot kBoardQuestSlot = global::ProtoSerializer.Read((PacketDef.KBoardQuestSlot) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kBoardQuestSlot);
             }
@@ -322,7 +320,7 @@ namespace PacketDef
             }
             PacketDef.KStarMissionData kStarMissionData14 = instance.kStarMissionData;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KStarMissionData kStarMissionData13 = PacketDef.ProtoSerializer.Read(kStarMissionData14, source);
+            PacketDef.KStarMissionData kStarMissionData13 = global::ProtoSerializer.Read(kStarMissionData14, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             PacketDef.KStarMissionData kStarMissionData = kStarMissionData13;
             if (kStarMissionData != null)
@@ -339,7 +337,7 @@ namespace PacketDef
             }
             PacketDef.KDefencePartyData kDefencePartyData14 = instance.kPVPDefencePartyData;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KDefencePartyData kDefencePartyData13 = PacketDef.ProtoSerializer.Read(kDefencePartyData14, source);
+            PacketDef.KDefencePartyData kDefencePartyData13 = global::ProtoSerializer.Read(kDefencePartyData14, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             PacketDef.KDefencePartyData kDefencePartyData = kDefencePartyData13;
             if (kDefencePartyData != null)
@@ -356,7 +354,7 @@ namespace PacketDef
             }
             PacketDef.KDefencePartyData kDefencePartyData16 = instance.kGuildDefencePartyData;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KDefencePartyData kDefencePartyData15 = PacketDef.ProtoSerializer.Read(kDefencePartyData16, source);
+            PacketDef.KDefencePartyData kDefencePartyData15 = global::ProtoSerializer.Read(kDefencePartyData16, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             kDefencePartyData = kDefencePartyData15;
             if (kDefencePartyData != null)
@@ -429,7 +427,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KRandomPickAssetData> list = lstRandomPickAsset;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KRandomPickAssetData randomPickAssetData = PacketDef.ProtoSerializer.Read((PacketDef.KRandomPickAssetData) null, source);
+              PacketDef.KRandomPickAssetData randomPickAssetData = global::ProtoSerializer.Read((PacketDef.KRandomPickAssetData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(randomPickAssetData);
             }
@@ -456,7 +454,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KPartyHeroSkillData> list = lstPartySkillData;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KPartyHeroSkillData partyHeroSkillData = PacketDef.ProtoSerializer.Read((PacketDef.KPartyHeroSkillData) null, source);
+              PacketDef.KPartyHeroSkillData partyHeroSkillData = global::ProtoSerializer.Read((PacketDef.KPartyHeroSkillData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(partyHeroSkillData);
             }
@@ -483,7 +481,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KPartySkillResearchData> list = skillResearchData;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KPartySkillResearchData skillResearchData12 = PacketDef.ProtoSerializer.Read((PacketDef.KPartySkillResearchData) null, source);
+              PacketDef.KPartySkillResearchData skillResearchData12 = global::ProtoSerializer.Read((PacketDef.KPartySkillResearchData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(skillResearchData12);
             }
@@ -503,7 +501,7 @@ namespace PacketDef
             }
             PacketDef.KInventoryExtData kInventoryExtData14 = instance.kInventoryExtData;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KInventoryExtData kInventoryExtData13 = PacketDef.ProtoSerializer.Read(kInventoryExtData14, source);
+            PacketDef.KInventoryExtData kInventoryExtData13 = global::ProtoSerializer.Read(kInventoryExtData14, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             PacketDef.KInventoryExtData kInventoryExtData12 = kInventoryExtData13;
             if (kInventoryExtData12 != null)
@@ -585,7 +583,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KRedDotViewData> list = lstViewData;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KRedDotViewData kRedDotViewData = (PacketDef.KRedDotViewData) PacketDef.ProtoSerializer.Read((PacketDef.KRedDotViewData) null, source);
+              PacketDef.KRedDotViewData kRedDotViewData = (PacketDef.KRedDotViewData) global::ProtoSerializer.Read((PacketDef.KRedDotViewData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kRedDotViewData);
             }
@@ -612,7 +610,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KDailyTowerClearData> list = dailyTowerClear;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KDailyTowerClearData dailyTowerClear12 = (PacketDef.KDailyTowerClearData) PacketDef.ProtoSerializer.Read((PacketDef.KDailyTowerClearData) null, source);
+              PacketDef.KDailyTowerClearData dailyTowerClear12 = (PacketDef.KDailyTowerClearData) global::ProtoSerializer.Read((PacketDef.KDailyTowerClearData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(dailyTowerClear12);
             }
@@ -632,7 +630,7 @@ namespace PacketDef
             }
             PacketDef.KResource kResource14 = instance.kResource;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KResource kResource13 = PacketDef.ProtoSerializer.Read(kResource14, source);
+            PacketDef.KResource kResource13 = global::ProtoSerializer.Read(kResource14, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             PacketDef.KResource kResource12 = kResource13;
             if (kResource12 != null)
@@ -649,7 +647,7 @@ namespace PacketDef
             }
             PacketDef.KSynchContentsData kSynchContentsData14 = instance.kBaseAILevelInfo;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KSynchContentsData kSynchContentsData13 = (PacketDef.KSynchContentsData) PacketDef.ProtoSerializer.Read(kSynchContentsData14, source);
+            PacketDef.KSynchContentsData kSynchContentsData13 = (PacketDef.KSynchContentsData) global::ProtoSerializer.Read(kSynchContentsData14, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             PacketDef.KSynchContentsData kSynchContentsData12 = kSynchContentsData13;
             if (kSynchContentsData12 != null)
@@ -702,7 +700,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KWorldBossPlayData> list = lstWorldBossPlayData;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KWorldBossPlayData worldBossPlayData = (PacketDef.KWorldBossPlayData) PacketDef.ProtoSerializer.Read((PacketDef.KWorldBossPlayData) null, source);
+              PacketDef.KWorldBossPlayData worldBossPlayData = (PacketDef.KWorldBossPlayData) global::ProtoSerializer.Read((PacketDef.KWorldBossPlayData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(worldBossPlayData);
             }
@@ -722,7 +720,7 @@ namespace PacketDef
             }
             PacketDef.KSelectGachaData kSelectGachaData14 = instance.kSelectGachaData;
             token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            PacketDef.KSelectGachaData kSelectGachaData13 = PacketDef.ProtoSerializer.Read(kSelectGachaData14, source);
+            PacketDef.KSelectGachaData kSelectGachaData13 = global::ProtoSerializer.Read(kSelectGachaData14, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             PacketDef.KSelectGachaData kSelectGachaData12 = kSelectGachaData13;
             if (kSelectGachaData12 != null)
@@ -746,7 +744,7 @@ namespace PacketDef
             {
               global::System.Collections.Generic.List<PacketDef.KProductAdvantage> list = lstProductAdvantages;
               token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              PacketDef.KProductAdvantage kProductAdvantage = (PacketDef.KProductAdvantage) PacketDef.ProtoSerializer.Read((PacketDef.KProductAdvantage) null, source);
+              PacketDef.KProductAdvantage kProductAdvantage = (PacketDef.KProductAdvantage) global::ProtoSerializer.Read((PacketDef.KProductAdvantage) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(kProductAdvantage);
             }
@@ -776,7 +774,6 @@ namespace PacketDef
       return instance;
     }
   }
-}
 #pragma warning restore 612, 1591
 #pragma warning restore CS0612
 #pragma warning restore CS1591
