@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     private static PacketDef.PS_LOGIN_REQ Read(PacketDef.PS_LOGIN_REQ packet, ProtoReader reader)
     {

@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
 			
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
     private static void Write(NetError.NetErr obj, ProtoWriter dest) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using PacketDef;
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	#region Read/Write methods
 	private static PacketDef.GS_EXPEDITION_START_REQ Read(PacketDef.GS_EXPEDITION_START_REQ obj, ProtoBuf.ProtoReader source)
 	{
