@@ -6,7 +6,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class ProtoSerializer : TypeModel
 {
-    protected internal void Serialize(int key, object value, ProtoWriter dest) {
+    protected override void Serialize(int key, object value, ProtoWriter dest) {
         switch (key) {
             case 0: Write((ADMIN_GS_ADD_HEROES_ACK) value, dest); break;
             case 1: Write((GS_LOGIN_ACK) value, dest); break;

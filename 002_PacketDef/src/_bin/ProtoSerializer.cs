@@ -1,5 +1,10 @@
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
+    protected override int GetKeyImpl(System.Type type)
+    {
+        int key;
+        return knownTypes.TryGetValue(type, out key) ? key : -1;
+    }
     private static void Write(PacketDef.ADMIN_GS_ADD_HEROES_ACK message, ProtoBuf.ProtoWriter writer)
     {
         if((object)((object)message).GetType() != (object)typeof(PacketDef.ADMIN_GS_ADD_HEROES_ACK))

@@ -1,5 +1,5 @@
 public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
-  protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
+  protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
 	switch(key) {
 	case 0: return Read((global::PacketDef.ADMIN_GS_ADD_HEROES_ACK)value, source);
 	case 1: return Read((global::PacketDef.GS_LOGIN_ACK)value, source);
