@@ -85,7 +85,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (actualType != typeof(global::PacketDef.GS_ADMIN_GIVE_ABILITY_ACK))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_ADMIN_GIVE_ABILITY_ACK), actualType);
         global::Def.EAdminAbility eAbility = instance.eAbility;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32((int) eAbility, dest);
     }
     private static global::PacketDef.GS_ADMIN_GIVE_ABILITY_ACK Read(global::PacketDef.GS_ADMIN_GIVE_ABILITY_ACK instance, ProtoReader source)

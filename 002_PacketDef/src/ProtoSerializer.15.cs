@@ -16,7 +16,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		long playNo = default(long);
 		playNo = value.biPlayNo;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(playNo, writer);
 	}
 	private static BS_LABYRINTH_REPICK_ILLUSION_CARD_REQ Read(BS_LABYRINTH_REPICK_ILLUSION_CARD_REQ value, ProtoReader reader)
@@ -140,7 +140,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		EDungeonTheme theme = default(EDungeonTheme);
 		theme = value.eTheme;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (theme)
 		{
 		case EDungeonTheme.ET_UFO:
@@ -176,7 +176,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		int grade = default(int);
 		grade = value.iGrade;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(grade, writer);
 	}
 	private static GS_DAILY_DUNGEON_START_BATTLE_REQ Read(GS_DAILY_DUNGEON_START_BATTLE_REQ value, ProtoReader reader)
@@ -293,7 +293,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		EDungeonTheme theme = default(EDungeonTheme);
 		theme = value.eTheme;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (theme)
 		{
 		case EDungeonTheme.ET_UFO:
@@ -329,11 +329,11 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		int grade = default(int);
 		grade = value.iGrade;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(grade, writer);
 		bool clear = default(bool);
 		clear = value.bClear;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(clear, writer);
 		KContentsClientAction clientAction = default(KContentsClientAction);
 		clientAction = value.kClientAction;
@@ -472,7 +472,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		EDungeonTheme theme = default(EDungeonTheme);
 		theme = value.eTheme;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (theme)
 		{
 		case EDungeonTheme.ET_UFO:
@@ -592,7 +592,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		long playNo = default(long);
 		playNo = value.biPlayNo;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(playNo, writer);
 	}
 	private static BS_LABYRINTH_CONFIRM_PICKED_ILLUSION_CARD_REQ Read(BS_LABYRINTH_CONFIRM_PICKED_ILLUSION_CARD_REQ value, ProtoReader reader)
@@ -684,7 +684,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		int step = default(int);
 		step = value.iStep;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(step, writer);
 	}
 	private static BS_HERO_TOWER_START_BATTLE_REQ Read(BS_HERO_TOWER_START_BATTLE_REQ value, ProtoReader reader)

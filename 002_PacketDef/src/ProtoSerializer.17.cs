@@ -87,7 +87,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.CLIENT_SUSPEND_REQ), ((object)obj).GetType());
         }
         bool bLongSuspend = obj.bLongSuspend;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(bLongSuspend, dest);
     }
 
@@ -348,7 +348,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_USER_PROMOTION_LIST_FOR_GUILD_REQ), ((object)obj).GetType());
         }
         int iBestPowerCut = obj.iBestPowerCut;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(iBestPowerCut, dest);
     }
 
@@ -476,10 +476,10 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteString(strPromotionMessage, dest);
         }
         int iDesiredGuildMemberCount = obj.iDesiredGuildMemberCount;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(iDesiredGuildMemberCount, dest);
         int iDesiredAvgBestPowerCut = obj.iDesiredAvgBestPowerCut;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(iDesiredAvgBestPowerCut, dest);
     }
 
@@ -575,7 +575,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_GUILD_WAR_PVP_PLAY_VALID_REQ), ((object)obj).GetType());
         }
         long biGuildWarBattleUID = obj.biGuildWarBattleUID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(biGuildWarBattleUID, dest);
     }
 
@@ -619,7 +619,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DUNGEON_SELECT_CARD_REQ), ((object)obj).GetType());
         }
         int iSelectedCardIndex = obj.iSelectedCardIndex;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(iSelectedCardIndex, dest);
     }
 
@@ -663,7 +663,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_HERO_LEVEL_UP_REQ), ((object)obj).GetType());
         }
         long biHeroUID = obj.biHeroUID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(biHeroUID, dest);
     }
 

@@ -259,10 +259,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(KGuildMemberDataSimpleView), instance.GetType());
 		}
 		bool bIsEnterGuildWar = instance.bIsEnterGuildWar;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(bIsEnterGuildWar, writer);
 		int iSupportCount = instance.iSupportCount;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(iSupportCount, writer);
 	}
 
@@ -689,10 +689,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(KPVPUserDataView), instance.GetType());
 		}
 		int iPVPPoint = instance.iPVPPoint;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(iPVPPoint, writer);
 		long biPVPRank = instance.biPVPRank;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(biPVPRank, writer);
 	}
 
@@ -754,16 +754,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(KGuildBossData), instance.GetType());
 		}
 		long biBossUID = instance.biBossUID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(biBossUID, writer);
 		int iContentsID = instance.iContentsID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(iContentsID, writer);
 		int iBossMaxHP = instance.iBossMaxHP;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(iBossMaxHP, writer);
 		EGBState eState = instance.eState;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		EGBState eGBState = eState;
 		if (eGBState != EGBState.EGB_WAIT)
 		{

@@ -294,7 +294,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<long> list = lstGuildUIDs;
 			foreach (long current in list)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter_);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter_);
 				ProtoWriter.WriteInt64(current, protoWriter_);
 			}
 		}
@@ -332,7 +332,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(protoReader_);
-					while (ProtoReader.HasSubValue(WireType.Varint, protoReader_))
+					while (ProtoReader.HasSubValue(WireType.Variant, protoReader_))
 					{
 						list2.Add(protoReader_.ReadInt64());
 					}
@@ -581,7 +581,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_APPLICATION_TO_GUILD_ACCEPTED_NOT), object_.GetType());
 		}
 		long biGuildUID = object_.biGuildUID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter_);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter_);
 		ProtoWriter.WriteInt64(biGuildUID, protoWriter_);
 		string strGuildName = object_.strGuildName;
 		if (strGuildName != null)
@@ -687,7 +687,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<long> list = lstApplicantUIDs;
 			foreach (long current in list)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter_);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter_);
 				ProtoWriter.WriteInt64(current, protoWriter_);
 			}
 		}
@@ -725,7 +725,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(protoReader_);
-					while (ProtoReader.HasSubValue(WireType.Varint, protoReader_))
+					while (ProtoReader.HasSubValue(WireType.Variant, protoReader_))
 					{
 						list2.Add(protoReader_.ReadInt64());
 					}

@@ -108,7 +108,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(PacketDef.KPVPBattleHistoryDetail))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KPVPBattleHistoryDetail), obj.GetType());
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(obj.biPVPUID, dest);
         if (obj.kAccountProfile != null)
         {
@@ -133,13 +133,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.iStarCount, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.iPVPPoint, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.iPVPPointDelta, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(obj.biPVPRank, dest);
         if (obj.kOpponentAccountProfile != null)
         {
@@ -164,11 +164,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.iOpponentPVPPoint, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.iOpponentPVPPointDelta, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(obj.biOpponentPVPRank, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
         ProtoBuf.BclHelpers.WriteDateTime(obj.dtRegDate, dest);
@@ -321,13 +321,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KPVPPlayStatus), obj.GetType());
         if (obj.hsOpponentHeroUIDsFinallyKilled != null)
         {
-            foreach (var item in obj.hsOpponentHeroUIDsFinallyKilled) {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            foreach (var item in obj.hsOpponentHeroUIDsFinallyKilled) {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(item, dest);
 }
         }
         if (obj.hsMyHeroUIDsFinallyKilled != null)
         {
-            foreach (var item in obj.hsMyHeroUIDsFinallyKilled) {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            foreach (var item in obj.hsMyHeroUIDsFinallyKilled) {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(item, dest);
 }
         }
@@ -344,7 +344,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     var opponentKilled = obj.hsOpponentHeroUIDsFinallyKilled;
                     var originalOpponentKilled = opponentKilled;
                     if (opponentKilled == null) opponentKilled = new System.Collections.Generic.List<long>();
-                    { if (source.WireType == ProtoBuf.WireType.String) { ProtoBuf.SubItemToken packedToken = ProtoBuf.ProtoReader.StartSubItem(source); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) opponentKilled.Add(source.ReadInt64()); ProtoBuf.ProtoReader.EndSubItem(packedToken, source); } else { var listFieldNumber = source.FieldNumber; do opponentKilled.Add(source.ReadInt64()); while (source.TryReadFieldHeader(listFieldNumber)); } }
+                    { if (source.WireType == ProtoBuf.WireType.String) { ProtoBuf.SubItemToken packedToken = ProtoBuf.ProtoReader.StartSubItem(source); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) opponentKilled.Add(source.ReadInt64()); ProtoBuf.ProtoReader.EndSubItem(packedToken, source); } else { var listFieldNumber = source.FieldNumber; do opponentKilled.Add(source.ReadInt64()); while (source.TryReadFieldHeader(listFieldNumber)); } }
                     originalOpponentKilled = originalOpponentKilled == opponentKilled ? null : opponentKilled;
                     if (originalOpponentKilled != null) obj.hsOpponentHeroUIDsFinallyKilled = originalOpponentKilled;
                     break;
@@ -353,7 +353,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     var myKilled = obj.hsMyHeroUIDsFinallyKilled;
                     var originalMyKilled = myKilled;
                     if (myKilled == null) myKilled = new System.Collections.Generic.List<long>();
-                    { if (source.WireType == ProtoBuf.WireType.String) { ProtoBuf.SubItemToken packedToken = ProtoBuf.ProtoReader.StartSubItem(source); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) myKilled.Add(source.ReadInt64()); ProtoBuf.ProtoReader.EndSubItem(packedToken, source); } else { var listFieldNumber = source.FieldNumber; do myKilled.Add(source.ReadInt64()); while (source.TryReadFieldHeader(listFieldNumber)); } }
+                    { if (source.WireType == ProtoBuf.WireType.String) { ProtoBuf.SubItemToken packedToken = ProtoBuf.ProtoReader.StartSubItem(source); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) myKilled.Add(source.ReadInt64()); ProtoBuf.ProtoReader.EndSubItem(packedToken, source); } else { var listFieldNumber = source.FieldNumber; do myKilled.Add(source.ReadInt64()); while (source.TryReadFieldHeader(listFieldNumber)); } }
                     originalMyKilled = originalMyKilled == myKilled ? null : myKilled;
                     if (originalMyKilled != null) obj.hsMyHeroUIDsFinallyKilled = originalMyKilled;
                     break;
@@ -372,7 +372,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(PacketDef.KPVPRankingRow))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KPVPRankingRow), obj.GetType());
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(obj.biRank, dest);
         if (obj.kAccountProfile != null)
         {
@@ -381,9 +381,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(obj.kAccountProfile, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.iPVPPoint, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.iBestPower, dest);
     }
     private static PacketDef.KPVPRankingRow Read(PacketDef.KPVPRankingRow obj, ProtoBuf.ProtoReader source)

@@ -93,10 +93,10 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PS_MATCH_SUCCESS_TEAM_PVP_BATTLE_NOT), pS_MATCH_SUCCESS_TEAM_PVP_BATTLE_NOT.GetType());
         }
         long biBattleUID = pS_MATCH_SUCCESS_TEAM_PVP_BATTLE_NOT.biBattleUID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt64(biBattleUID, protoWriter);
         int iMatchingGradeID = pS_MATCH_SUCCESS_TEAM_PVP_BATTLE_NOT.iMatchingGradeID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(iMatchingGradeID, protoWriter);
         KTeamPVPPartyData kTeamA = pS_MATCH_SUCCESS_TEAM_PVP_BATTLE_NOT.kTeamA;
         if (kTeamA != null)
@@ -115,10 +115,10 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.EndSubItem(token2, protoWriter);
         }
         int iAIMatchingGradeID = pS_MATCH_SUCCESS_TEAM_PVP_BATTLE_NOT.iAIMatchingGradeID;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(iAIMatchingGradeID, protoWriter);
         int iAIListMatchingGroupID = pS_MATCH_SUCCESS_TEAM_PVP_BATTLE_NOT.iAIListMatchingGroupID;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(iAIListMatchingGroupID, protoWriter);
     }
 
@@ -357,7 +357,7 @@ public sealed partial class ProtoSerializer : TypeModel
             for (int i = 0; i < list.Count; i++)
             {
                 int num = list[i];
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(num, protoWriter);
             }
         }
@@ -433,7 +433,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (protoReader.WireType == WireType.String)
                 {
                     SubItemToken token = ProtoReader.StartSubItem(protoReader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, protoReader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, protoReader))
                     {
                         list2.Add(protoReader.ReadInt32());
                     }
@@ -507,7 +507,7 @@ public sealed partial class ProtoSerializer : TypeModel
             for (int i = 0; i < list.Count; i++)
             {
                 int num = list[i];
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(num, protoWriter);
             }
         }
@@ -583,7 +583,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (protoReader.WireType == WireType.String)
                 {
                     SubItemToken token = ProtoReader.StartSubItem(protoReader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, protoReader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, protoReader))
                     {
                         list2.Add(protoReader.ReadInt32());
                     }
@@ -651,10 +651,10 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PS_DECISION_TEAM_PVP_BATTLE_NOT), pS_DECISION_TEAM_PVP_BATTLE_NOT.GetType());
         }
         long biActAccountUID = pS_DECISION_TEAM_PVP_BATTLE_NOT.biActAccountUID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt64(biActAccountUID, protoWriter);
         TeamPVPDecision eDecision = pS_DECISION_TEAM_PVP_BATTLE_NOT.eDecision;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         switch (eDecision)
         {
         case TeamPVPDecision.YES:
@@ -677,7 +677,7 @@ public sealed partial class ProtoSerializer : TypeModel
             break;
         }
         int iSupportCount = pS_DECISION_TEAM_PVP_BATTLE_NOT.iSupportCount;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(iSupportCount, protoWriter);
         List<int> lstAIDeck = pS_DECISION_TEAM_PVP_BATTLE_NOT.lstAIDeck;
         if (lstAIDeck != null)
@@ -686,7 +686,7 @@ public sealed partial class ProtoSerializer : TypeModel
             for (int i = 0; i < list.Count; i++)
             {
                 int num = list[i];
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(num, protoWriter);
             }
         }

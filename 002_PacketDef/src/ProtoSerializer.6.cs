@@ -92,7 +92,7 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
         }
 
         int iRewardAccStar = obj.iRewardAccStar;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iRewardAccStar, writer);
         KRewardResult kRewardResult = obj.kRewardResult;
         if (kRewardResult != null) {
@@ -393,7 +393,7 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
         }
 
         int iReleaseTick = obj.iReleaseTick;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iReleaseTick, writer);
         Dictionary<int, KProductInfo> dicProduct = obj.dicProduct;
         if (dicProduct != null) {
@@ -446,7 +446,7 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
         if (lstCashProductIDs != null) {
             List<int> list3 = lstCashProductIDs;
             foreach (int item5 in list3) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 int num = item5;
                 ProtoWriter.WriteInt32(num, writer);
             }
@@ -609,7 +609,7 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
                         while (reader.TryReadFieldHeader(fieldNumber5));
                     } else {
                         SubItemToken token5 = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint                                               , reader)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant                                               , reader)) {
                             int item4 = reader.ReadInt32();
                             list7.Add(item4);
                         }

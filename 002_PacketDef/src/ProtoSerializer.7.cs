@@ -112,16 +112,16 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_ITEM_SOCKET_APPLY_ACK), obj.GetType());
         }
         long itemUID = obj.ItemUID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(itemUID, writer);
         int socketNo = obj.SocketNo;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(socketNo, writer);
         int socketID = obj.SocketID;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(socketID, writer);
         int socketItemID = obj.SocketItemID;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(socketItemID, writer);
         PacketDef.KRewardResult kRewardResult = obj.kRewardResult;
         if (kRewardResult == null)

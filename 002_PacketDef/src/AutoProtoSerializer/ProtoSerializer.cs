@@ -54,7 +54,7 @@ public sealed partial class ProtoSerializer : pbm::TypeModel
 
         {
             long val = obj.biGuildWarBattleUID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         var __key = obj.kChecksum;
@@ -113,12 +113,12 @@ public sealed partial class ProtoSerializer : pbm::TypeModel
 
         {
             long val = obj.biGuildWarBattleUID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         {
             long val = obj.biOpponentHeroUID;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         var __key = obj.kClientAction;
@@ -184,12 +184,12 @@ public sealed partial class ProtoSerializer : pbm::TypeModel
 
         {
             long val = obj.biGuildWarBattleUID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         {
             long val = obj.biOpponentHeroUID;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         var __key = obj.kClientAction;
@@ -255,12 +255,12 @@ public sealed partial class ProtoSerializer : pbm::TypeModel
 
         {
             long val = obj.biGuildWarBattleUID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         {
             long val = obj.biMyHeroUID;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         var __key = obj.kClientAction;
@@ -326,12 +326,12 @@ public sealed partial class ProtoSerializer : pbm::TypeModel
 
         {
             long val = obj.biGuildWarBattleUID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         {
             long val = obj.biMyHeroUID;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         var __key = obj.kClientAction;
@@ -397,12 +397,12 @@ public sealed partial class ProtoSerializer : pbm::TypeModel
 
         {
             long val = obj.biGuildWarBattleUID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         {
             long val = obj.biMercenaryHeroUID;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         var __key = obj.kClientAction;
@@ -495,12 +495,12 @@ public sealed partial class ProtoSerializer : pbm::TypeModel
 
         {
             long val = obj.biGuildWarUID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
         {
             bool val = obj.bGetReward;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteBoolean(val, dest);
         }
     }
@@ -547,7 +547,7 @@ public sealed partial class ProtoSerializer : pbm::TypeModel
 
         {
             long val = obj.biGuildWarUID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(val, dest);
         }
     }

@@ -10,7 +10,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KGuildHistoryElement_MemberGradeUpdate), instance.GetType());
 		}
 		Def.EGuildMemberGrade eBeforeGrade = instance.eBeforeGrade;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		int beforeGradeValue = (int)eBeforeGrade;
 		if (beforeGradeValue >= 0 && beforeGradeValue <= 4)
 		{
@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eBeforeGrade);
 		}
 		Def.EGuildMemberGrade eAfterGrade = instance.eAfterGrade;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		int afterGradeValue = (int)eAfterGrade;
 		if (afterGradeValue >= 0 && afterGradeValue <= 4)
 		{
@@ -167,7 +167,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KGuildHistoryElement_GuildWarNotice), instance.GetType());
 		}
 		long biGuildWarUID = instance.biGuildWarUID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(biGuildWarUID, dest);
 		PacketDef.KGuildProfile kOpponentGuildProfile = instance.kOpponentGuildProfile;
 		if (kOpponentGuildProfile == null)
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KGuildHistoryElement_GuildWarResult), instance.GetType());
 		}
 		long biGuildWarUID = instance.biGuildWarUID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(biGuildWarUID, dest);
 		PacketDef.KGuildProfile kMyGuildProfile = instance.kMyGuildProfile;
 		if (kMyGuildProfile != null)
@@ -259,7 +259,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		int iMyGuildStarCount = instance.iMyGuildStarCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iMyGuildStarCount, dest);
 		PacketDef.KGuildProfile kOpponentGuildProfile = instance.kOpponentGuildProfile;
 		if (kOpponentGuildProfile != null)
@@ -270,7 +270,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		int iOpponentGuildStarCount = instance.iOpponentGuildStarCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iOpponentGuildStarCount, dest);
 	}
 
@@ -391,13 +391,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KGuildHistoryElement_HeroObtainmentByRandomPick), instance.GetType());
 		}
 		int iRandomPickID = instance.iRandomPickID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iRandomPickID, dest);
 		int iHeroID = instance.iHeroID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iHeroID, dest);
 		int iEvolutionLevel = instance.iEvolutionLevel;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iEvolutionLevel, dest);
 	}
 
@@ -476,7 +476,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KGuildHistoryElement_HeroObtainmentByContents), instance.GetType());
 		}
 		Def.EContentsType eContentsType = instance.eContentsType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		int contentsTypeValue = (int)eContentsType;
 		if (contentsTypeValue >= 0 && contentsTypeValue <= 22)
 		{
@@ -487,13 +487,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eContentsType);
 		}
 		int iContentsID = instance.iContentsID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iContentsID, dest);
 		int iHeroID = instance.iHeroID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iHeroID, dest);
 		int iEvolutionLevel = instance.iEvolutionLevel;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iEvolutionLevel, dest);
 	}
 
@@ -591,10 +591,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KGuildHistoryElement_HeroObtainment), instance.GetType());
 		}
 		int iHeroID = instance.iHeroID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iHeroID, dest);
 		int iEvolutionLevel = instance.iEvolutionLevel;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(iEvolutionLevel, dest);
 	}
 }

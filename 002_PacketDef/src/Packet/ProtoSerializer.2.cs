@@ -87,7 +87,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ))
             ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_TAKE_OFF_EQUIP_ITEM_REQ), value.GetType());
         global::Def.EBindType eBindType = value.eBindType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (eBindType)
         {
             case global::Def.EBindType.NONE:
@@ -108,7 +108,7 @@ public sealed partial class ProtoSerializer : TypeModel
             return;
         foreach (long item in lstEquipItemUIDs)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
         }
     }
@@ -160,7 +160,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         else
                         {
                             global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 lstEquipItemUIDs.Add(source.ReadInt64());
                             }
@@ -213,7 +213,7 @@ public sealed partial class ProtoSerializer : TypeModel
             return;
         foreach (int item in lstAchievementIDs)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
     }
@@ -246,7 +246,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             while (true)
                             {
                                 bool hasSubValue;
-                                if (hasSubValue = global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                if (hasSubValue = global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                     lstAchievementIDs.Add(source.ReadInt32());
                                 else
                                     break;
@@ -276,7 +276,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (value.GetType() != typeof(global::PacketDef.GS_GUIDE_QUEST_REWARD_REQ))
             ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_GUIDE_QUEST_REWARD_REQ), value.GetType());
         int iGuideQuestID = value.iGuideQuestID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iGuideQuestID, dest);
     }
 
@@ -308,10 +308,10 @@ public sealed partial class ProtoSerializer : TypeModel
 )
             ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_ENCHANT_ITEM_REQ), value.GetType());
         long biTargetItemUID = value.biTargetItemUID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(biTargetItemUID, dest);
         global::Def.EResourceType eCostType = value.eCostType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch (eCostType)
         {
             case global::Def.EResourceType.NONE:
@@ -349,10 +349,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 break;
         }
         long biCostAmount = value.biCostAmount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(biCostAmount, dest);
         bool bSafeEnchant = value.bSafeEnchant;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(bSafeEnchant, dest);
     }
 
@@ -436,14 +436,14 @@ public sealed partial class ProtoSerializer : TypeModel
         if (value.GetType() != typeof(global::PacketDef.GS_ENCHANT_ITEM_MULTIPLE_TRY_REQ))
             ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_ENCHANT_ITEM_MULTIPLE_TRY_REQ), value.GetType());
         long biTargetItemUID = value.biTargetItemUID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(biTargetItemUID, dest);
         List<long> lstCostItemUIDs = value.lstCostItemUIDs;
         if (lstCostItemUIDs is null)
             return;
         foreach (long item in lstCostItemUIDs)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
         }
     }
@@ -478,7 +478,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         else
                         {
                             global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 lstCostItemUIDs.Add(source.ReadInt64());
                             }
@@ -507,7 +507,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (value.GetType() != typeof(global::PacketDef.GS_EVOLUTION_LEVEL_UP_ITEM_REQ))
             ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_EVOLUTION_LEVEL_UP_ITEM_REQ), value.GetType());
         long biInputItemUID = value.biInputItemUID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(biInputItemUID, dest);
     }
 
@@ -538,13 +538,13 @@ public sealed partial class ProtoSerializer : TypeModel
         if (value.GetType() != typeof(global::PacketDef.GS_COMPOSE_ITEM_REQ))
             ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_COMPOSE_ITEM_REQ), value.GetType());
         long biInputItemUID = value.biInputItemUID1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(biInputItemUID, dest);
         long biInputItemUID2 = value.biInputItemUID2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(biInputItemUID2, dest);
         bool bUseIncreaseItem = value.bUseIncreaseItem;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(bUseIncreaseItem, dest);
     }
 
@@ -585,13 +585,13 @@ public sealed partial class ProtoSerializer : TypeModel
         if (value.GetType() != typeof(global::PacketDef.GS_CRAFT_ITEM_REQ))
             ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_CRAFT_ITEM_REQ), value.GetType());
         int iCraftID = value.iCraftID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iCraftID, dest);
         long uidUpgradeItem = value.uidUpgradeItem;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(uidUpgradeItem, dest);
         int iCraftCount = value.iCraftCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iCraftCount, dest);
         string strCraftType = value.strCraftType;
         if (strCraftType is null)

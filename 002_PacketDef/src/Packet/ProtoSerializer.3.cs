@@ -176,7 +176,7 @@ using ProtoBuf.Meta;
             if ((object)obj.GetType() != (object)typeof(PacketDef.KDefencePartyData))
                 TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KDefencePartyData), obj.GetType());
             Def.EDefencePartyType val = obj.eType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (val)
             {
                 case (Def.EDefencePartyType)0:
@@ -193,7 +193,7 @@ using ProtoBuf.Meta;
                     break;
             }
             int val2 = obj.iPartyIndex;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
             List<PacketDef.KDefencePartyData.KHeroSlot> list = obj.lstPartyMember;
             if (list != null)
@@ -207,10 +207,10 @@ using ProtoBuf.Meta;
                 }
             }
             int val3 = obj.iHiddenIndex1;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
             int val4 = obj.iHiddenIndex2;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val4, dest);
         }
         private static PacketDef.KDefencePartyData Read(PacketDef.KDefencePartyData instance, ProtoBuf.ProtoReader source)
@@ -330,10 +330,10 @@ using ProtoBuf.Meta;
             if ((object)obj.GetType() != (object)typeof(PacketDef.KDefencePartyData.KHeroSlot))
                 TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KDefencePartyData.KHeroSlot), obj.GetType());
             int val = obj.iIndex;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             long val2 = obj.biHeroUID;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val2, dest);
         }
         private static PacketDef.KDefencePartyData.KHeroSlot Read(PacketDef.KDefencePartyData.KHeroSlot instance, ProtoBuf.ProtoReader source)
@@ -391,7 +391,7 @@ using ProtoBuf.Meta;
             if ((object)obj.GetType() != (object)typeof(PacketDef.KDefencePartyHeroSlotDetail))
                 TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KDefencePartyHeroSlotDetail), obj.GetType());
             int val = obj.iIndex;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             PacketDef.KHeroData subItem = obj.kHeroData;
             if (subItem != null)
@@ -413,7 +413,7 @@ using ProtoBuf.Meta;
                 }
             }
             Def.EDefencePartySlotState val2 = obj.eSlotState;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             switch (val2)
             {
                 case (Def.EDefencePartySlotState)0:
@@ -433,7 +433,7 @@ using ProtoBuf.Meta;
                     break;
             }
             Def.EGameSeason val3 = obj.eGameSeason;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             switch (val3)
             {
                 case (Def.EGameSeason)0:
@@ -602,12 +602,12 @@ using ProtoBuf.Meta;
             {
                 foreach (int val in list)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
             int val2 = obj.iMaxLevel;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
             DateTime val3 = obj.tmLastUpdateDate;
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);

@@ -97,10 +97,10 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((type = obj.GetType()) != typeof(global::PacketDef.BS_ADMIN_LABYRINTH_SET_ILLUSION_CARD_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_ADMIN_LABYRINTH_SET_ILLUSION_CARD_REQ), type);
 
         int val0 = obj.iCount;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
         global::Def.ELabyrinthSpecialStageType val1 = obj.eSpecialStageType;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch (val1)
         {
             case global::Def.ELabyrinthSpecialStageType.SST_NONE:
@@ -133,7 +133,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
 
         int val2 = obj.iGrade;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
     }
 
@@ -189,7 +189,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((type = obj.GetType()) != typeof(global::PacketDef.BS_ADMIN_LABYRINTH_CHANGE_THEME_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_ADMIN_LABYRINTH_CHANGE_THEME_REQ), type);
 
         int val0 = obj.iThemeID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
     }
 
@@ -225,7 +225,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((type = obj.GetType()) != typeof(global::PacketDef.BS_ADMIN_LABYRINTH_RANDOM_SPECIAL_STAGE_DATE_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_ADMIN_LABYRINTH_RANDOM_SPECIAL_STAGE_DATE_REQ), type);
 
         bool val0 = obj.bClear;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(val0, dest);
     }
 
@@ -261,16 +261,16 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((type = obj.GetType()) != typeof(global::PacketDef.GS_ADMIN_ADD_ITEM_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_ADMIN_ADD_ITEM_REQ), type);
 
         int val0 = obj.iItemID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
         int val1 = obj.iEvolutionLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val1, dest);
         int val2 = obj.iEnchantLevel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
         long val3 = obj.biAmount;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val3, dest);
     }
 
@@ -318,10 +318,10 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((type = obj.GetType()) != typeof(global::PacketDef.GS_ADMIN_ADD_RANDOM_PICK_ASSET_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_ADMIN_ADD_RANDOM_PICK_ASSET_REQ), type);
 
         int val0 = obj.iRandomPickID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
         long val1 = obj.biAmount;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val1, dest);
     }
 
@@ -361,7 +361,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((type = obj.GetType()) != typeof(global::PacketDef.BS_ADMIN_LABYRINTH_SET_BEST_CLEAR_GRADE_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_ADMIN_LABYRINTH_SET_BEST_CLEAR_GRADE_REQ), type);
 
         int val0 = obj.iBestClearGrade;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
     }
 
@@ -420,7 +420,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((type = obj.GetType()) != typeof(global::PacketDef.BS_ADMIN_SET_PVP_POINT_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_ADMIN_SET_PVP_POINT_REQ), type);
 
         int val0 = obj.iPVPoint;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
     }
 
@@ -456,7 +456,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((type = obj.GetType()) != typeof(global::PacketDef.BS_ADMIN_HERO_TOWER_SET_STEP_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_ADMIN_HERO_TOWER_SET_STEP_REQ), type);
 
         int val0 = obj.iStep;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
     }
 
@@ -492,7 +492,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((type = obj.GetType()) != typeof(global::PacketDef.GS_ADMIN_SET_DAILY_DUNGEON_ENTERANCE_COUNT_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_ADMIN_SET_DAILY_DUNGEON_ENTERANCE_COUNT_REQ), type);
 
         int val0 = obj.iEnteranceCount;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
     }
 }

@@ -100,7 +100,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.PS_CHAT_TEAM_PVP_PARTY_NOT), ((object) instance).GetType());
         }
         long num = instance.biSenderAccountUID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         string text = instance.strChatMsg;
         if (text == null)
@@ -334,7 +334,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         int num = instance.iTotalUserNum;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     private static global::PacketDef.PS_TEAM_PVP_PARTY_INFO_ACK Read(global::PacketDef.PS_TEAM_PVP_PARTY_INFO_ACK instance, global::ProtoBuf.ProtoReader source)
@@ -472,7 +472,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.PS_SINGLE_PARTY_MATCH_FAIL_NOT), ((object) instance).GetType());
         }
         global::Def.ETeamPVPMatchingFailReason eFailReason = instance.eFailReason;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::Def.ETeamPVPMatchingFailReason val = eFailReason;
         if ((uint) val <= 4)
         {
@@ -591,7 +591,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::Def.ETeamPVPMatchingFailReason eFailReason = instance.eFailReason;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::Def.ETeamPVPMatchingFailReason val = eFailReason;
         if ((uint) val <= 4)
         {

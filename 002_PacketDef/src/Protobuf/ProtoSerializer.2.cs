@@ -5,7 +5,7 @@ public sealed partial class ProtoSerializer : TypeModel
 {
 	private static void Write(Def.EGUITopWindow _this, ProtoWriter _writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, _writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, _writer);
 		if (_this == Def.EGUITopWindow.EGUITopWindow_Mail)
 		{
 			ProtoWriter.WriteInt32(0, _writer);
@@ -914,7 +914,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 	private static void Write(Def.EInventoryCategory _this, ProtoWriter _writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, _writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, _writer);
 		if (_this == Def.EInventoryCategory.EInv_ALL)
 		{
 			ProtoWriter.WriteInt32(0, _writer);
@@ -1041,7 +1041,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 	private static void Write(Def.EMarbleCostType _this, ProtoWriter _writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, _writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, _writer);
 		if (_this == Def.EMarbleCostType.EMarbleCost_None)
 		{
 			ProtoWriter.WriteInt32(0, _writer);

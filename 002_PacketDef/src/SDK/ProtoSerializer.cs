@@ -20,7 +20,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         {
             int __traceVal = obj.iBattlePower;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__traceVal, dest);
         }
         {
@@ -237,17 +237,17 @@ public sealed partial class ProtoSerializer : TypeModel {
         
         {
             long __traceVal = obj.biServerUID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(__traceVal, dest);
         }
         {
             int __traceVal = obj.iServerGroupID;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__traceVal, dest);
         }
         {
             Def.EServerType __traceVal = obj.eServerType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             if(__traceVal==Def.EServerType.AC) {
                 ProtoWriter.WriteInt32(0, dest);
             } else if(__traceVal==Def.EServerType.AG) {
@@ -494,7 +494,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         
         {
             Def.EServerType __traceVal = obj.eServerType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if(__traceVal==Def.EServerType.AC) {
                 ProtoWriter.WriteInt32(0, dest);
             } else if(__traceVal==Def.EServerType.AG) {
@@ -652,7 +652,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         
         {
             Def.EServerType __traceVal = obj.eServerType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if(__traceVal==Def.EServerType.AC) {
                 ProtoWriter.WriteInt32(0, dest);
             } else if(__traceVal==Def.EServerType.AG) {
@@ -704,12 +704,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         {
             long __traceVal = obj.biServerUID;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(__traceVal, dest);
         }
         {
             int __traceVal = obj.iCCU;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__traceVal, dest);
         }
     }

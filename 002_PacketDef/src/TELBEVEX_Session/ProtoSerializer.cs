@@ -43,10 +43,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(CN_DUPLICATED_SESSION_REPORT_REQ), a.GetType());
 		}
 		long num = a.biTargetAccountUID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt64(num, b);
 		long num2 = a.biTargetSessionID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt64(num2, b);
 	}
 
@@ -136,7 +136,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS_DRAFT_PVP_PREPARE_REQ), a.GetType());
 		}
 		int num = a.iStep;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(num, b);
 	}
 
@@ -188,7 +188,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			foreach (int current in list)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				ProtoWriter.WriteInt32(current, b);
 			}
 		}
@@ -197,7 +197,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			foreach (int current2 in list2)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 				ProtoWriter.WriteInt32(current2, b);
 			}
 		}
@@ -236,7 +236,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						list2.Add(b.ReadInt32());
 					}
@@ -275,7 +275,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					SubItemToken token2 = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						list3.Add(b.ReadInt32());
 					}
@@ -313,10 +313,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS_DRAFT_PVP_BATTLE_END_REQ), a.GetType());
 		}
 		bool flag = a.bLeave;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(flag, b);
 		int num = a.iStarCount;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt32(num, b);
 		KContentsClientAction kClientAction = a.kClientAction;
 		if (kClientAction != null)
@@ -433,7 +433,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS_MARBLE_EVENT_ENTRY_INFO_REQ), a.GetType());
 		}
 		long num = a.biEventUID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt64(num, b);
 	}
 
@@ -481,10 +481,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS_MARBLE_EVENT_ROLL_DICE_REQ), a.GetType());
 		}
 		long num = a.biEventUID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt64(num, b);
 		Def.EMarbleCostType eCostType = a.eCostType;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		switch (eCostType)
 		{
 		case Def.EMarbleCostType.EMCT_Normal:
@@ -575,10 +575,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS_MARBLE_EVENT_GET_ROUND_REWARD_REQ), a.GetType());
 		}
 		long num = a.biEventUID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt64(num, b);
 		int num2 = a.iRound;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt32(num2, b);
 	}
 
@@ -638,10 +638,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS_WORLD_BOSS_BATTLE_START_REQ), a.GetType());
 		}
 		int num = a.iContentsID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(num, b);
 		int num2 = a.iPartyIndex;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt32(num2, b);
 	}
 
@@ -701,10 +701,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS_WORLD_BOSS_BATTLE_END_REQ), a.GetType());
 		}
 		bool flag = a.bLeave;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(flag, b);
 		long num = a.biDealtDamage;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt64(num, b);
 		KContentsClientAction kClientAction = a.kClientAction;
 		if (kClientAction != null)
@@ -721,7 +721,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(5, WireType.String, b);
 		BclHelpers.WriteDateTime(dtEndTime, b);
 		int num2 = a.iPlayTimeSec;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 		ProtoWriter.WriteInt32(num2, b);
 	}
 }

@@ -146,7 +146,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		List<long> list = heroUIDs;
 		foreach (long current in list)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(current, writer);
 		}
 	}
@@ -181,7 +181,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				else
 				{
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt64());
 					}
@@ -275,10 +275,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DIMENSION_CRACK_GENERATE_REQ), instance.GetType());
 		}
 		int value = instance.iBan1;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		int value2 = instance.iBan2;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
 	}
 	private static PacketDef.GS_DIMENSION_CRACK_GENERATE_REQ Read(PacketDef.GS_DIMENSION_CRACK_GENERATE_REQ instance, ProtoBuf.ProtoReader reader)
@@ -334,10 +334,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DIMENSION_CRACK_RETRY_GENERATE_REQ), instance.GetType());
 		}
 		int value = instance.iCostItemID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		long value2 = instance.biCostItemAmount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(value2, writer);
 	}
 	private static PacketDef.GS_DIMENSION_CRACK_RETRY_GENERATE_REQ Read(PacketDef.GS_DIMENSION_CRACK_RETRY_GENERATE_REQ instance, ProtoBuf.ProtoReader reader)
@@ -421,14 +421,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DIMENSION_CRACK_START_BATTLE_REQ), instance.GetType());
 		}
 		int value = instance.iContentsID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		List<long> partyMembers = instance.lstPartyMember;
 		if (partyMembers != null)
 		{
 			foreach (long current in partyMembers)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(current, writer);
 			}
 		}
@@ -437,7 +437,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			foreach (int current2 in accountSkills)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(current2, writer);
 			}
 		}
@@ -493,7 +493,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				else
 				{
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt64());
 					}
@@ -531,7 +531,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				else
 				{
 					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						list3.Add(reader.ReadInt32());
 					}
@@ -587,14 +587,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DIMENSION_CRACK_END_BATTLE_REQ), instance.GetType());
 		}
 		int value = instance.iContentsID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		List<long> partyMembers = instance.lstPartyMember;
 		if (partyMembers != null)
 		{
 			foreach (long current in partyMembers)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(current, writer);
 			}
 		}
@@ -603,36 +603,36 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			foreach (int current2 in accountSkills)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(current2, writer);
 			}
 		}
 		bool value2 = instance.bCleared;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(value2, writer);
 		int value3 = instance.iPlayTimeSec;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
 		int value4 = instance.iDeathNum;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value4, writer);
 		int value5 = instance.iPartyBattlePoint;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value5, writer);
 		int value6 = instance.iAccountSkillUseCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value6, writer);
 		int value7 = instance.iHeroSkillUseCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value7, writer);
 		int value8 = instance.iMonsterKillCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value8, writer);
 		int value9 = instance.iMaxDeathMonsterCountByOneSkill;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value9, writer);
 		int value10 = instance.iBossMonsterHeroID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value10, writer);
 		Dictionary<int, float> heroHPRates = instance.dicHeroHPRate;
 		if (heroHPRates != null)
@@ -646,17 +646,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		bool value11 = instance.bMeetShrine;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(value11, writer);
 		int value12 = instance.iKillBossDuration;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value12, writer);
 		List<int> escortedUnitIDs = instance.lstEscortedUnitID;
 		if (escortedUnitIDs != null)
 		{
 			foreach (int current4 in escortedUnitIDs)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(current4, writer);
 			}
 		}
@@ -675,7 +675,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 		}
 		int value15 = instance.iSpecialSkillUseCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(value15, writer);
 	}
 }

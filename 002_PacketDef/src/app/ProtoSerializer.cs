@@ -20,7 +20,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<KProductLimitedBuyData> list;
         SubItemToken token;
         val = message.iProductID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         list = message.lstUpdatedProductLimitedBuyData;
         if (list != null)
@@ -269,14 +269,14 @@ public sealed partial class ProtoSerializer : TypeModel
         bool val;
         List<long> list;
         val = message.bLockingFlag;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(val, writer);
         list = message.lstHeroUIDs;
         if (list != null)
         {
             foreach (var item in list)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(item, writer);
             }
         }
@@ -322,7 +322,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         else
                         {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt64());
                             }
@@ -477,19 +477,19 @@ public sealed partial class ProtoSerializer : TypeModel
         string text;
         byte[] array;
         val = message.biSenderUID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(val, writer);
         list = message.lstReceiverUID;
         if (list != null)
         {
             foreach (var item in list)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(item, writer);
             }
         }
         serverType = message.eServerType;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch (serverType)
         {
             case EServerType.ST_NONE:
@@ -590,7 +590,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         else
                         {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt64());
                             }

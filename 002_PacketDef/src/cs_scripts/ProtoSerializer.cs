@@ -15,7 +15,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GD_DENY_FROM_GUILD_NOT), a0.GetType());
         }
         Int64 v0 = a0.guildUID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, a1);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, a1);
         ProtoWriter.WriteInt64(v0, a1);
         DateTime v1 = a0.dtNow;
         ProtoWriter.WriteFieldHeader(2, WireType.String, a1);
@@ -351,7 +351,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GD_EXTERMINATION_ENTRY_INFO_ACK), a0.GetType());
         }
         Int32 v0 = a0.iDispositionGroupID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, a1);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, a1);
         ProtoWriter.WriteInt32(v0, a1);
         KDailyTowerClearData v1 = a0.kExterminationClearData;
         if (v1 != null)

@@ -71,7 +71,7 @@ public sealed partial class ProtoSerializer : TypeModel
             while (i < count)
             {
                 long val = lstPresentMailUIDs[i];
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt64(val, b);
                 i++;
             }
@@ -85,7 +85,7 @@ public sealed partial class ProtoSerializer : TypeModel
             while (j < count2)
             {
                 long val2 = lstRandomPickMailUIDs[j];
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt64(val2, b);
                 j++;
             }
@@ -123,7 +123,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (b.WireType == WireType.String)
                     {
                         ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b) == true)
+                        while (ProtoReader.HasSubValue(WireType.Variant, b) == true)
                         {
                             list.Add(b.ReadInt64());
                         }
@@ -158,7 +158,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (b.WireType == WireType.String)
                     {
                         ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b) == true)
+                        while (ProtoReader.HasSubValue(WireType.Variant, b) == true)
                         {
                             list2.Add(b.ReadInt64());
                         }
@@ -219,10 +219,10 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK), ((PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK)a).GetType());
         }
         long biMailUID = a.biMailUID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt64(biMailUID, b);
         int iOrderID = a.iOrderID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(iOrderID, b);
         PacketDef.KRewardResult kRewardResult = a.kRewardResult;
         if (kRewardResult != null)
@@ -300,7 +300,7 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
         ProtoWriter.WriteSingle(fDailyEffect, b);
         long biItemUID = a.biItemUID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt64(biItemUID, b);
         PacketDef.KObtainedReward kObtainedReward = a.kObtainedReward;
         if (kObtainedReward != null)

@@ -59,10 +59,10 @@ if (value.GetType() != typeof(PacketDef.GS_CHANGE_PVP_DEFENCE_PARTY_HIDDEN_SLOT_
 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_CHANGE_PVP_DEFENCE_PARTY_HIDDEN_SLOT_REQ), value.GetType());
 }
 int slotIndex1 = value.iHiddenSlotIndex1;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(slotIndex1, writer);
 int slotIndex2 = value.iHiddenSlotIndex2;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(slotIndex2, writer);
 }
 private static PacketDef.GS_CHANGE_PVP_DEFENCE_PARTY_HIDDEN_SLOT_REQ Read(PacketDef.GS_CHANGE_PVP_DEFENCE_PARTY_HIDDEN_SLOT_REQ value, ProtoBuf.ProtoReader reader)
@@ -197,7 +197,7 @@ if (value.GetType() != typeof(PacketDef.KAccountAssetData)) {
 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KAccountAssetData), value.GetType());
 }
 int slotAmount = value.iPartySkillResearchSlotAmount;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(slotAmount, writer);
 }
 private static PacketDef.KAccountAssetData Read(PacketDef.KAccountAssetData value, ProtoBuf.ProtoReader reader)
@@ -232,7 +232,7 @@ if (value.GetType() != typeof(PacketDef.KAccountData)) {
 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KAccountData), value.GetType());
 }
 long accountUID = value.biAccountUID;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt64(accountUID, writer);
 string accountID = value.strAccountID;
 if (accountID != null)
@@ -255,16 +255,16 @@ Write(accountIcon, writer);
 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 int accountLevel = value.iAccountLevel;
-ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(accountLevel, writer);
 long levelExp = value.biLevelExp;
-ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt64(levelExp, writer);
 int currentPartyIndex = value.iCurrentPartyIndex;
-ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(currentPartyIndex, writer);
 int bestPower = value.iBestPower;
-ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(bestPower, writer);
 DateTime createDate = value.tmCreateDate;
 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
@@ -273,7 +273,7 @@ DateTime lastLoginDate = value.tmLastLoginDate;
 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
 ProtoBuf.BclHelpers.WriteDateTime(lastLoginDate, writer);
 Def.EAccountAuth accountAuth = value.eAccountAuth;
-ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 switch (accountAuth)
 {
 case Def.EAccountAuth.auth_GameGuard_Fail:
@@ -298,7 +298,7 @@ break;
 }
 }
 int bestDefencePartyPower = value.iBestPVPDefensePartyPower;
-ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(bestDefencePartyPower, writer);
 }
 private static PacketDef.KAccountData Read(PacketDef.KAccountData value, ProtoBuf.ProtoReader reader)
@@ -453,13 +453,13 @@ if (value.GetType() != typeof(PacketDef.KAccountIcon)) {
 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KAccountIcon), value.GetType());
 }
 int heroID = value.iIconHeroID;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(heroID, writer);
 int evolutionLevel = value.iIconHeroEvolutionLevel;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(evolutionLevel, writer);
 Def.EPVPLeagueType league = value.eLastSeasonLeague;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 switch (league)
 {
 case Def.EPVPLeagueType.Down:

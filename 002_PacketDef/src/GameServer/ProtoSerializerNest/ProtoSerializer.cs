@@ -14,14 +14,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // biHeroUID
         {
             long val = obj.biHeroUID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         // iSkillID
         {
             int val = obj.iSkillID;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
     }
@@ -87,7 +87,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // biHeroUID
         {
             long val = obj.biHeroUID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
     }
@@ -142,14 +142,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // biTargetItemUID
         {
             long val = obj.biTargetItemUID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         // eCostType
         {
             Def.EResourceType val = obj.eCostType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(val)
             {
                 case Def.EResourceType.RT_GP: ProtoWriter.WriteInt32((int) 0, dest); break;
@@ -169,14 +169,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // biCostAmount
         {
             long val = obj.biCostAmount;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         // biMaterialItemUID
         {
             long val = obj.biMaterialItemUID;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
     }
@@ -320,7 +320,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // iContentsID
         {
             int val = obj.iContentsID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
     }
@@ -375,14 +375,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // biBossUID
         {
             long val = obj.biBossUID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         // bUseGem
         {
             bool val = obj.bUseGem;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val, dest);
         }
         
@@ -477,35 +477,35 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // biBossUID
         {
             long val = obj.biBossUID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         // iDealtDamage
         {
             int val = obj.iDealtDamage;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         
         // iHeroDeathCount
         {
             int val = obj.iHeroDeathCount;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         
         // bKilledBoss
         {
             bool val = obj.bKilledBoss;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val, dest);
         }
         
         // iPlayTimeSec
         {
             int val = obj.iPlayTimeSec;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         

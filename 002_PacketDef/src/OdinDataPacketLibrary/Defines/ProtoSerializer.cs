@@ -54,7 +54,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(PacketDef.KClearData), type);
         }
         var tmp0_get = instance.eContentsType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(tmp0_get)
         {
             case Def.EContentsType.CT_DUNGEON_NORMAL:
@@ -131,10 +131,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
         }
         int num = instance.iContentsID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         var tmp1_get = instance.eContentsResult;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         switch(tmp1_get)
         {
             case Def.EContentFinishReason.CFR_NOT_YET:
@@ -387,19 +387,19 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(PacketDef.KCollectionData), type);
         }
         int iCollectionID = instance.iCollectionID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iCollectionID, dest);
         System.Collections.Generic.List<int> lstOrderIDs = instance.lstOrderIDs;
         if(lstOrderIDs != null)
         {
             foreach(int item in lstOrderIDs)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
         bool bReceived = instance.bReceived;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(bReceived, dest);
     }
     private static PacketDef.KCollectionData Read(PacketDef.KCollectionData instance, global::ProtoBuf.ProtoReader source)
@@ -424,7 +424,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     if (source.WireType == global::ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             lstOrderIDs.Add(source.ReadInt32());
                         }
@@ -468,40 +468,40 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
         global::ProtoBuf.ProtoWriter.WriteSingle(fAvgFrameRate, dest);
         int iGivenAttackDamage = instance.iGivenAttackDamage;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iGivenAttackDamage, dest);
         int iSkillUsedCount = instance.iSkillUsedCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iSkillUsedCount, dest);
         int iKillMobCount = instance.iKillMobCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iKillMobCount, dest);
         int iSPPointUsed = instance.iSPPointUsed;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iSPPointUsed, dest);
         int iLoadingTimeSec = instance.iLoadingTimeSec;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iLoadingTimeSec, dest);
         int iForceMoveCount = instance.iForceMoveCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iForceMoveCount, dest);
         int iManualUseSkillCount = instance.iManualUseSkillCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iManualUseSkillCount, dest);
         int iPartySkillUseCount = instance.iPartySkillUseCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iPartySkillUseCount, dest);
         int iAutoBattlePTSec = instance.iAutoBattlePTSec;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iAutoBattlePTSec, dest);
         int iAutoMovePTSec = instance.iAutoMovePTSec;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iAutoMovePTSec, dest);
         int iTotalPlayTimeSec = instance.iTotalPlayTimeSec;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iTotalPlayTimeSec, dest);
         int iTotalPauseTimeSec = instance.iTotalPauseTimeSec;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iTotalPauseTimeSec, dest);
     }
     private static PacketDef.KContentsClientAction Read(PacketDef.KContentsClientAction instance, global::ProtoBuf.ProtoReader source)
@@ -608,16 +608,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(PacketDef.KContinuousAttendanceData), type);
         }
         int iAttendanceID = instance.iAttendanceID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iAttendanceID, dest);
         int iObjectiveDays = instance.iObjectiveDays;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iObjectiveDays, dest);
         int iCurrentDays = instance.iCurrentDays;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(iCurrentDays, dest);
         bool bRewardReceived = instance.bRewardReceived;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(bRewardReceived, dest);
     }
     private static PacketDef.KContinuousAttendanceData Read(PacketDef.KContinuousAttendanceData instance, global::ProtoBuf.ProtoReader source)

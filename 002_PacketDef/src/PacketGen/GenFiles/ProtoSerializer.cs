@@ -7,7 +7,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_DRAFT_PVP_PREPARE_ACK), obj.GetType());
         }
         Def.EGameSeason season = obj.eGameSeason;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         Def.EGameSeason seasonValue = season;
         if(seasonValue == Def.EGameSeason.DRAFT_PVP_PRE)
         {
@@ -39,10 +39,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         System.Int32 ownPower = obj.iOwnPartyBattlePower;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(ownPower, writer);
         System.Int32 enemyPower = obj.iEnemyPartyBattlePower;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(enemyPower, writer);
         System.Collections.Generic.List<global::PacketDef.KSimpleHero> heroes = obj.lstHeroes;
         if(heroes != null)
@@ -259,10 +259,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_DRAFT_PVP_BATTLE_END_ACK), obj.GetType());
         }
         System.Boolean leave = obj.bLeave;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(leave, writer);
         System.Int32 starCount = obj.iStarCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(starCount, writer);
         global::PacketDef.KRewardResult reward = obj.kRewardResult;
         if(((object)reward == null))
@@ -518,7 +518,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_MARBLE_EVENT_GET_ROUND_REWARD_ACK), obj.GetType());
         }
         System.Int32 lastRound = obj.iLastRewardRound;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(lastRound, writer);
         global::PacketDef.KRewardResult reward = obj.kRewardResult;
         if(((object)reward == null))
@@ -591,10 +591,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_WORLD_BOSS_BATTLE_START_ACK), obj.GetType());
         }
         System.Int32 contentsId = obj.iContentsID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(contentsId, writer);
         System.Int32 partyIndex = obj.iPartyIndex;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(partyIndex, writer);
     }
 
@@ -652,10 +652,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_WORLD_BOSS_BATTLE_END_ACK), obj.GetType());
         }
         System.Boolean leave = obj.bLeave;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(leave, writer);
         System.Int64 dealtDamage = obj.biDealtDamage;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(dealtDamage, writer);
         global::PacketDef.KWorldBossPlayData playData = obj.kPlayData;
         if(((object)playData != null))
@@ -702,7 +702,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(guildRankToken, writer);
         }
         System.Int32 partyNo = obj.iPartyNo;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(partyNo, writer);
     }
 }

@@ -9,10 +9,10 @@ using ProtoBuf.Meta;
             if ((object)typed.GetType() != (object)typeof(global::PacketDef.GS_BEGIN_GUIDE_QUEST_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_BEGIN_GUIDE_QUEST_REQ), obj.GetType());
 
             int tmp0 = typed.iGuideQuestID;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
             global::Def.EGUITopWindow tmp1 = typed.eUITopWindow;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             int tmp1Value = (int)tmp1;
             if (tmp1Value >= 0 && tmp1Value <= 97) ProtoWriter.WriteInt32(tmp1Value, dest);
             else ProtoWriter.ThrowEnumException(dest, tmp1);
@@ -70,7 +70,7 @@ using ProtoBuf.Meta;
             if ((object)typed.GetType() != (object)typeof(global::PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_REQ), obj.GetType());
 
             long tmp0 = typed.biGBUID;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp0, dest);
         }
     }

@@ -87,10 +87,10 @@ private static void Write(PacketDef.TEST_BS_SET_ORDEAL_TOWER_CLEAR_DATA_REQ inst
 if(typeof(PacketDef.TEST_BS_SET_ORDEAL_TOWER_CLEAR_DATA_REQ) != ((object)instance).GetType()) {TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.TEST_BS_SET_ORDEAL_TOWER_CLEAR_DATA_REQ), ((object)instance).GetType());}
 {
             int iTodayClearedStep = instance.iTodayClearedStep;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(iTodayClearedStep, dest);
             int iBestClearedStep = instance.iBestClearedStep;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(iBestClearedStep, dest);}
 }
 private static PacketDef.TEST_BS_SET_ORDEAL_TOWER_CLEAR_DATA_REQ Read(PacketDef.TEST_BS_SET_ORDEAL_TOWER_CLEAR_DATA_REQ instance, global::ProtoBuf.ProtoReader source) {
@@ -138,7 +138,7 @@ if(typeof(PacketDef.GS_ADMIN_OPEN_CONTETNS_REQ) != ((object)instance).GetType())
             pb::ProtoWriter.WriteString(strTag, dest);
             }
             bool bOpen = instance.bOpen;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteBoolean(bOpen, dest);}
 }
 private static PacketDef.GS_ADMIN_OPEN_CONTETNS_REQ Read(PacketDef.GS_ADMIN_OPEN_CONTETNS_REQ instance, global::ProtoBuf.ProtoReader source) {
@@ -183,7 +183,7 @@ private static void Write(PacketDef.TEST_GS_BEGIN_GUIDE_QUEST_REQ instance, glob
 if(typeof(PacketDef.TEST_GS_BEGIN_GUIDE_QUEST_REQ) != ((object)instance).GetType()) {TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.TEST_GS_BEGIN_GUIDE_QUEST_REQ), ((object)instance).GetType());}
 {
             int iGuideQuestID = instance.iGuideQuestID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(iGuideQuestID, dest);}
 }
 private static PacketDef.TEST_GS_BEGIN_GUIDE_QUEST_REQ Read(PacketDef.TEST_GS_BEGIN_GUIDE_QUEST_REQ instance, global::ProtoBuf.ProtoReader source) {
@@ -217,7 +217,7 @@ private static void Write(PacketDef.TEST_GS_COMPLETE_GUIDE_QUEST_REQ instance, g
 if(typeof(PacketDef.TEST_GS_COMPLETE_GUIDE_QUEST_REQ) != ((object)instance).GetType()) {TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.TEST_GS_COMPLETE_GUIDE_QUEST_REQ), ((object)instance).GetType());}
 {
             int iGuideQuestID = instance.iGuideQuestID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(iGuideQuestID, dest);}
 }
 private static PacketDef.TEST_GS_COMPLETE_GUIDE_QUEST_REQ Read(PacketDef.TEST_GS_COMPLETE_GUIDE_QUEST_REQ instance, global::ProtoBuf.ProtoReader source) {
@@ -251,7 +251,7 @@ private static void Write(PacketDef.TEST_GS_DELETE_GUIDE_QUEST_REQ instance, glo
 if(typeof(PacketDef.TEST_GS_DELETE_GUIDE_QUEST_REQ) != ((object)instance).GetType()) {TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.TEST_GS_DELETE_GUIDE_QUEST_REQ), ((object)instance).GetType());}
 {
             int iGuideQuestID = instance.iGuideQuestID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(iGuideQuestID, dest);}
 }
 private static PacketDef.TEST_GS_DELETE_GUIDE_QUEST_REQ Read(PacketDef.TEST_GS_DELETE_GUIDE_QUEST_REQ instance, global::ProtoBuf.ProtoReader source) {
@@ -285,7 +285,7 @@ private static void Write(PacketDef.TEST_GS_DELETE_CLEAR_DATA_REQ instance, glob
 if(typeof(PacketDef.TEST_GS_DELETE_CLEAR_DATA_REQ) != ((object)instance).GetType()) {TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.TEST_GS_DELETE_CLEAR_DATA_REQ), ((object)instance).GetType());}
 {
             int iContentsID = instance.iContentsID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(iContentsID, dest);}
 }
 private static PacketDef.TEST_GS_DELETE_CLEAR_DATA_REQ Read(PacketDef.TEST_GS_DELETE_CLEAR_DATA_REQ instance, global::ProtoBuf.ProtoReader source) {
@@ -340,7 +340,7 @@ private static void Write(PacketDef.TEST_GS_INSERT_CLEAR_DATA_REQ instance, glob
 if(typeof(PacketDef.TEST_GS_INSERT_CLEAR_DATA_REQ) != ((object)instance).GetType()) {TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.TEST_GS_INSERT_CLEAR_DATA_REQ), ((object)instance).GetType());}
 {
             int iContentsID = instance.iContentsID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(iContentsID, dest);}
 }
 private static PacketDef.TEST_GS_INSERT_CLEAR_DATA_REQ Read(PacketDef.TEST_GS_INSERT_CLEAR_DATA_REQ instance, global::ProtoBuf.ProtoReader source) {
@@ -395,10 +395,10 @@ private static void Write(PacketDef.TEST_GS_CARRY_OUT_MISSION_TASK_REQ instance,
 if(typeof(PacketDef.TEST_GS_CARRY_OUT_MISSION_TASK_REQ) != ((object)instance).GetType()) {TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.TEST_GS_CARRY_OUT_MISSION_TASK_REQ), ((object)instance).GetType());}
 {
             int iTaskID = instance.iTaskID;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(iTaskID, dest);
             long biTaskCount = instance.biTaskCount;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(biTaskCount, dest);}
 }
 private static PacketDef.TEST_GS_CARRY_OUT_MISSION_TASK_REQ Read(PacketDef.TEST_GS_CARRY_OUT_MISSION_TASK_REQ instance, global::ProtoBuf.ProtoReader source) {
@@ -463,7 +463,7 @@ private static void Write(PacketDef.TEST_GS_SET_ACCOUNT_EXP_REQ instance, global
 if(typeof(PacketDef.TEST_GS_SET_ACCOUNT_EXP_REQ) != ((object)instance).GetType()) {TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.TEST_GS_SET_ACCOUNT_EXP_REQ), ((object)instance).GetType());}
 {
             long biAccountExp = instance.biAccountExp;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt64(biAccountExp, dest);}
 }
 private static PacketDef.TEST_GS_SET_ACCOUNT_EXP_REQ Read(PacketDef.TEST_GS_SET_ACCOUNT_EXP_REQ instance, global::ProtoBuf.ProtoReader source) {

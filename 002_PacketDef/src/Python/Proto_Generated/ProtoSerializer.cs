@@ -551,7 +551,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 		bool bBattleEndedAfterProcessing = a.bBattleEndedAfterProcessing;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(bBattleEndedAfterProcessing, b);
 	}
 

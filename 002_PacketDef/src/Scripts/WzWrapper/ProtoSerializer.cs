@@ -73,13 +73,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DUNGEON_START_BATTLE_REQ), a.GetType());
 		}
 		bool bDev = a.bDev;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(bDev, b);
 		int iContentsID = a.iContentsID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iContentsID, b);
 		bool bUseCompass = a.bUseCompass;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(bUseCompass, b);
 		List<long> lstPartyMember = a.lstPartyMember;
 		if (lstPartyMember != null)
@@ -88,7 +88,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			while (enumerator.MoveNext())
 			{
 				long current = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 				ProtoWriter.WriteInt64(current, b);
 			}
 		}
@@ -99,7 +99,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			while (enumerator2.MoveNext())
 			{
 				int current2 = enumerator2.Current;
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 				ProtoWriter.WriteInt32(current2, b);
 			}
 		}
@@ -182,7 +182,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						lstPartyMember.Add(b.ReadInt64());
 					}
@@ -221,7 +221,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					SubItemToken token2 = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						lstAccountSkills.Add(b.ReadInt32());
 					}
@@ -282,7 +282,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DUNGEON_END_BATTLE_REQ), a.GetType());
 		}
 		int iContentsID = a.iContentsID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iContentsID, b);
 		List<long> lstPartyMember = a.lstPartyMember;
 		if (lstPartyMember != null)
@@ -292,7 +292,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					long current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 					ProtoWriter.WriteInt64(current, b);
 				}
 			}
@@ -305,37 +305,37 @@ public sealed partial class ProtoSerializer : TypeModel
 				while (enumerator2.MoveNext())
 				{
 					int current2 = enumerator2.Current;
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 					ProtoWriter.WriteInt32(current2, b);
 				}
 			}
 		}
 		int iStarCount = a.iStarCount;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iStarCount, b);
 		int iPlayTimeSec = a.iPlayTimeSec;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iPlayTimeSec, b);
 		int iDeathNum = a.iDeathNum;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iDeathNum, b);
 		int iPartyBattlePoint = a.iPartyBattlePoint;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iPartyBattlePoint, b);
 		int iAccountSkillUseCount = a.iAccountSkillUseCount;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iAccountSkillUseCount, b);
 		int iHeroSkillUseCount = a.iHeroSkillUseCount;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iHeroSkillUseCount, b);
 		int iMonsterKillCount = a.iMonsterKillCount;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iMonsterKillCount, b);
 		int iMaxDeathMonsterCountByOneSkill = a.iMaxDeathMonsterCountByOneSkill;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iMaxDeathMonsterCountByOneSkill, b);
 		int iBossMonsterHeroID = a.iBossMonsterHeroID;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iBossMonsterHeroID, b);
 		Dictionary<int, float> dicHeroHPRate = a.dicHeroHPRate;
 		if (dicHeroHPRate != null)
@@ -353,10 +353,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 		bool bMeetShrine = a.bMeetShrine;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(bMeetShrine, b);
 		int iKillBossDuration = a.iKillBossDuration;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iKillBossDuration, b);
 		List<int> lstEscortedUnitID = a.lstEscortedUnitID;
 		if (lstEscortedUnitID != null)
@@ -366,7 +366,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				while (enumerator4.MoveNext())
 				{
 					int current4 = enumerator4.Current;
-					ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
 					ProtoWriter.WriteInt32(current4, b);
 				}
 			}
@@ -386,7 +386,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.EndSubItem(token2, b);
 		}
 		int iSpecialSkillUseCount = a.iSpecialSkillUseCount;
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iSpecialSkillUseCount, b);
 	}
 
@@ -436,7 +436,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						lstPartyMember.Add(b.ReadInt64());
 					}
@@ -475,7 +475,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					SubItemToken token2 = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						lstAccountSkills.Add(b.ReadInt32());
 					}
@@ -677,7 +677,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					SubItemToken token4 = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						lstEscortedUnitID.Add(b.ReadInt32());
 					}
@@ -774,7 +774,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_PVP_FRIENDLY_MATCH_REQ), a.GetType());
 		}
 		Def.EDefencePartyType eDefencePartyType = a.eDefencePartyType;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (eDefencePartyType)
 		{
 		case Def.EDefencePartyType.DPT_RANDOM:
@@ -791,7 +791,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			break;
 		}
 		long biOpponentAccountUID = a.biOpponentAccountUID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt64(biOpponentAccountUID, b);
 	}
 }

@@ -37,10 +37,10 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::PacketDef.BS_PVP_MATCH_OPPONENT_REQ instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(global::PacketDef.BS_PVP_MATCH_OPPONENT_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_PVP_MATCH_OPPONENT_REQ), instance.GetType());
     long biOpponentAccountUID_Temp = instance.biOpponentAccountUID_Temp;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(biOpponentAccountUID_Temp, dest);
     bool bRematch = instance.bRematch;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(bRematch, dest);
   }
 
@@ -71,13 +71,13 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::PacketDef.BS_PVP_BAN_OPPONENT_HERO_REQ instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(global::PacketDef.BS_PVP_BAN_OPPONENT_HERO_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_PVP_BAN_OPPONENT_HERO_REQ), instance.GetType());
     int iBannedIndex1 = instance.iBannedIndex1;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(iBannedIndex1, dest);
     int iBannedIndex2 = instance.iBannedIndex2;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(iBannedIndex2, dest);
     bool bFriendlyMatch = instance.bFriendlyMatch;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(bFriendlyMatch, dest);
   }
 
@@ -113,7 +113,7 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::PacketDef.BS_PVP_START_LOADING_REQ instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(global::PacketDef.BS_PVP_START_LOADING_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_PVP_START_LOADING_REQ), instance.GetType());
     bool bFriendlyMatch = instance.bFriendlyMatch;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(bFriendlyMatch, dest);
   }
 
@@ -146,7 +146,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.EndSubItem(token, dest);
     }
     bool bFriendlyMatch = instance.bFriendlyMatch;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(bFriendlyMatch, dest);
   }
 
@@ -181,7 +181,7 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::PacketDef.BS_PVP_KILL_OPPONENT_HERO_REQ instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(global::PacketDef.BS_PVP_KILL_OPPONENT_HERO_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_PVP_KILL_OPPONENT_HERO_REQ), instance.GetType());
     long biOpponentHeroUID = instance.biOpponentHeroUID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(biOpponentHeroUID, dest);
     global::PacketDef.KContentsClientAction kClientAction = instance.kClientAction;
     if (kClientAction != null) {
@@ -191,7 +191,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.EndSubItem(token, dest);
     }
     bool bFriendlyMatch = instance.bFriendlyMatch;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(bFriendlyMatch, dest);
   }
 
@@ -231,7 +231,7 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::PacketDef.BS_PVP_REBIRTH_OPPONENT_HERO_REQ instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(global::PacketDef.BS_PVP_REBIRTH_OPPONENT_HERO_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_PVP_REBIRTH_OPPONENT_HERO_REQ), instance.GetType());
     long biOpponentHeroUID = instance.biOpponentHeroUID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(biOpponentHeroUID, dest);
     global::PacketDef.KContentsClientAction kClientAction = instance.kClientAction;
     if (kClientAction != null) {
@@ -241,7 +241,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.EndSubItem(token, dest);
     }
     bool bFriendlyMatch = instance.bFriendlyMatch;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(bFriendlyMatch, dest);
   }
 
@@ -281,7 +281,7 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::PacketDef.BS_PVP_KILL_MY_HERO_REQ instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(global::PacketDef.BS_PVP_KILL_MY_HERO_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_PVP_KILL_MY_HERO_REQ), instance.GetType());
     long biMyHeroUID = instance.biMyHeroUID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(biMyHeroUID, dest);
     global::PacketDef.KContentsClientAction kClientAction = instance.kClientAction;
     if (kClientAction != null) {
@@ -291,7 +291,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.EndSubItem(token, dest);
     }
     bool bFriendlyMatch = instance.bFriendlyMatch;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(bFriendlyMatch, dest);
   }
 
@@ -331,7 +331,7 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::PacketDef.BS_PVP_REBIRTH_MY_HERO_REQ instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(global::PacketDef.BS_PVP_REBIRTH_MY_HERO_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.BS_PVP_REBIRTH_MY_HERO_REQ), instance.GetType());
     long biMyHeroUID = instance.biMyHeroUID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(biMyHeroUID, dest);
     global::PacketDef.KContentsClientAction kClientAction = instance.kClientAction;
     if (kClientAction != null) {
@@ -341,7 +341,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.EndSubItem(token, dest);
     }
     bool bFriendlyMatch = instance.bFriendlyMatch;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(bFriendlyMatch, dest);
   }
 
@@ -417,7 +417,7 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::PacketDef.GS_CHANGE_PARTY_REQ instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(global::PacketDef.GS_CHANGE_PARTY_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GS_CHANGE_PARTY_REQ), instance.GetType());
     int iPartyIndex = instance.iPartyIndex;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(iPartyIndex, dest);
   }
 }

@@ -14,10 +14,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS_BOARD_QUEST_COMPLETE_ACK), value.GetType());
 		}
 		int iRewardID = value.iRewardID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(iRewardID, writer);
 		EBoardQuestSlotID eSlotID = value.eSlotID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (eSlotID)
 		{
 		case EBoardQuestSlotID.BOARD_QUEST_SLOT_LEGEND:
@@ -62,7 +62,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		bool bRealImmediate = value.bRealImmediate;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(bRealImmediate, writer);
 	}
 
@@ -288,7 +288,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS_BOARD_QUEST_DROP_ACK), value.GetType());
 		}
 		EBoardQuestSlotID eSlotID = value.eSlotID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eSlotID)
 		{
 		case EBoardQuestSlotID.BOARD_QUEST_SLOT_LEGEND:

@@ -15,7 +15,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_EXTERMINATION_START_BATTLE_REQ), ((object)obj).GetType());
         }
         int num = obj.iGrade;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         PacketDef.KClientChecksum kClientChecksum = (obj).kChecksum;
         if ((object)kClientChecksum == null)
@@ -96,10 +96,10 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_EXTERMINATION_END_BATTLE_REQ), ((object)obj).GetType());
         }
         int num = obj.iGrade;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = obj.iRandomNumber;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         List<long> list = obj.lstKillMonsterUIDs;
         if (list != null)
@@ -110,7 +110,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 while (enumerator.MoveNext())
                 {
                     long current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(current, writer);
                 }
             }
@@ -120,7 +120,7 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         }
         bool bClear = obj.bClear;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(bClear, writer);
         PacketDef.KContentsClientAction kClientAction = (obj).kClientAction;
         if ((object)kClientAction != null)
@@ -131,10 +131,10 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.EndSubItem(val, writer);
         }
         int iPlayTimeSec = obj.iPlayTimeSec;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iPlayTimeSec, writer);
         bool bAutoClear = obj.bAutoClear;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(bAutoClear, writer);
     }
 
@@ -196,7 +196,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         else
                         {
                             SubItemToken val4 = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt64());
                             }
@@ -357,7 +357,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_COMPETITION_START_REQ), ((object)obj).GetType());
         }
         int num = obj.m_iContentsID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
     }
 
@@ -409,7 +409,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_COMPETITION_END_BATTLE_REQ), ((object)obj).GetType());
         }
         bool m_bVictory = obj.m_bVictory;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(m_bVictory, writer);
     }
 
@@ -583,7 +583,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         else
                         {
                             SubItemToken val10 = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt64());
                             }
@@ -760,7 +760,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_COLLECTIONS_COMPLETE_REWARD_REQ), ((object)obj).GetType());
         }
         int iCollectionID = obj.iCollectionID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iCollectionID, writer);
     }
 
@@ -821,7 +821,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(current, writer);
                 }
             }

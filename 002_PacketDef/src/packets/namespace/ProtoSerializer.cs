@@ -72,16 +72,16 @@ public sealed partial class ProtoSerializer : TypeModel
     {
 		if(value.GetType() != typeof(PacketDef.KLabyrinthPlayData.KSpecialMonsterData)) TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KLabyrinthPlayData.KSpecialMonsterData), value.GetType());
 		int monsterNo = value.iMonsterNo;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(monsterNo, dest);
 		int monsterID = value.iMonsterID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(monsterID, dest);
 		int rewardID = value.iRewardID;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(rewardID, dest);
 		bool isAlive = value.bIsAlive;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(isAlive, dest);
     }
 
@@ -125,12 +125,12 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(value.GetType() != typeof(PacketDef.KLabyrinthPlayData.KStageData)) TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KLabyrinthPlayData.KStageData), value.GetType());
 		{
 			int stageNo = value.iStageNo;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(stageNo, dest);
 		}
 		{
 			Def.ELabyrinthStageType stageType = value.eStageType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			switch (stageType)
 			{
 				case Def.ELabyrinthStageType.ELST_Normal:
@@ -155,7 +155,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		{
 			Def.ELabyrinthSpecialStageType specialStageType = value.eSpecialStageType;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			switch (specialStageType)
 			{
 				case Def.ELabyrinthSpecialStageType.ELSST_NONE:
@@ -182,7 +182,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 		int mapID = value.iMapID;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(mapID, dest);
 
 		if (value.lstSpecialMonsters != null)
@@ -259,7 +259,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(value.GetType() != typeof(PacketDef.KLimitedCountData)) TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KLimitedCountData), value.GetType());
 		{
 			Def.ELimitedCountType limitedCountType = value.eLimitedCountType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (limitedCountType)
 			{
 				case Def.ELimitedCountType.ELCT_Test:
@@ -338,7 +338,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		{
 			long valueCount = value.biValueCount;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(valueCount, dest);
 		}
 		{
@@ -383,10 +383,10 @@ public sealed partial class ProtoSerializer : TypeModel
     {
 		if(value.GetType() != typeof(PacketDef.KLotterySlotData)) TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.KLotterySlotData), value.GetType());
 		int slotNo = value.iSlotNo;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(slotNo, dest);
 		int rewardOrder = value.iRewardOrder;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(rewardOrder, dest);
     }
 

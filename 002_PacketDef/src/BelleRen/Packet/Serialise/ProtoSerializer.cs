@@ -10,7 +10,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != (object) typeof (GS_HERO_TRANSCEND_PASSIVE_RECOMMENDATION_REQ))
       TypeModel.ThrowUnexpectedSubtype(typeof (GS_HERO_TRANSCEND_PASSIVE_RECOMMENDATION_REQ), obj.GetType());
     int index = obj.iHeroID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(index, writer);
     List<int> levels = obj.lstTranscendLevels;
     if (levels == null)
@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : TypeModel
       while (enumerator.MoveNext())
       {
         int current = enumerator.Current;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(current, writer);
       }
     }
@@ -55,7 +55,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (reader.WireType == WireType.String)
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+            while (ProtoReader.HasSubValue(WireType.Variant, reader))
               list1.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(token, reader);
           }
@@ -99,7 +99,7 @@ public sealed partial class ProtoSerializer : TypeModel
       while (enumerator.MoveNext())
       {
         long current = enumerator.Current;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(current, writer);
       }
     }
@@ -131,7 +131,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (reader.WireType == WireType.String)
         {
           SubItemToken token = ProtoReader.StartSubItem(reader);
-          while (ProtoReader.HasSubValue(WireType.Varint, reader))
+          while (ProtoReader.HasSubValue(WireType.Variant, reader))
             list1.Add(reader.ReadInt64());
           ProtoReader.EndSubItem(token, reader);
         }
@@ -200,7 +200,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != (object) typeof (GB_GIGANTIC_BOSS_SUMMON_REQ))
       TypeModel.ThrowUnexpectedSubtype(typeof (GB_GIGANTIC_BOSS_SUMMON_REQ), obj.GetType());
     int index = obj.iGBCardItemID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(index, writer);
   }
 
@@ -233,10 +233,10 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != (object) typeof (GB_GIGANTIC_BOSS_START_BATTLE_REQ))
       TypeModel.ThrowUnexpectedSubtype(typeof (GB_GIGANTIC_BOSS_START_BATTLE_REQ), obj.GetType());
     long index1 = obj.biGBUID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(index1, writer);
     bool flag = obj.bUseGem;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(flag, writer);
     KClientChecksum instance = obj.kChecksum;
     if (instance == null)
@@ -302,19 +302,19 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != (object) typeof (GB_GIGANTIC_BOSS_END_BATTLE_REQ))
       TypeModel.ThrowUnexpectedSubtype(typeof (GB_GIGANTIC_BOSS_END_BATTLE_REQ), obj.GetType());
     long index1 = obj.biGBUID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(index1, writer);
     int index2 = obj.iDealtDamage;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(index2, writer);
     int index3 = obj.iHeroDeathCount;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(index3, writer);
     bool flag = obj.bKilledBoss;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(flag, writer);
     int index4 = obj.iPlayTimeSec;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt32(index4, writer);
     KContentsClientAction instance = obj.kClientAction;
     if (instance == null)
@@ -410,7 +410,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != (object) typeof (GB_GIGANTIC_BOSS_REWARD_REQ))
       TypeModel.ThrowUnexpectedSubtype(typeof (GB_GIGANTIC_BOSS_REWARD_REQ), obj.GetType());
     long index = obj.biGBUID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(index, writer);
   }
 
@@ -443,7 +443,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != (object) typeof (GB_GIGANTIC_BOSS_READ_FAILED_PLAY_REQ))
       TypeModel.ThrowUnexpectedSubtype(typeof (GB_GIGANTIC_BOSS_READ_FAILED_PLAY_REQ), obj.GetType());
     long index = obj.biGBUID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(index, writer);
   }
 
@@ -504,7 +504,7 @@ public sealed partial class ProtoSerializer : TypeModel
         while (enumerator.MoveNext())
         {
           long current = enumerator.Current;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt64(current, writer);
         }
       }
@@ -514,7 +514,7 @@ public sealed partial class ProtoSerializer : TypeModel
       }
     }
     bool flag = obj.bIsDefaultReward;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(flag, writer);
   }
 
@@ -550,7 +550,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (reader.WireType == WireType.String)
         {
           SubItemToken token = ProtoReader.StartSubItem(reader);
-          while (ProtoReader.HasSubValue(WireType.Varint, reader))
+          while (ProtoReader.HasSubValue(WireType.Variant, reader))
             list1.Add(reader.ReadInt64());
           ProtoReader.EndSubItem(token, reader);
         }
@@ -578,7 +578,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != (object) typeof (BS_LABYRINTH_CLEAR_REWARD_REQ))
       TypeModel.ThrowUnexpectedSubtype(typeof (BS_LABYRINTH_CLEAR_REWARD_REQ), obj.GetType());
     long index = obj.biPlayNo;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(index, writer);
   }
 

@@ -86,7 +86,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_END_SPECIAL_STAGE_ACK), a.GetType());
 		}
 		ELabyrinthState eLabyrinthState = a.eLabyrinthState;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ELabyrinthState eLabyrinthState2 = eLabyrinthState;
 		if (eLabyrinthState2 != ELabyrinthState.START)
 		{
@@ -404,13 +404,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 		bool bAutoClear = a.bAutoClear;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(bAutoClear, b);
 		long biAutoClearPlayNo = (long)a.biAutoClearPlayNo;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 		ProtoWriter.WriteInt64(biAutoClearPlayNo, b);
 		long biResumePlayNo = (long)a.biResumePlayNo;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 		ProtoWriter.WriteInt64(biResumePlayNo, b);
 	}
 
@@ -608,7 +608,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_PICK_ILLUSION_CARD_ACK), a.GetType());
 		}
 		int iCardNo = a.iCardNo;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(iCardNo, b);
 	}
 

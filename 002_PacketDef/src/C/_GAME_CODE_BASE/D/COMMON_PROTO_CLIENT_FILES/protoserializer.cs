@@ -60,7 +60,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         bool num;
         num = obj.biSRemoveHeroSlot;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(num, writer);
     }
     private static PacketDef.GS_CHANGE_PARTY_HERO_SLOT_REQ Read(PacketDef.GS_CHANGE_PARTY_HERO_SLOT_REQ obj, ProtoBuf.ProtoReader reader)
@@ -151,7 +151,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         int num;
         num = obj.iPartyNo;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
     }
     private static PacketDef.GS_CHANGE_PARTY_ACCOUNT_SKILL_SLOT_REQ Read(PacketDef.GS_CHANGE_PARTY_ACCOUNT_SKILL_SLOT_REQ obj, ProtoBuf.ProtoReader reader)
@@ -221,11 +221,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         int num;
         num = obj.iPartyFormation;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         int num2;
         num2 = obj.iPartyNo;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
     }
     private static PacketDef.GS_CHANGE_PARTY_FORMATION_REQ Read(PacketDef.GS_CHANGE_PARTY_FORMATION_REQ obj, ProtoBuf.ProtoReader reader)
@@ -275,11 +275,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         long num;
         num = obj.biSourceHeroUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         long num2;
         num2 = obj.biStuffHeroUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
     }
     private static PacketDef.GS_ENCHANT_HERO_REQ Read(PacketDef.GS_ENCHANT_HERO_REQ obj, ProtoBuf.ProtoReader reader)
@@ -329,7 +329,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         long num;
         num = obj.biSourceHeroUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         System.Collections.Generic.List<long> list = obj.lstStuffHeroUIDs;
         if (list != null)
@@ -340,7 +340,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     long item = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt64(item, writer);
                 }
             }
@@ -390,7 +390,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 else
                 {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                     {
                         list.Add(reader.ReadInt64());
                     }
@@ -423,15 +423,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         long num;
         num = obj.biLHHeroUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         long num2;
         num2 = obj.biRHHeroUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
         bool num3;
         num3 = obj.bUseIncreaseItem;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(num3, writer);
     }
     private static PacketDef.GS_COMPOSITION_HERO_REQ Read(PacketDef.GS_COMPOSITION_HERO_REQ obj, ProtoBuf.ProtoReader reader)
@@ -492,7 +492,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         long num;
         num = obj.biSourceHeroUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
     }
     private static PacketDef.GS_HERO_EVOLUTION_LEVEL_UP_REQ Read(PacketDef.GS_HERO_EVOLUTION_LEVEL_UP_REQ obj, ProtoBuf.ProtoReader reader)
@@ -531,15 +531,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         long num;
         num = obj.biTargetHeroUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         long num2;
         num2 = obj.biCostHeroUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
         int num3;
         num3 = obj.iPassiveID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
     }
     private static PacketDef.GS_HERO_TRANSCEND_LEVEL_UP_REQ Read(PacketDef.GS_HERO_TRANSCEND_LEVEL_UP_REQ obj, ProtoBuf.ProtoReader reader)
@@ -600,11 +600,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         long num;
         num = obj.biSourceHeroUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         Def.EEquipSlotIDX eEquipSlotIDX;
         eEquipSlotIDX = obj.eEquipSlotIDX;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         switch (eEquipSlotIDX)
         {
             case Def.EEquipSlotIDX.ESI_WEAPON:
@@ -646,7 +646,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         long num2;
         num2 = obj.biItemUID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
     }
 }

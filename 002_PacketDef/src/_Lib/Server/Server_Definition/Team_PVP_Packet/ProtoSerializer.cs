@@ -100,7 +100,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.PS_LEAVE_TEAM_PVP_BATTLE_ACK), instance.GetType());
         }
         int iPenaltyPoint = instance.iPenaltyPoint;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iPenaltyPoint, writer);
         PacketDef.KTeamPVPAccountRecord kRecord = instance.kRecord;
         bool flag2 = kRecord != null;
@@ -184,7 +184,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.PS_TEAM_PVP_ENTRY_INFO_ACK), instance.GetType());
         }
         int iCurrentRank = instance.iCurrentRank;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iCurrentRank, writer);
         PacketDef.KTeamPVPAccountRecord kCurrentRecord = instance.kCurrentRecord;
         bool flag2 = kCurrentRecord != null;
@@ -196,7 +196,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         int iTotalUserNum = instance.iTotalUserNum;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iTotalUserNum, writer);
         PacketDef.KTeamPVPLastWeekData kLastWeekData = instance.kLastWeekData;
         bool flag3 = kLastWeekData != null;
@@ -208,7 +208,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.EndSubItem(token2, writer);
         }
         bool bCCUOver = instance.bCCUOver;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(bCCUOver, writer);
     }
 
@@ -411,7 +411,7 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         }
         int iTotalUserNum = instance.iTotalUserNum;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iTotalUserNum, writer);
     }
 
@@ -509,7 +509,7 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         }
         int iTotalUserNum = instance.iTotalUserNum;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iTotalUserNum, writer);
     }
 
@@ -607,7 +607,7 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         }
         int iTotalUserNum = instance.iTotalUserNum;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iTotalUserNum, writer);
     }
 
