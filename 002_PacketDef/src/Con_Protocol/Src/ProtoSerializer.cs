@@ -280,16 +280,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         if(instance.GetType() != typeof(KProductLimitedBuyData))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(KProductLimitedBuyData), instance.GetType());
         int num = instance.iProductID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, wireType: ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         int num2 = instance.iBuyCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 2, wireType: ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 2, wireType: ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         global::System.DateTime obj = instance.dtLastBuyDate;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 3, wireType: ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 3, wireType: ProtoBuf.WireType.String, dest);
         global::ProtoBuf.BclHelpers.WriteDateTime(obj, dest);
         int num3 = instance.iSalesTurnCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 4, wireType: ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 4, wireType: ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
     }
 
@@ -336,24 +336,24 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         if(instance.GetType() != typeof(KPromotionPopupInfo))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(KPromotionPopupInfo), instance.GetType());
         long num = instance.biUID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, wireType: ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         global::System.DateTime obj = instance.tmStart;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 2, wireType: ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 2, wireType: ProtoBuf.WireType.String, dest);
         global::ProtoBuf.BclHelpers.WriteDateTime(obj, dest);
         global::System.DateTime obj2 = instance.tmEnd;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 3, wireType: ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 3, wireType: ProtoBuf.WireType.String, dest);
         global::ProtoBuf.BclHelpers.WriteDateTime(obj2, dest);
         string value = instance.strURL;
         if (value != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 4, wireType: ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 4, wireType: ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(value, dest);
         }
         string value2 = instance.strDeepLink;
         if (value2 == null)
             return;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 5, wireType: ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 5, wireType: ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
     }
 
@@ -415,35 +415,35 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         KProvenanceItemCraftTreasureBoxOpen treasureBoxOpen = instance as KProvenanceItemCraftTreasureBoxOpen;
         if (shop != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 501, wireType: ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 501, wireType: ProtoBuf.WireType.String, dest);
             val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
             Write(shop, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
         }
         else if (contents != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 502, wireType: ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 502, wireType: ProtoBuf.WireType.String, dest);
             val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
             Write(contents, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
         }
         else if (selectBox != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 503, wireType: ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 503, wireType: ProtoBuf.WireType.String, dest);
             val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
             Write(selectBox, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
         }
         else if (randomPick != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 504, wireType: ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 504, wireType: ProtoBuf.WireType.String, dest);
             val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
             Write(randomPick, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
         }
         else if (treasureBoxOpen != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 505, wireType: ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 505, wireType: ProtoBuf.WireType.String, dest);
             val = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
             Write(treasureBoxOpen, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(val, dest);
@@ -454,7 +454,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(KProvenance), instance.GetType());
         }
         Def.ENoticeProvenanceType eType = instance.eType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, wireType: ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: ProtoBuf.WireType.Variant, dest);
         switch (eType)
         {
             case Def.ENoticeProvenanceType.NPT_SHOP:
