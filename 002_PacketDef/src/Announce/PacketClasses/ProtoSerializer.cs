@@ -19,14 +19,14 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 1:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b);
                     }
                     a.biMailUID = (long)b.ReadInt64();
                     break;
                 case 2:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b);
                     }
                     PacketDef.KRewardResult arg_6F_0 = a.kRewardResult;
                     ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
@@ -41,7 +41,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 default:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b);
                     }
                     b.SkipField();
                     break;
@@ -49,7 +49,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (object.ReferenceEquals(a, null) == true)
         {
-            a = ((PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b)));
+            ProtoReader.NoteObject(a = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b);
         }
         return a;
     }
@@ -112,7 +112,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 1:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
                     }
                     List<long> expr_60 = a.lstPresentMailUIDs;
                     List<long> list = expr_60;
@@ -147,7 +147,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 2:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
                     }
                     List<long> expr_FC = a.lstRandomPickMailUIDs;
                     List<long> list2 = expr_FC;
@@ -182,7 +182,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 3:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
                     }
                     PacketDef.KRewardResult arg_175_0 = a.kRewardResult;
                     ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(b);
@@ -197,7 +197,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 default:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
                     }
                     b.SkipField();
                     break;
@@ -205,7 +205,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (object.ReferenceEquals(a, null) == true)
         {
-            a = ((PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b)));
+            ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
         }
         return a;
     }
@@ -246,21 +246,21 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 1:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
                     }
                     a.biMailUID = (long)b.ReadInt64();
                     break;
                 case 2:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
                     }
                     a.iOrderID = b.ReadInt32();
                     break;
                 case 3:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
                     }
                     PacketDef.KRewardResult arg_7D_0 = a.kRewardResult;
                     ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
@@ -275,7 +275,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 default:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
                     }
                     b.SkipField();
                     break;
@@ -283,7 +283,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (object.ReferenceEquals(a, null) == true)
         {
-            a = ((PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b)));
+            ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
         }
         return a;
     }
@@ -364,21 +364,21 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 1:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
                     }
                     a.fDailyEffect = b.ReadSingle();
                     break;
                 case 2:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
                     }
                     a.biItemUID = (long)b.ReadInt64();
                     break;
                 case 3:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
                     }
                     PacketDef.KObtainedReward arg_92_0 = a.kObtainedReward;
                     ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
@@ -393,7 +393,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 4:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
                     }
                     PacketDef.KObtainedReward arg_EF_0 = a.kObtainedRewardAdditional;
                     ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(b);
@@ -408,7 +408,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 5:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
                     }
                     PacketDef.KFinalAssets arg_14D_0 = a.kFinalAssets;
                     ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(b);
@@ -423,7 +423,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 6:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
                     }
                     PacketDef.KMailData arg_1AB_0 = a.kMailData;
                     ProtoBuf.SubItemToken token4 = ProtoReader.StartSubItem(b);
@@ -438,7 +438,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 7:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
                     }
                     List<PacketDef.KGameEventEffectApplied> expr_1D7 = a.lstGameEventEffectApplied;
                     List<PacketDef.KGameEventEffectApplied> list = expr_1D7;
@@ -465,7 +465,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 default:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
                     }
                     b.SkipField();
                     break;
@@ -473,7 +473,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (object.ReferenceEquals(a, null) == true)
         {
-            a = ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)((object)ProtoReader.NoteObject(new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b)));
+            ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
         }
         return a;
     }
@@ -497,13 +497,13 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             if (object.ReferenceEquals(a, null) == true)
             {
-                a = ((PacketDef.GD_LOGIN_ACK)((object)ProtoReader.NoteObject(new PacketDef.GD_LOGIN_ACK(), b)));
+                ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_ACK(), b);
             }
             b.SkipField();
         }
         if (object.ReferenceEquals(a, null) == true)
         {
-            a = ((PacketDef.GD_LOGIN_ACK)((object)ProtoReader.NoteObject(new PacketDef.GD_LOGIN_ACK(), b)));
+            ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_ACK(), b);
         }
         return a;
     }
@@ -538,7 +538,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 1:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GD_LOGIN_NOT)((object)ProtoReader.NoteObject(new PacketDef.GD_LOGIN_NOT(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_NOT(), b);
                     }
                     PacketDef.KGuildMemberDataSimpleView arg_6F_0 = a.kGuildMemberData;
                     ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
@@ -553,7 +553,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 default:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GD_LOGIN_NOT)((object)ProtoReader.NoteObject(new PacketDef.GD_LOGIN_NOT(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_NOT(), b);
                     }
                     b.SkipField();
                     break;
@@ -561,7 +561,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (object.ReferenceEquals(a, null) == true)
         {
-            a = ((PacketDef.GD_LOGIN_NOT)((object)ProtoReader.NoteObject(new PacketDef.GD_LOGIN_NOT(), b)));
+            ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_NOT(), b);
         }
         return a;
     }
@@ -604,7 +604,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 1:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GD_FIND_GUILD_ACK)((object)ProtoReader.NoteObject(new PacketDef.GD_FIND_GUILD_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GD_FIND_GUILD_ACK(), b);
                     }
                     List<PacketDef.KGuildDataSimpleView> expr_44 = a.lstGuildDataSimpleView;
                     List<PacketDef.KGuildDataSimpleView> list = expr_44;
@@ -631,7 +631,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 default:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GD_FIND_GUILD_ACK)((object)ProtoReader.NoteObject(new PacketDef.GD_FIND_GUILD_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GD_FIND_GUILD_ACK(), b);
                     }
                     b.SkipField();
                     break;
@@ -639,7 +639,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (object.ReferenceEquals(a, null) == true)
         {
-            a = ((PacketDef.GD_FIND_GUILD_ACK)((object)ProtoReader.NoteObject(new PacketDef.GD_FIND_GUILD_ACK(), b)));
+            ProtoReader.NoteObject(a = new PacketDef.GD_FIND_GUILD_ACK(), b);
         }
         return a;
     }
@@ -674,7 +674,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 1:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GD_PEEK_GUILD_ACK)((object)ProtoReader.NoteObject(new PacketDef.GD_PEEK_GUILD_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GD_PEEK_GUILD_ACK(), b);
                     }
                     PacketDef.KGuildDataDetailView arg_6F_0 = a.kGuildDataDetailView;
                     ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
@@ -689,7 +689,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 default:
                     if (object.ReferenceEquals(a, null) == true)
                     {
-                        a = ((PacketDef.GD_PEEK_GUILD_ACK)((object)ProtoReader.NoteObject(new PacketDef.GD_PEEK_GUILD_ACK(), b)));
+                        ProtoReader.NoteObject(a = new PacketDef.GD_PEEK_GUILD_ACK(), b);
                     }
                     b.SkipField();
                     break;
@@ -697,7 +697,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (object.ReferenceEquals(a, null) == true)
         {
-            a = ((PacketDef.GD_PEEK_GUILD_ACK)((object)ProtoReader.NoteObject(new PacketDef.GD_PEEK_GUILD_ACK(), b)));
+            ProtoReader.NoteObject(a = new PacketDef.GD_PEEK_GUILD_ACK(), b);
         }
         return a;
     }
