@@ -348,7 +348,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 501:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_MemberGradeUpdate)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_MemberGradeUpdate(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_MemberGradeUpdate)) { global::PacketDef.KGuildHistoryElement_MemberGradeUpdate created = new global::PacketDef.KGuildHistoryElement_MemberGradeUpdate(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_MemberGradeUpdate subItem = (global::PacketDef.KGuildHistoryElement_MemberGradeUpdate)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -360,7 +360,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 502:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_GuildOwnerTransfer)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_GuildOwnerTransfer(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_GuildOwnerTransfer)) { global::PacketDef.KGuildHistoryElement_GuildOwnerTransfer created = new global::PacketDef.KGuildHistoryElement_GuildOwnerTransfer(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_GuildOwnerTransfer subItem = (global::PacketDef.KGuildHistoryElement_GuildOwnerTransfer)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -372,7 +372,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 503:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_GuildWarNotice)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_GuildWarNotice(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_GuildWarNotice)) { global::PacketDef.KGuildHistoryElement_GuildWarNotice created = new global::PacketDef.KGuildHistoryElement_GuildWarNotice(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_GuildWarNotice subItem = (global::PacketDef.KGuildHistoryElement_GuildWarNotice)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -384,7 +384,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 504:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_GuildWarResult)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_GuildWarResult(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_GuildWarResult)) { global::PacketDef.KGuildHistoryElement_GuildWarResult created = new global::PacketDef.KGuildHistoryElement_GuildWarResult(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_GuildWarResult subItem = (global::PacketDef.KGuildHistoryElement_GuildWarResult)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -396,7 +396,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 505:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_HeroObtainmentByRandomPick)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_HeroObtainmentByRandomPick(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_HeroObtainmentByRandomPick)) { global::PacketDef.KGuildHistoryElement_HeroObtainmentByRandomPick created = new global::PacketDef.KGuildHistoryElement_HeroObtainmentByRandomPick(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_HeroObtainmentByRandomPick subItem = (global::PacketDef.KGuildHistoryElement_HeroObtainmentByRandomPick)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -408,7 +408,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 506:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_HeroObtainmentByContents)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_HeroObtainmentByContents(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_HeroObtainmentByContents)) { global::PacketDef.KGuildHistoryElement_HeroObtainmentByContents created = new global::PacketDef.KGuildHistoryElement_HeroObtainmentByContents(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_HeroObtainmentByContents subItem = (global::PacketDef.KGuildHistoryElement_HeroObtainmentByContents)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -420,7 +420,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 507:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_HeroObtainment)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_HeroObtainment(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_HeroObtainment)) { global::PacketDef.KGuildHistoryElement_HeroObtainment created = new global::PacketDef.KGuildHistoryElement_HeroObtainment(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_HeroObtainment subItem = (global::PacketDef.KGuildHistoryElement_HeroObtainment)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -432,7 +432,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 508:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_ItemObtainmentByRandomPick)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_ItemObtainmentByRandomPick(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_ItemObtainmentByRandomPick)) { global::PacketDef.KGuildHistoryElement_ItemObtainmentByRandomPick created = new global::PacketDef.KGuildHistoryElement_ItemObtainmentByRandomPick(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_ItemObtainmentByRandomPick subItem = (global::PacketDef.KGuildHistoryElement_ItemObtainmentByRandomPick)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -444,7 +444,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 509:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_ItemObtainmentByContents)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_ItemObtainmentByContents(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_ItemObtainmentByContents)) { global::PacketDef.KGuildHistoryElement_ItemObtainmentByContents created = new global::PacketDef.KGuildHistoryElement_ItemObtainmentByContents(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_ItemObtainmentByContents subItem = (global::PacketDef.KGuildHistoryElement_ItemObtainmentByContents)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -456,7 +456,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             case 510:
                 {
-                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_ItemObtainment)) { value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, global::ProtoBuf.ProtoReader.NoteObject(new global::PacketDef.KGuildHistoryElement_ItemObtainment(), reader)); }
+                    if ((object)(value) != null && !(value is global::PacketDef.KGuildHistoryElement_ItemObtainment)) { global::PacketDef.KGuildHistoryElement_ItemObtainment created = new global::PacketDef.KGuildHistoryElement_ItemObtainment(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::PacketDef.KGuildHistoryElement)global::ProtoBuf.ProtoReader.Merge(reader, value, created); }
                     global::PacketDef.KGuildHistoryElement_ItemObtainment subItem = (global::PacketDef.KGuildHistoryElement_ItemObtainment)value;
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
