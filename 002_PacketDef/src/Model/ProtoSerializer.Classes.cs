@@ -2612,10 +2612,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         {
             byte[] binReplayData = value.binReplayData;
             if ((object)(binReplayData) != null) {
-                foreach (byte element in binReplayData) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                    global::ProtoBuf.ProtoWriter.WriteByte(element, writer);
-                }
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteBytes(binReplayData, writer);
             }
         }
     }
@@ -2659,37 +2657,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             case 3:
                 {
                     if ((object)(value) == null) { global::ProtoBuf.ProtoReader.NoteObject(value = new global::PacketDef.RP_DOWNLOAD_REPLAY_ACK(), reader); }
-                    byte[] binReplayData = default(byte[]);
-                    {
-                        System.Collections.Generic.List<byte> list = new System.Collections.Generic.List<byte>();
-                        if (reader.WireType == global::ProtoBuf.WireType.String) {
-                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
-                                byte element = default(byte);
-                                element = reader.ReadByte();
-                                list.Add(element);
-                            }
-                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        } else {
-                            int listField = reader.FieldNumber;
-                            do {
-                                byte element = default(byte);
-                                element = reader.ReadByte();
-                                list.Add(element);
-                            } while (reader.TryReadFieldHeader(listField));
-                        }
-                        byte[] oldArray = value.binReplayData;
-                        if ((object)(oldArray) == null) {
-                            binReplayData = list.ToArray();
-                        } else {
-                            binReplayData = new byte[oldArray.Length + list.Count];
-                            oldArray.CopyTo(binReplayData, 0);
-                            list.CopyTo(binReplayData, oldArray.Length);
-                        }
-                    }
-                    {
-                        if ((object)(binReplayData) != null) { value.binReplayData = binReplayData; }
-                    }
+                    byte[] binReplayData = value.binReplayData;
+                    binReplayData = global::ProtoBuf.ProtoReader.AppendBytes(binReplayData, reader);
+                    if ((object)(binReplayData) != null) { value.binReplayData = binReplayData; }
                 }
                 continue;
             }
