@@ -302,7 +302,7 @@
             var rawDecision = source.ReadInt32();
             switch (rawDecision)
             {
-              case 0: decision = Def.TeamPVPDecision.TEAM_PVP_DECISION_DUMMY; break;
+              case 0: decision = Def.TeamPVPDecision.NONE; break;
               case 1: decision = Def.TeamPVPDecision.ATTACK; break;
               case 2: decision = Def.TeamPVPDecision.DEFENCE; break;
               case 3: decision = Def.TeamPVPDecision.SURRENDER; break;
@@ -344,7 +344,7 @@
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (decision)
         {
-          case Def.TeamPVPDecision.TEAM_PVP_DECISION_DUMMY: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+          case Def.TeamPVPDecision.NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
           case Def.TeamPVPDecision.ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
           case Def.TeamPVPDecision.DEFENCE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
           case Def.TeamPVPDecision.SURRENDER: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;

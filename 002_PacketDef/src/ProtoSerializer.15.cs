@@ -143,31 +143,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (theme)
 		{
-		case EDungeonTheme.ET_UFO:
+		case EDungeonTheme.eNone:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case EDungeonTheme.ET_SAUROUS:
+		case EDungeonTheme.eChurch:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case EDungeonTheme.ET_FOREST:
+		case EDungeonTheme.eMine:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case EDungeonTheme.ET_TOWN:
+		case EDungeonTheme.eVeroia:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case EDungeonTheme.ET_GIRANT:
+		case EDungeonTheme.eSea:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_1:
+		case EDungeonTheme.eDesert:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_2:
+		case EDungeonTheme.eFairyForest:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_3:
+		case EDungeonTheme.eCastle:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_4:
+		case EDungeonTheme.eMax:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
 		default:
@@ -218,31 +218,31 @@ public sealed partial class ProtoSerializer : TypeModel
 					switch (rawTheme)
 					{
 					case 0:
-						theme = EDungeonTheme.ET_UFO;
+						theme = EDungeonTheme.eNone;
 						break;
 					case 1:
-						theme = EDungeonTheme.ET_SAUROUS;
+						theme = EDungeonTheme.eChurch;
 						break;
 					case 2:
-						theme = EDungeonTheme.ET_FOREST;
+						theme = EDungeonTheme.eMine;
 						break;
 					case 3:
-						theme = EDungeonTheme.ET_TOWN;
+						theme = EDungeonTheme.eVeroia;
 						break;
 					case 4:
-						theme = EDungeonTheme.ET_GIRANT;
+						theme = EDungeonTheme.eSea;
 						break;
 					case 5:
-						theme = EDungeonTheme.ET_HERO_GRADE_1;
+						theme = EDungeonTheme.eDesert;
 						break;
 					case 6:
-						theme = EDungeonTheme.ET_HERO_GRADE_2;
+						theme = EDungeonTheme.eFairyForest;
 						break;
 					case 7:
-						theme = EDungeonTheme.ET_HERO_GRADE_3;
+						theme = EDungeonTheme.eCastle;
 						break;
 					case 8:
-						theme = EDungeonTheme.ET_HERO_GRADE_4;
+						theme = EDungeonTheme.eMax;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(EDungeonTheme),rawTheme);
@@ -296,31 +296,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (theme)
 		{
-		case EDungeonTheme.ET_UFO:
+		case EDungeonTheme.eNone:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case EDungeonTheme.ET_SAUROUS:
+		case EDungeonTheme.eChurch:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case EDungeonTheme.ET_FOREST:
+		case EDungeonTheme.eMine:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case EDungeonTheme.ET_TOWN:
+		case EDungeonTheme.eVeroia:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case EDungeonTheme.ET_GIRANT:
+		case EDungeonTheme.eSea:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_1:
+		case EDungeonTheme.eDesert:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_2:
+		case EDungeonTheme.eFairyForest:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_3:
+		case EDungeonTheme.eCastle:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_4:
+		case EDungeonTheme.eMax:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
 		default:
@@ -368,31 +368,31 @@ public sealed partial class ProtoSerializer : TypeModel
 					switch (rawTheme)
 					{
 					case 0:
-						theme = EDungeonTheme.ET_UFO;
+						theme = EDungeonTheme.eNone;
 						break;
 					case 1:
-						theme = EDungeonTheme.ET_SAUROUS;
+						theme = EDungeonTheme.eChurch;
 						break;
 					case 2:
-						theme = EDungeonTheme.ET_FOREST;
+						theme = EDungeonTheme.eMine;
 						break;
 					case 3:
-						theme = EDungeonTheme.ET_TOWN;
+						theme = EDungeonTheme.eVeroia;
 						break;
 					case 4:
-						theme = EDungeonTheme.ET_GIRANT;
+						theme = EDungeonTheme.eSea;
 						break;
 					case 5:
-						theme = EDungeonTheme.ET_HERO_GRADE_1;
+						theme = EDungeonTheme.eDesert;
 						break;
 					case 6:
-						theme = EDungeonTheme.ET_HERO_GRADE_2;
+						theme = EDungeonTheme.eFairyForest;
 						break;
 					case 7:
-						theme = EDungeonTheme.ET_HERO_GRADE_3;
+						theme = EDungeonTheme.eCastle;
 						break;
 					case 8:
-						theme = EDungeonTheme.ET_HERO_GRADE_4;
+						theme = EDungeonTheme.eMax;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(EDungeonTheme),rawTheme);
@@ -475,31 +475,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (theme)
 		{
-		case EDungeonTheme.ET_UFO:
+		case EDungeonTheme.eNone:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case EDungeonTheme.ET_SAUROUS:
+		case EDungeonTheme.eChurch:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case EDungeonTheme.ET_FOREST:
+		case EDungeonTheme.eMine:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case EDungeonTheme.ET_TOWN:
+		case EDungeonTheme.eVeroia:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case EDungeonTheme.ET_GIRANT:
+		case EDungeonTheme.eSea:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_1:
+		case EDungeonTheme.eDesert:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_2:
+		case EDungeonTheme.eFairyForest:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_3:
+		case EDungeonTheme.eCastle:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case EDungeonTheme.ET_HERO_GRADE_4:
+		case EDungeonTheme.eMax:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
 		default:
@@ -527,31 +527,31 @@ public sealed partial class ProtoSerializer : TypeModel
 					switch (rawTheme)
 					{
 					case 0:
-						theme = EDungeonTheme.ET_UFO;
+						theme = EDungeonTheme.eNone;
 						break;
 					case 1:
-						theme = EDungeonTheme.ET_SAUROUS;
+						theme = EDungeonTheme.eChurch;
 						break;
 					case 2:
-						theme = EDungeonTheme.ET_FOREST;
+						theme = EDungeonTheme.eMine;
 						break;
 					case 3:
-						theme = EDungeonTheme.ET_TOWN;
+						theme = EDungeonTheme.eVeroia;
 						break;
 					case 4:
-						theme = EDungeonTheme.ET_GIRANT;
+						theme = EDungeonTheme.eSea;
 						break;
 					case 5:
-						theme = EDungeonTheme.ET_HERO_GRADE_1;
+						theme = EDungeonTheme.eDesert;
 						break;
 					case 6:
-						theme = EDungeonTheme.ET_HERO_GRADE_2;
+						theme = EDungeonTheme.eFairyForest;
 						break;
 					case 7:
-						theme = EDungeonTheme.ET_HERO_GRADE_3;
+						theme = EDungeonTheme.eCastle;
 						break;
 					case 8:
-						theme = EDungeonTheme.ET_HERO_GRADE_4;
+						theme = EDungeonTheme.eMax;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(EDungeonTheme),rawTheme);

@@ -235,16 +235,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             {
                 Def.EJoinDenyReason val = instance.eDenyReason;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                if(val == Def.EJoinDenyReason.ER_SUCCESS)
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.ER_SUCCESS, dest);
-                else if(val == Def.EJoinDenyReason.ER_PARTY_LIMIT_MAX_JOIN_USER_COUNT)
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.ER_PARTY_LIMIT_MAX_JOIN_USER_COUNT, dest);
-                else if(val == Def.EJoinDenyReason.ER_PARTY_STATUS_CHANGED)
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.ER_PARTY_STATUS_CHANGED, dest);
-                else if(val == Def.EJoinDenyReason.ER_PARTY_MEMBER_IS_BUSY)
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.ER_PARTY_MEMBER_IS_BUSY, dest);
-                else if(val == Def.EJoinDenyReason.ER_ENTER_LIMIT_USER)
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.ER_ENTER_LIMIT_USER, dest);
+                if(val == Def.EJoinDenyReason.eNone)
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.eNone, dest);
+                else if(val == Def.EJoinDenyReason.eManualDeny)
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.eManualDeny, dest);
+                else if(val == Def.EJoinDenyReason.eOnBattle)
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.eOnBattle, dest);
+                else if(val == Def.EJoinDenyReason.eInAnotherPVP)
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.eInAnotherPVP, dest);
+                else if(val == Def.EJoinDenyReason.eMax)
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.EJoinDenyReason.eMax, dest);
                 else
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
             }
@@ -276,11 +276,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         int rawVal = source.ReadInt32();
                         switch (rawVal)
                         {
-                            case (int)Def.EJoinDenyReason.ER_SUCCESS: val = Def.EJoinDenyReason.ER_SUCCESS; break;
-                            case (int)Def.EJoinDenyReason.ER_PARTY_LIMIT_MAX_JOIN_USER_COUNT: val = Def.EJoinDenyReason.ER_PARTY_LIMIT_MAX_JOIN_USER_COUNT; break;
-                            case (int)Def.EJoinDenyReason.ER_PARTY_STATUS_CHANGED: val = Def.EJoinDenyReason.ER_PARTY_STATUS_CHANGED; break;
-                            case (int)Def.EJoinDenyReason.ER_PARTY_MEMBER_IS_BUSY: val = Def.EJoinDenyReason.ER_PARTY_MEMBER_IS_BUSY; break;
-                            case (int)Def.EJoinDenyReason.ER_ENTER_LIMIT_USER: val = Def.EJoinDenyReason.ER_ENTER_LIMIT_USER; break;
+                            case (int)Def.EJoinDenyReason.eNone: val = Def.EJoinDenyReason.eNone; break;
+                            case (int)Def.EJoinDenyReason.eManualDeny: val = Def.EJoinDenyReason.eManualDeny; break;
+                            case (int)Def.EJoinDenyReason.eOnBattle: val = Def.EJoinDenyReason.eOnBattle; break;
+                            case (int)Def.EJoinDenyReason.eInAnotherPVP: val = Def.EJoinDenyReason.eInAnotherPVP; break;
+                            case (int)Def.EJoinDenyReason.eMax: val = Def.EJoinDenyReason.eMax; break;
                             default: source.ThrowEnumException(typeof(Def.EJoinDenyReason), rawVal); break;
                         }
                         instance.eDenyReason = val;

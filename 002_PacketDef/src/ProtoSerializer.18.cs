@@ -43,31 +43,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		var tmp1 = obj.eGameEventCategory;
 		switch(tmp1)
 		{
-		case EGameEventCategory.EGEC_None:
+		case EGameEventCategory.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EGameEventCategory.EGEC_ItemBuff:
+		case EGameEventCategory.eDailyEffect:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EGameEventCategory.EGEC_SonetBuff:
+		case EGameEventCategory.eHotTime:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EGameEventCategory.EGEC_SoulBuff:
+		case EGameEventCategory.eConnectionReward:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EGameEventCategory.EGEC_HyperMode:
+		case EGameEventCategory.eByUserAction:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EGameEventCategory.EGEC_GrandBless:
+		case EGameEventCategory.eServiceUpdate:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EGameEventCategory.EGEC_Packet:
+		case EGameEventCategory.eWorldDrop:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EGameEventCategory.EGEC_FeverMode:
+		case EGameEventCategory.eProduct:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EGameEventCategory.EGEC_ArtLevelExtension:
+		case EGameEventCategory.eMax:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
 		default:
@@ -105,31 +105,31 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch(tmp3)
 			{
 			case 0:
-				tmp2 = EGameEventCategory.EGEC_None;
+				tmp2 = EGameEventCategory.eNone;
 				break;
 			case 1:
-				tmp2 = EGameEventCategory.EGEC_ItemBuff;
+				tmp2 = EGameEventCategory.eDailyEffect;
 				break;
 			case 2:
-				tmp2 = EGameEventCategory.EGEC_SonetBuff;
+				tmp2 = EGameEventCategory.eHotTime;
 				break;
 			case 3:
-				tmp2 = EGameEventCategory.EGEC_SoulBuff;
+				tmp2 = EGameEventCategory.eConnectionReward;
 				break;
 			case 4:
-				tmp2 = EGameEventCategory.EGEC_HyperMode;
+				tmp2 = EGameEventCategory.eByUserAction;
 				break;
 			case 5:
-				tmp2 = EGameEventCategory.EGEC_GrandBless;
+				tmp2 = EGameEventCategory.eServiceUpdate;
 				break;
 			case 6:
-				tmp2 = EGameEventCategory.EGEC_Packet;
+				tmp2 = EGameEventCategory.eWorldDrop;
 				break;
 			case 7:
-				tmp2 = EGameEventCategory.EGEC_FeverMode;
+				tmp2 = EGameEventCategory.eProduct;
 				break;
 			case 8:
-				tmp2 = EGameEventCategory.EGEC_ArtLevelExtension;
+				tmp2 = EGameEventCategory.eMax;
 				break;
 			default:
 				source.ThrowEnumException(typeof(EGameEventCategory), tmp3);
@@ -193,25 +193,25 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		switch(tmp13)
 		{
-		case EGBState.GetReady:
+		case EGBState.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EGBState.GetReady_BossCreating:
+		case EGBState.eChallenge:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EGBState.GetReady_MatchMaking:
+		case EGBState.eProcessing:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EGBState.Battle_BossCreating:
+		case EGBState.eComplete:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EGBState.Battle:
+		case EGBState.eFail:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EGBState.Result:
+		case EGBState.eCompleteEnd:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EGBState.Last:
+		case EGBState.eFailEnd:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
 		default:
@@ -272,25 +272,25 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch(tmp20)
 			{
 			case 0:
-				tmp19 = EGBState.GetReady;
+				tmp19 = EGBState.eNone;
 				break;
 			case 1:
-				tmp19 = EGBState.GetReady_BossCreating;
+				tmp19 = EGBState.eChallenge;
 				break;
 			case 2:
-				tmp19 = EGBState.GetReady_MatchMaking;
+				tmp19 = EGBState.eProcessing;
 				break;
 			case 3:
-				tmp19 = EGBState.Battle_BossCreating;
+				tmp19 = EGBState.eComplete;
 				break;
 			case 4:
-				tmp19 = EGBState.Battle;
+				tmp19 = EGBState.eFail;
 				break;
 			case 5:
-				tmp19 = EGBState.Result;
+				tmp19 = EGBState.eCompleteEnd;
 				break;
 			case 6:
-				tmp19 = EGBState.Last;
+				tmp19 = EGBState.eFailEnd;
 				break;
 			default:
 				source.ThrowEnumException(typeof(EGBState), tmp20);
@@ -379,16 +379,16 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		switch(tmp31)
 		{
-		case EGBRewardState.NotGiveReward:
+		case EGBRewardState.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EGBRewardState.GottenBossReward:
+		case EGBRewardState.eNonReceived:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EGBRewardState.GottenRankReward:
+		case EGBRewardState.eReceived:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EGBRewardState.GottenBossToRankReward:
+		case EGBRewardState.eAssigned:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -399,13 +399,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		switch(tmp32)
 		{
-		case EGBChallengeState.CanNotSummon:
+		case EGBChallengeState.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EGBChallengeState.CanSummon:
+		case EGBChallengeState.ePlaying:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EGBChallengeState.FullDamage:
+		case EGBChallengeState.eFinish:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -476,16 +476,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch(tmp42)
 			{
 			case 0:
-				tmp41 = EGBRewardState.NotGiveReward;
+				tmp41 = EGBRewardState.eNone;
 				break;
 			case 1:
-				tmp41 = EGBRewardState.GottenBossReward;
+				tmp41 = EGBRewardState.eNonReceived;
 				break;
 			case 2:
-				tmp41 = EGBRewardState.GottenRankReward;
+				tmp41 = EGBRewardState.eReceived;
 				break;
 			case 3:
-				tmp41 = EGBRewardState.GottenBossToRankReward;
+				tmp41 = EGBRewardState.eAssigned;
 				break;
 			default:
 				source.ThrowEnumException(typeof(EGBRewardState), tmp42);
@@ -500,13 +500,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch(tmp44)
 			{
 			case 0:
-				tmp43 = EGBChallengeState.CanNotSummon;
+				tmp43 = EGBChallengeState.eNone;
 				break;
 			case 1:
-				tmp43 = EGBChallengeState.CanSummon;
+				tmp43 = EGBChallengeState.ePlaying;
 				break;
 			case 2:
-				tmp43 = EGBChallengeState.FullDamage;
+				tmp43 = EGBChallengeState.eFinish;
 				break;
 			default:
 				source.ThrowEnumException(typeof(EGBChallengeState), tmp44);

@@ -139,27 +139,27 @@ public sealed partial class ProtoSerializer : TypeModel
 								}
 								else
 								{
-									eGuildMemberGrade = EGuildMemberGrade.GMG_SENIOR;
+									eGuildMemberGrade = EGuildMemberGrade.eOwner;
 								}
 							}
 							else
 							{
-								eGuildMemberGrade = EGuildMemberGrade.GMG_ELDER;
+								eGuildMemberGrade = EGuildMemberGrade.eCoowner;
 							}
 						}
 						else
 						{
-							eGuildMemberGrade = EGuildMemberGrade.GMG_APPEND;
+							eGuildMemberGrade = EGuildMemberGrade.eElder;
 						}
 					}
 					else
 					{
-						eGuildMemberGrade = EGuildMemberGrade.GMG_NORMAL;
+						eGuildMemberGrade = EGuildMemberGrade.eCommoner;
 					}
 				}
 				else
 				{
-					eGuildMemberGrade = EGuildMemberGrade.GMG_MASTER;
+					eGuildMemberGrade = EGuildMemberGrade.eNone;
 				}
 				instance.eGuildMemberGrade = eGuildMemberGrade;
 				break;
@@ -765,19 +765,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		EGBState eState = instance.eState;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		EGBState eGBState = eState;
-		if (eGBState != EGBState.EGB_WAIT)
+		if (eGBState != EGBState.eNone)
 		{
-			if (eGBState != EGBState.EGB_OPEN)
+			if (eGBState != EGBState.eChallenge)
 			{
-				if (eGBState != EGBState.EGB_READY)
+				if (eGBState != EGBState.eProcessing)
 				{
-					if (eGBState != EGBState.EGB_PROGRESS)
+					if (eGBState != EGBState.eComplete)
 					{
-						if (eGBState != EGBState.EGB_SUCCESS)
+						if (eGBState != EGBState.eFail)
 						{
-							if (eGBState != EGBState.EGB_FAIL)
+							if (eGBState != EGBState.eCompleteEnd)
 							{
-								if (eGBState != EGBState.EGB_CLOSED)
+								if (eGBState != EGBState.eFailEnd)
 								{
 									ProtoWriter.ThrowEnumException(writer, eGBState);
 								}

@@ -37,22 +37,22 @@ public sealed partial class ProtoSerializer : TypeModel {
 		Def.EGuildWarState warState = obj.eGuildWarState;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		switch(warState) {
-			case Def.EGuildWarState.GWS_Register: 
+			case Def.EGuildWarState.eNone: 
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-			case Def.EGuildWarState.GWS_Combat: 
+			case Def.EGuildWarState.eMatching: 
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-			case Def.EGuildWarState.GWS_Reward: 
+			case Def.EGuildWarState.ePreparingBattle: 
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-			case Def.EGuildWarState.GWS_None: 
+			case Def.EGuildWarState.ePlayingBattle: 
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-			case Def.EGuildWarState.GWS_Prepare: 
+			case Def.EGuildWarState.eCalculatingResult: 
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-			case Def.EGuildWarState.GWS_Patch: 
+			case Def.EGuildWarState.eFinished: 
 			ProtoWriter.WriteInt32(5, writer);
 			break;
 			default: 
@@ -155,22 +155,22 @@ public sealed partial class ProtoSerializer : TypeModel {
 			int warValue = reader.ReadInt32();
 			switch(warValue) {
 				case 0: 
-				warState = Def.EGuildWarState.GWS_Register;
+				warState = Def.EGuildWarState.eNone;
 				break;
 				case 1: 
-				warState = Def.EGuildWarState.GWS_Combat;
+				warState = Def.EGuildWarState.eMatching;
 				break;
 				case 2: 
-				warState = Def.EGuildWarState.GWS_Reward;
+				warState = Def.EGuildWarState.ePreparingBattle;
 				break;
 				case 3: 
-				warState = Def.EGuildWarState.GWS_None;
+				warState = Def.EGuildWarState.ePlayingBattle;
 				break;
 				case 4: 
-				warState = Def.EGuildWarState.GWS_Prepare;
+				warState = Def.EGuildWarState.eCalculatingResult;
 				break;
 				case 5: 
-				warState = Def.EGuildWarState.GWS_Patch;
+				warState = Def.EGuildWarState.eFinished;
 				break;
 				default: 
 				reader.ThrowEnumException(typeof(Def.EGuildWarState), warValue);
@@ -414,16 +414,16 @@ public sealed partial class ProtoSerializer : TypeModel {
 		Def.EGuildJoinType joinType = obj.eGuildJoinType;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		switch(joinType) {
-			case Def.EGuildJoinType.GJT_NONE: 
+			case Def.EGuildJoinType.eNone: 
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-			case Def.EGuildJoinType.GJT_FREE: 
+			case Def.EGuildJoinType.ePublicAuto: 
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-			case Def.EGuildJoinType.GJT_JOIN: 
+			case Def.EGuildJoinType.ePublicManual: 
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-			case Def.EGuildJoinType.GJT_BANJOIN: 
+			case Def.EGuildJoinType.ePrivate: 
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 			default: 
@@ -488,16 +488,16 @@ public sealed partial class ProtoSerializer : TypeModel {
 			int joinValue = reader.ReadInt32();
 			switch(joinValue) {
 				case 0: 
-				joinType = Def.EGuildJoinType.GJT_NONE;
+				joinType = Def.EGuildJoinType.eNone;
 				break;
 				case 1: 
-				joinType = Def.EGuildJoinType.GJT_FREE;
+				joinType = Def.EGuildJoinType.ePublicAuto;
 				break;
 				case 2: 
-				joinType = Def.EGuildJoinType.GJT_JOIN;
+				joinType = Def.EGuildJoinType.ePublicManual;
 				break;
 				case 3: 
-				joinType = Def.EGuildJoinType.GJT_BANJOIN;
+				joinType = Def.EGuildJoinType.ePrivate;
 				break;
 				default: 
 				reader.ThrowEnumException(typeof(Def.EGuildJoinType), joinValue);

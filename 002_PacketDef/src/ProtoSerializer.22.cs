@@ -7,13 +7,13 @@ Def.EDefencePartyType partyType = value.eDefencePartyType;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 switch (partyType)
 {
-case Def.EDefencePartyType.DPT_DEFENCE:
+case Def.EDefencePartyType.eNone:
 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 break;
-case Def.EDefencePartyType.DPT_OFFENCE:
+case Def.EDefencePartyType.ePVP:
 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 break;
-case Def.EDefencePartyType.DPT_DUNGEON:
+case Def.EDefencePartyType.eGuild:
 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 break;
 default:
@@ -73,13 +73,13 @@ switch (field)
     switch (number)
     {
     case 0:
-    partyType = Def.EDefencePartyType.DPT_DEFENCE;
+    partyType = Def.EDefencePartyType.eNone;
     break;
     case 1:
-    partyType = Def.EDefencePartyType.DPT_OFFENCE;
+    partyType = Def.EDefencePartyType.ePVP;
     break;
     case 2:
-    partyType = Def.EDefencePartyType.DPT_DUNGEON;
+    partyType = Def.EDefencePartyType.eGuild;
     break;
     default:
     reader.ThrowEnumException(typeof(Def.EDefencePartyType), number);
@@ -203,19 +203,19 @@ Def.EGuildMemberGrade grade = value.eGuildMemberGrade;
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 switch (grade)
 {
-case Def.EGuildMemberGrade.EGMG_NOVICE:
+case Def.EGuildMemberGrade.eNone:
 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 break;
-case Def.EGuildMemberGrade.EGMG_REGULAR:
+case Def.EGuildMemberGrade.eCommoner:
 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 break;
-case Def.EGuildMemberGrade.EGMG_ELITE:
+case Def.EGuildMemberGrade.eElder:
 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 break;
-case Def.EGuildMemberGrade.EGMG_VICE_MASTER:
+case Def.EGuildMemberGrade.eCoowner:
 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 break;
-case Def.EGuildMemberGrade.EGMG_MASTER:
+case Def.EGuildMemberGrade.eOwner:
 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 break;
 default:
@@ -290,19 +290,19 @@ number = reader.ReadInt32();
 switch (number)
 {
 case 0:
-grade = Def.EGuildMemberGrade.EGMG_NOVICE;
+grade = Def.EGuildMemberGrade.eNone;
 break;
 case 1:
-grade = Def.EGuildMemberGrade.EGMG_REGULAR;
+grade = Def.EGuildMemberGrade.eCommoner;
 break;
 case 2:
-grade = Def.EGuildMemberGrade.EGMG_ELITE;
+grade = Def.EGuildMemberGrade.eElder;
 break;
 case 3:
-grade = Def.EGuildMemberGrade.EGMG_VICE_MASTER;
+grade = Def.EGuildMemberGrade.eCoowner;
 break;
 case 4:
-grade = Def.EGuildMemberGrade.EGMG_MASTER;
+grade = Def.EGuildMemberGrade.eOwner;
 break;
 default:
 reader.ThrowEnumException(typeof(Def.EGuildMemberGrade), number);

@@ -24,40 +24,40 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					eType = Def.ENoticeProvenanceType.NPT_Nothing;
+					eType = Def.ENoticeProvenanceType.eNone;
 					break;
 				case 1:
-					eType = Def.ENoticeProvenanceType.NPT_Shop;
+					eType = Def.ENoticeProvenanceType.eShop;
 					break;
 				case 2:
-					eType = Def.ENoticeProvenanceType.NPT_ItemCraftTreasureBoxOpen;
+					eType = Def.ENoticeProvenanceType.eSelectBox;
 					break;
 				case 3:
-					eType = Def.ENoticeProvenanceType.NPT_GuildLevelupPrize;
+					eType = Def.ENoticeProvenanceType.eContents;
 					break;
 				case 4:
-					eType = Def.ENoticeProvenanceType.NPT_PVPSeasonPrize;
+					eType = Def.ENoticeProvenanceType.eHeroComposition;
 					break;
 				case 5:
-					eType = Def.ENoticeProvenanceType.NPT_UserLevelupPrize;
+					eType = Def.ENoticeProvenanceType.eHeroTranscend;
 					break;
 				case 6:
-					eType = Def.ENoticeProvenanceType.NPT_UserMissionPrize;
+					eType = Def.ENoticeProvenanceType.eItemEnchant;
 					break;
 				case 7:
-					eType = Def.ENoticeProvenanceType.NPT_InfiniteDefencePrize;
+					eType = Def.ENoticeProvenanceType.eItemCraft;
 					break;
 				case 8:
-					eType = Def.ENoticeProvenanceType.NPT_UserRankPrize;
+					eType = Def.ENoticeProvenanceType.eRandomPick;
 					break;
 				case 9:
-					eType = Def.ENoticeProvenanceType.NPT_Contents;
+					eType = Def.ENoticeProvenanceType.eItemCraftTreasureBoxOpen;
 					break;
 				case 10:
-					eType = Def.ENoticeProvenanceType.NPT_SelectBox;
+					eType = Def.ENoticeProvenanceType.eSystemNotice;
 					break;
 				case 11:
-					eType = Def.ENoticeProvenanceType.NPT_GuildDungeonRankPrize;
+					eType = Def.ENoticeProvenanceType.eMax;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Def.ENoticeProvenanceType), num2);
@@ -253,73 +253,73 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (eContentsType)
 		{
-		case Def.EContentsType.CT_SHOP:
+		case Def.EContentsType.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_GIFT_TAP:
+		case Def.EContentsType.eDungeon:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_GIFT:
+		case Def.EContentsType.eLabyrinth:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_CASH_TAP:
+		case Def.EContentsType.eGiganticBoss:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_CASH:
+		case Def.EContentsType.ePVP:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_GEM_TAP:
+		case Def.EContentsType.eGuildWar:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_GEM:
+		case Def.EContentsType.eDefense:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_PACKAGE_TAP:
+		case Def.EContentsType.eRaid:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_PACKAGE:
+		case Def.EContentsType.eOrdealTower:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_MONTHLY_TAP:
+		case Def.EContentsType.eGuildExtermination:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_MONTHLY:
+		case Def.EContentsType.eRealtimeCompetition:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_MISC_TAP:
+		case Def.EContentsType.eTeam_PVP:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case Def.EContentsType.CT_SHOP_GOODS_MISC:
+		case Def.EContentsType.eRealtimePVP:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case Def.EContentsType.CT_MAIL_POPUP:
+		case Def.EContentsType.eHeroTower:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case Def.EContentsType.CT_GUILD_DUNGEON_RESULT_REWARD:
+		case Def.EContentsType.eStoryReview:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case Def.EContentsType.CT_GUILD_DUNGEON_RESULT_EVENT_REWARD:
+		case Def.EContentsType.eDevelopment:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case Def.EContentsType.CT_COMEBACK_USER_REWARD:
+		case Def.EContentsType.eHeroExperience:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case Def.EContentsType.CT_CONNECT_LIVE_TV_PROMOTION:
+		case Def.EContentsType.ePrologue:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case Def.EContentsType.CT_TIME_OUT:
+		case Def.EContentsType.eDimensionCrack:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case Def.EContentsType.CT_EVENT_PASS_GET_SELECT_BOX:
+		case Def.EContentsType.eDraftPVP:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case Def.EContentsType.CT_EVENT_PASS_GET_PRIVATE_PICK:
+		case Def.EContentsType.eWorldBoss:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case Def.EContentsType.CT_ERROR_COLLECTION:
+		case Def.EContentsType.eGuildBoss:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case Def.EContentsType.CT_FREE_SELECT_BOX_LACK_POPUP:
+		case Def.EContentsType.eEnd:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
 		default:
@@ -351,73 +351,73 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					eContentsType = Def.EContentsType.CT_SHOP;
+					eContentsType = Def.EContentsType.eNone;
 					break;
 				case 1:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_GIFT_TAP;
+					eContentsType = Def.EContentsType.eDungeon;
 					break;
 				case 2:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_GIFT;
+					eContentsType = Def.EContentsType.eLabyrinth;
 					break;
 				case 3:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_CASH_TAP;
+					eContentsType = Def.EContentsType.eGiganticBoss;
 					break;
 				case 4:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_CASH;
+					eContentsType = Def.EContentsType.ePVP;
 					break;
 				case 5:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_GEM_TAP;
+					eContentsType = Def.EContentsType.eGuildWar;
 					break;
 				case 6:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_GEM;
+					eContentsType = Def.EContentsType.eDefense;
 					break;
 				case 7:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_PACKAGE_TAP;
+					eContentsType = Def.EContentsType.eRaid;
 					break;
 				case 8:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_PACKAGE;
+					eContentsType = Def.EContentsType.eOrdealTower;
 					break;
 				case 9:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_MONTHLY_TAP;
+					eContentsType = Def.EContentsType.eGuildExtermination;
 					break;
 				case 10:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_MONTHLY;
+					eContentsType = Def.EContentsType.eRealtimeCompetition;
 					break;
 				case 11:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_MISC_TAP;
+					eContentsType = Def.EContentsType.eTeam_PVP;
 					break;
 				case 12:
-					eContentsType = Def.EContentsType.CT_SHOP_GOODS_MISC;
+					eContentsType = Def.EContentsType.eRealtimePVP;
 					break;
 				case 13:
-					eContentsType = Def.EContentsType.CT_MAIL_POPUP;
+					eContentsType = Def.EContentsType.eHeroTower;
 					break;
 				case 14:
-					eContentsType = Def.EContentsType.CT_GUILD_DUNGEON_RESULT_REWARD;
+					eContentsType = Def.EContentsType.eStoryReview;
 					break;
 				case 15:
-					eContentsType = Def.EContentsType.CT_GUILD_DUNGEON_RESULT_EVENT_REWARD;
+					eContentsType = Def.EContentsType.eDevelopment;
 					break;
 				case 16:
-					eContentsType = Def.EContentsType.CT_COMEBACK_USER_REWARD;
+					eContentsType = Def.EContentsType.eHeroExperience;
 					break;
 				case 17:
-					eContentsType = Def.EContentsType.CT_CONNECT_LIVE_TV_PROMOTION;
+					eContentsType = Def.EContentsType.ePrologue;
 					break;
 				case 18:
-					eContentsType = Def.EContentsType.CT_TIME_OUT;
+					eContentsType = Def.EContentsType.eDimensionCrack;
 					break;
 				case 19:
-					eContentsType = Def.EContentsType.CT_EVENT_PASS_GET_SELECT_BOX;
+					eContentsType = Def.EContentsType.eDraftPVP;
 					break;
 				case 20:
-					eContentsType = Def.EContentsType.CT_EVENT_PASS_GET_PRIVATE_PICK;
+					eContentsType = Def.EContentsType.eWorldBoss;
 					break;
 				case 21:
-					eContentsType = Def.EContentsType.CT_ERROR_COLLECTION;
+					eContentsType = Def.EContentsType.eGuildBoss;
 					break;
 				case 22:
-					eContentsType = Def.EContentsType.CT_FREE_SELECT_BOX_LACK_POPUP;
+					eContentsType = Def.EContentsType.eEnd;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Def.EContentsType), num2);

@@ -260,15 +260,15 @@ public sealed partial class ProtoSerializer : TypeModel
 	private static void Write(ERewardReceiveType enumValueLocalVariable, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (enumValueLocalVariable == ERewardReceiveType.All)
+		if (enumValueLocalVariable == ERewardReceiveType.RRT_INSTANT)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (enumValueLocalVariable == ERewardReceiveType.Equal)
+		else if (enumValueLocalVariable == ERewardReceiveType.eMail)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (enumValueLocalVariable == ERewardReceiveType.Proportion)
+		else if (enumValueLocalVariable == ERewardReceiveType.RRT_PACKAGE)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
@@ -285,13 +285,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = ERewardReceiveType.All;
+			result = ERewardReceiveType.RRT_INSTANT;
 			break;
 		case 1:
-			result = ERewardReceiveType.Equal;
+			result = ERewardReceiveType.eMail;
 			break;
 		case 2:
-			result = ERewardReceiveType.Proportion;
+			result = ERewardReceiveType.RRT_PACKAGE;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ERewardReceiveType), num);
@@ -303,11 +303,11 @@ public sealed partial class ProtoSerializer : TypeModel
 	private static void Write(EProductState enumValueLocalVariable, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (enumValueLocalVariable == EProductState.Close)
+		if (enumValueLocalVariable == EProductState.eActive)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (enumValueLocalVariable == EProductState.Open)
+		else if (enumValueLocalVariable == EProductState.eDisable)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
@@ -324,10 +324,10 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = EProductState.Close;
+			result = EProductState.eActive;
 			break;
 		case 1:
-			result = EProductState.Open;
+			result = EProductState.eDisable;
 			break;
 		default:
 			source.ThrowEnumException(typeof(EProductState), num);
@@ -339,27 +339,27 @@ public sealed partial class ProtoSerializer : TypeModel
 	private static void Write(EBuyLimitType enumValueLocalVariable, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (enumValueLocalVariable == EBuyLimitType.None)
+		if (enumValueLocalVariable == EBuyLimitType.eNone)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (enumValueLocalVariable == EBuyLimitType.Daily)
+		else if (enumValueLocalVariable == EBuyLimitType.eDayTimeLimit)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (enumValueLocalVariable == EBuyLimitType.Weekly)
+		else if (enumValueLocalVariable == EBuyLimitType.eWeekTimeLimit)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (enumValueLocalVariable == EBuyLimitType.Monthly)
+		else if (enumValueLocalVariable == EBuyLimitType.eMonthTimeLimit)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (enumValueLocalVariable == EBuyLimitType.Max)
+		else if (enumValueLocalVariable == EBuyLimitType.eForeverTimeLimit)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (enumValueLocalVariable == EBuyLimitType.Query)
+		else if (enumValueLocalVariable == EBuyLimitType.eUnder30LvLimit)
 		{
 			ProtoWriter.WriteInt32(5, dest);
 		}
@@ -376,22 +376,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = EBuyLimitType.None;
+			result = EBuyLimitType.eNone;
 			break;
 		case 1:
-			result = EBuyLimitType.Daily;
+			result = EBuyLimitType.eDayTimeLimit;
 			break;
 		case 2:
-			result = EBuyLimitType.Weekly;
+			result = EBuyLimitType.eWeekTimeLimit;
 			break;
 		case 3:
-			result = EBuyLimitType.Monthly;
+			result = EBuyLimitType.eMonthTimeLimit;
 			break;
 		case 4:
-			result = EBuyLimitType.Max;
+			result = EBuyLimitType.eForeverTimeLimit;
 			break;
 		case 5:
-			result = EBuyLimitType.Query;
+			result = EBuyLimitType.eUnder30LvLimit;
 			break;
 		default:
 			source.ThrowEnumException(typeof(EBuyLimitType), num);
@@ -403,51 +403,51 @@ public sealed partial class ProtoSerializer : TypeModel
 	private static void Write(ENoticeProvenanceType enumValueLocalVariable, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (enumValueLocalVariable == ENoticeProvenanceType.Default)
+		if (enumValueLocalVariable == ENoticeProvenanceType.eNone)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.Gift)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eShop)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.Guild)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eSelectBox)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.MaleGuild)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eContents)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.FemaleGuild)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eHeroComposition)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.System)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eHeroTranscend)
 		{
 			ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.Game)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eItemEnchant)
 		{
 			ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.Quest)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eItemCraft)
 		{
 			ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.LOGIN)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eRandomPick)
 		{
 			ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.Charge)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eItemCraftTreasureBoxOpen)
 		{
 			ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.Interaction)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eSystemNotice)
 		{
 			ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (enumValueLocalVariable == ENoticeProvenanceType.Shop)
+		else if (enumValueLocalVariable == ENoticeProvenanceType.eMax)
 		{
 			ProtoWriter.WriteInt32(11, dest);
 		}
@@ -464,40 +464,40 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = ENoticeProvenanceType.Default;
+			result = ENoticeProvenanceType.eNone;
 			break;
 		case 1:
-			result = ENoticeProvenanceType.Gift;
+			result = ENoticeProvenanceType.eShop;
 			break;
 		case 2:
-			result = ENoticeProvenanceType.Guild;
+			result = ENoticeProvenanceType.eSelectBox;
 			break;
 		case 3:
-			result = ENoticeProvenanceType.MaleGuild;
+			result = ENoticeProvenanceType.eContents;
 			break;
 		case 4:
-			result = ENoticeProvenanceType.FemaleGuild;
+			result = ENoticeProvenanceType.eHeroComposition;
 			break;
 		case 5:
-			result = ENoticeProvenanceType.System;
+			result = ENoticeProvenanceType.eHeroTranscend;
 			break;
 		case 6:
-			result = ENoticeProvenanceType.Game;
+			result = ENoticeProvenanceType.eItemEnchant;
 			break;
 		case 7:
-			result = ENoticeProvenanceType.Quest;
+			result = ENoticeProvenanceType.eItemCraft;
 			break;
 		case 8:
-			result = ENoticeProvenanceType.LOGIN;
+			result = ENoticeProvenanceType.eRandomPick;
 			break;
 		case 9:
-			result = ENoticeProvenanceType.Charge;
+			result = ENoticeProvenanceType.eItemCraftTreasureBoxOpen;
 			break;
 		case 10:
-			result = ENoticeProvenanceType.Interaction;
+			result = ENoticeProvenanceType.eSystemNotice;
 			break;
 		case 11:
-			result = ENoticeProvenanceType.Shop;
+			result = ENoticeProvenanceType.eMax;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ENoticeProvenanceType), num);
@@ -509,187 +509,187 @@ public sealed partial class ProtoSerializer : TypeModel
 	private static void Write(EMainBtnType enumValueLocalVariable, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (enumValueLocalVariable == EMainBtnType.Active)
+		if (enumValueLocalVariable == EMainBtnType.eNone)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Arm)
+		else if (enumValueLocalVariable == EMainBtnType.ePVE)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Amplifier)
+		else if (enumValueLocalVariable == EMainBtnType.ePVP)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.ArmDie)
+		else if (enumValueLocalVariable == EMainBtnType.eGuild)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Option)
+		else if (enumValueLocalVariable == EMainBtnType.eParty)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Raid)
+		else if (enumValueLocalVariable == EMainBtnType.eHistory)
 		{
 			ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Card)
+		else if (enumValueLocalVariable == EMainBtnType.ePranaShop)
 		{
 			ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Soul)
+		else if (enumValueLocalVariable == EMainBtnType.eCashShop)
 		{
 			ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Skill)
+		else if (enumValueLocalVariable == EMainBtnType.eBoardQuest)
 		{
 			ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Charge)
+		else if (enumValueLocalVariable == EMainBtnType.eDailyMission)
 		{
 			ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Dimensional)
+		else if (enumValueLocalVariable == EMainBtnType.eEvent)
 		{
 			ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.DailyGift)
+		else if (enumValueLocalVariable == EMainBtnType.eMission)
 		{
 			ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Mail)
+		else if (enumValueLocalVariable == EMainBtnType.eStroy)
 		{
 			ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Guild)
+		else if (enumValueLocalVariable == EMainBtnType.eBook)
 		{
 			ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Rank)
+		else if (enumValueLocalVariable == EMainBtnType.eAttendance)
 		{
 			ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.DailyMissionTitle)
+		else if (enumValueLocalVariable == EMainBtnType.eVIP)
 		{
 			ProtoWriter.WriteInt32(15, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.NpcMission)
+		else if (enumValueLocalVariable == EMainBtnType.eNotice)
 		{
 			ProtoWriter.WriteInt32(16, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.NormalDungeon)
+		else if (enumValueLocalVariable == EMainBtnType.eConnectReward)
 		{
 			ProtoWriter.WriteInt32(17, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.VillageReturn)
+		else if (enumValueLocalVariable == EMainBtnType.eHotTime)
 		{
 			ProtoWriter.WriteInt32(18, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.GreatDungeon)
+		else if (enumValueLocalVariable == EMainBtnType.eStoryDungeon)
 		{
 			ProtoWriter.WriteInt32(19, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.RelationMenu)
+		else if (enumValueLocalVariable == EMainBtnType.eDefenseDungeon)
 		{
 			ProtoWriter.WriteInt32(20, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.GuildSearch)
+		else if (enumValueLocalVariable == EMainBtnType.eGiganticBoss)
 		{
 			ProtoWriter.WriteInt32(21, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.GuildCreate)
+		else if (enumValueLocalVariable == EMainBtnType.eRaidDungeon)
 		{
 			ProtoWriter.WriteInt32(22, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.GuildFund)
+		else if (enumValueLocalVariable == EMainBtnType.eLabyrinth)
 		{
 			ProtoWriter.WriteInt32(23, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.GuildRank)
+		else if (enumValueLocalVariable == EMainBtnType.eOrdealTower)
 		{
 			ProtoWriter.WriteInt32(24, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.GuildSetting)
+		else if (enumValueLocalVariable == EMainBtnType.eExtermination)
 		{
 			ProtoWriter.WriteInt32(25, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.GuildHarborSearch)
+		else if (enumValueLocalVariable == EMainBtnType.eGuildWar)
 		{
 			ProtoWriter.WriteInt32(26, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.GuildHarborCreate)
+		else if (enumValueLocalVariable == EMainBtnType.eRealtimeCompetition)
 		{
 			ProtoWriter.WriteInt32(27, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.GuildHarborSetting)
+		else if (enumValueLocalVariable == EMainBtnType.eQuest)
 		{
 			ProtoWriter.WriteInt32(28, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Serch)
+		else if (enumValueLocalVariable == EMainBtnType.eLaboratory)
 		{
 			ProtoWriter.WriteInt32(29, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.DetailBtn)
+		else if (enumValueLocalVariable == EMainBtnType.eContentsList)
 		{
 			ProtoWriter.WriteInt32(30, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CommunityBtn)
+		else if (enumValueLocalVariable == EMainBtnType.eFriend)
 		{
 			ProtoWriter.WriteInt32(31, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CommunityLoungeBest)
+		else if (enumValueLocalVariable == EMainBtnType.eKakaoEvent)
 		{
 			ProtoWriter.WriteInt32(32, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CommunityShareBest)
+		else if (enumValueLocalVariable == EMainBtnType.eKakaoNotice)
 		{
 			ProtoWriter.WriteInt32(33, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CommunitySelectBest)
+		else if (enumValueLocalVariable == EMainBtnType.eKakaoCommunity)
 		{
 			ProtoWriter.WriteInt32(34, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CommunityBestWrite)
+		else if (enumValueLocalVariable == EMainBtnType.eGuildExchange)
 		{
 			ProtoWriter.WriteInt32(35, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CashShop)
+		else if (enumValueLocalVariable == EMainBtnType.eExpedition)
 		{
 			ProtoWriter.WriteInt32(36, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CashShopMoveDungeon)
+		else if (enumValueLocalVariable == EMainBtnType.eSummonShop)
 		{
 			ProtoWriter.WriteInt32(37, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CashShopConquest)
+		else if (enumValueLocalVariable == EMainBtnType.eMagicLottery)
 		{
 			ProtoWriter.WriteInt32(38, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CashShopOutPost)
+		else if (enumValueLocalVariable == EMainBtnType.eShop)
 		{
 			ProtoWriter.WriteInt32(39, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CashShopSoul)
+		else if (enumValueLocalVariable == EMainBtnType.eMarbleEvent)
 		{
 			ProtoWriter.WriteInt32(40, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CashShopBonus)
+		else if (enumValueLocalVariable == EMainBtnType.eGuildChat)
 		{
 			ProtoWriter.WriteInt32(41, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CashShopSkill)
+		else if (enumValueLocalVariable == EMainBtnType.eRanking)
 		{
 			ProtoWriter.WriteInt32(42, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CashShopGem)
+		else if (enumValueLocalVariable == EMainBtnType.eGuildJoinRequest)
 		{
 			ProtoWriter.WriteInt32(43, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.CashShopItem)
+		else if (enumValueLocalVariable == EMainBtnType.eGuildBoss)
 		{
 			ProtoWriter.WriteInt32(44, dest);
 		}
-		else if (enumValueLocalVariable == EMainBtnType.Conquer)
+		else if (enumValueLocalVariable == EMainBtnType.eCount)
 		{
 			ProtoWriter.WriteInt32(45, dest);
 		}
@@ -706,142 +706,142 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = EMainBtnType.Active;
+			result = EMainBtnType.eNone;
 			break;
 		case 1:
-			result = EMainBtnType.Arm;
+			result = EMainBtnType.ePVE;
 			break;
 		case 2:
-			result = EMainBtnType.Amplifier;
+			result = EMainBtnType.ePVP;
 			break;
 		case 3:
-			result = EMainBtnType.ArmDie;
+			result = EMainBtnType.eGuild;
 			break;
 		case 4:
-			result = EMainBtnType.Option;
+			result = EMainBtnType.eParty;
 			break;
 		case 5:
-			result = EMainBtnType.Raid;
+			result = EMainBtnType.eHistory;
 			break;
 		case 6:
-			result = EMainBtnType.Card;
+			result = EMainBtnType.ePranaShop;
 			break;
 		case 7:
-			result = EMainBtnType.Soul;
+			result = EMainBtnType.eCashShop;
 			break;
 		case 8:
-			result = EMainBtnType.Skill;
+			result = EMainBtnType.eBoardQuest;
 			break;
 		case 9:
-			result = EMainBtnType.Charge;
+			result = EMainBtnType.eDailyMission;
 			break;
 		case 10:
-			result = EMainBtnType.Dimensional;
+			result = EMainBtnType.eEvent;
 			break;
 		case 11:
-			result = EMainBtnType.DailyGift;
+			result = EMainBtnType.eMission;
 			break;
 		case 12:
-			result = EMainBtnType.Mail;
+			result = EMainBtnType.eStroy;
 			break;
 		case 13:
-			result = EMainBtnType.Guild;
+			result = EMainBtnType.eBook;
 			break;
 		case 14:
-			result = EMainBtnType.Rank;
+			result = EMainBtnType.eAttendance;
 			break;
 		case 15:
-			result = EMainBtnType.DailyMissionTitle;
+			result = EMainBtnType.eVIP;
 			break;
 		case 16:
-			result = EMainBtnType.NpcMission;
+			result = EMainBtnType.eNotice;
 			break;
 		case 17:
-			result = EMainBtnType.NormalDungeon;
+			result = EMainBtnType.eConnectReward;
 			break;
 		case 18:
-			result = EMainBtnType.VillageReturn;
+			result = EMainBtnType.eHotTime;
 			break;
 		case 19:
-			result = EMainBtnType.GreatDungeon;
+			result = EMainBtnType.eStoryDungeon;
 			break;
 		case 20:
-			result = EMainBtnType.RelationMenu;
+			result = EMainBtnType.eDefenseDungeon;
 			break;
 		case 21:
-			result = EMainBtnType.GuildSearch;
+			result = EMainBtnType.eGiganticBoss;
 			break;
 		case 22:
-			result = EMainBtnType.GuildCreate;
+			result = EMainBtnType.eRaidDungeon;
 			break;
 		case 23:
-			result = EMainBtnType.GuildFund;
+			result = EMainBtnType.eLabyrinth;
 			break;
 		case 24:
-			result = EMainBtnType.GuildRank;
+			result = EMainBtnType.eOrdealTower;
 			break;
 		case 25:
-			result = EMainBtnType.GuildSetting;
+			result = EMainBtnType.eExtermination;
 			break;
 		case 26:
-			result = EMainBtnType.GuildHarborSearch;
+			result = EMainBtnType.eGuildWar;
 			break;
 		case 27:
-			result = EMainBtnType.GuildHarborCreate;
+			result = EMainBtnType.eRealtimeCompetition;
 			break;
 		case 28:
-			result = EMainBtnType.GuildHarborSetting;
+			result = EMainBtnType.eQuest;
 			break;
 		case 29:
-			result = EMainBtnType.Serch;
+			result = EMainBtnType.eLaboratory;
 			break;
 		case 30:
-			result = EMainBtnType.DetailBtn;
+			result = EMainBtnType.eContentsList;
 			break;
 		case 31:
-			result = EMainBtnType.CommunityBtn;
+			result = EMainBtnType.eFriend;
 			break;
 		case 32:
-			result = EMainBtnType.CommunityLoungeBest;
+			result = EMainBtnType.eKakaoEvent;
 			break;
 		case 33:
-			result = EMainBtnType.CommunityShareBest;
+			result = EMainBtnType.eKakaoNotice;
 			break;
 		case 34:
-			result = EMainBtnType.CommunitySelectBest;
+			result = EMainBtnType.eKakaoCommunity;
 			break;
 		case 35:
-			result = EMainBtnType.CommunityBestWrite;
+			result = EMainBtnType.eGuildExchange;
 			break;
 		case 36:
-			result = EMainBtnType.CashShop;
+			result = EMainBtnType.eExpedition;
 			break;
 		case 37:
-			result = EMainBtnType.CashShopMoveDungeon;
+			result = EMainBtnType.eSummonShop;
 			break;
 		case 38:
-			result = EMainBtnType.CashShopConquest;
+			result = EMainBtnType.eMagicLottery;
 			break;
 		case 39:
-			result = EMainBtnType.CashShopOutPost;
+			result = EMainBtnType.eShop;
 			break;
 		case 40:
-			result = EMainBtnType.CashShopSoul;
+			result = EMainBtnType.eMarbleEvent;
 			break;
 		case 41:
-			result = EMainBtnType.CashShopBonus;
+			result = EMainBtnType.eGuildChat;
 			break;
 		case 42:
-			result = EMainBtnType.CashShopSkill;
+			result = EMainBtnType.eRanking;
 			break;
 		case 43:
-			result = EMainBtnType.CashShopGem;
+			result = EMainBtnType.eGuildJoinRequest;
 			break;
 		case 44:
-			result = EMainBtnType.CashShopItem;
+			result = EMainBtnType.eGuildBoss;
 			break;
 		case 45:
-			result = EMainBtnType.Conquer;
+			result = EMainBtnType.eCount;
 			break;
 		default:
 			source.ThrowEnumException(typeof(EMainBtnType), num);

@@ -657,19 +657,19 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         switch (eDecision)
         {
-        case TeamPVPDecision.YES:
+        case TeamPVPDecision.NONE:
             ProtoWriter.WriteInt32(0, protoWriter);
             break;
-        case TeamPVPDecision.NO:
+        case TeamPVPDecision.ATTACK:
             ProtoWriter.WriteInt32(1, protoWriter);
             break;
-        case TeamPVPDecision.SUPPORT:
+        case TeamPVPDecision.DEFENCE:
             ProtoWriter.WriteInt32(2, protoWriter);
             break;
-        case TeamPVPDecision.SUBSTITUTE:
+        case TeamPVPDecision.SURRENDER:
             ProtoWriter.WriteInt32(3, protoWriter);
             break;
-        case TeamPVPDecision.USESUBSTITUTE:
+        case TeamPVPDecision.RECOVER:
             ProtoWriter.WriteInt32(4, protoWriter);
             break;
         default:

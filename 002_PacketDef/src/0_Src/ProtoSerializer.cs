@@ -89,17 +89,17 @@ ProtoSerializer : ProtoBuf.Meta.TypeModel
               }
               else
               {
-                eClientOS_ePlatformType = global::Def.EClientOS.CL_OS_LINUX;
+                eClientOS_ePlatformType = global::Def.EClientOS.eIOS;
               }
             }
             else
             {
-              eClientOS_ePlatformType = global::Def.EClientOS.CL_OS_MAC;
+              eClientOS_ePlatformType = global::Def.EClientOS.eAndroid;
             }
           }
           else
           {
-            eClientOS_ePlatformType = global::Def.EClientOS.CL_OS_WINDOW;
+            eClientOS_ePlatformType = global::Def.EClientOS.eUnknown;
           }
           value.ePlatformType = eClientOS_ePlatformType;
           continue;
@@ -123,7 +123,7 @@ ProtoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                  eServiceProvider_eServiceProvider = global::Def.EServiceProvider.SP_VALVOTO;
+                  eServiceProvider_eServiceProvider = global::Def.EServiceProvider.eMax;
                 }
               }
               else
@@ -273,25 +273,25 @@ ProtoSerializer : ProtoBuf.Meta.TypeModel
           switch (num8)
           {
             case 0:
-              eIDProvider_eIDProvider = global::Def.EIDProvider.IDP_UNDIFINED;
+              eIDProvider_eIDProvider = global::Def.EIDProvider.eNone;
               break;
             case 1:
-              eIDProvider_eIDProvider = global::Def.EIDProvider.IDP_TELBEVEX_WEB_ACCOUNT;
+              eIDProvider_eIDProvider = global::Def.EIDProvider.eGoogle;
               break;
             case 2:
-              eIDProvider_eIDProvider = global::Def.EIDProvider.IDP_FACEBOOK;
+              eIDProvider_eIDProvider = global::Def.EIDProvider.eApple;
               break;
             case 3:
-              eIDProvider_eIDProvider = global::Def.EIDProvider.IDP_GOOGLE;
+              eIDProvider_eIDProvider = global::Def.EIDProvider.eFacebook;
               break;
             case 4:
-              eIDProvider_eIDProvider = global::Def.EIDProvider.IDP_DEVICE;
+              eIDProvider_eIDProvider = global::Def.EIDProvider.eTwitter;
               break;
             case 5:
-              eIDProvider_eIDProvider = global::Def.EIDProvider.IDP_KAKAO_TALK;
+              eIDProvider_eIDProvider = global::Def.EIDProvider.eGuest;
               break;
             case 6:
-              eIDProvider_eIDProvider = global::Def.EIDProvider.IDP_APPLE;
+              eIDProvider_eIDProvider = global::Def.EIDProvider.eKakao;
               break;
             default:
               source.ThrowEnumException(typeof(global::Def.EIDProvider), num8);

@@ -411,13 +411,13 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
         switch (instance5)
         {
-        case Def.ERewardReceiveType.DT_AUTO_RECEIVE:
+        case Def.ERewardReceiveType.RRT_INSTANT:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case Def.ERewardReceiveType.DT_SELECT_RECEIVE:
+        case Def.ERewardReceiveType.eMail:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case Def.ERewardReceiveType.DT_SELECT_BOX:
+        case Def.ERewardReceiveType.RRT_PACKAGE:
             ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -443,16 +443,16 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
         switch (instance6)
         {
-        case Def.EProductEventType.PRODUCT_EVENT_NONE:
+        case Def.EProductEventType.eNone:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case Def.EProductEventType.PRODUCT_EVENT_TIME_LIMITED:
+        case Def.EProductEventType.eNew:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case Def.EProductEventType.PRODUCT_EVENT_SPECIAL_SALES:
+        case Def.EProductEventType.eHit:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case Def.EProductEventType.PRODUCT_EVENT_QUEST_REWARD:
+        case Def.EProductEventType.eLimit:
             ProtoWriter.WriteInt32(3, writer);
             break;
         default:
@@ -463,10 +463,10 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
         switch (instance7)
         {
-        case Def.EProductState.PRODUCT_STATE_VISIBLE:
+        case Def.EProductState.eActive:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case Def.EProductState.PRODUCT_STATE_INVISIBLE:
+        case Def.EProductState.eDisable:
             ProtoWriter.WriteInt32(1, writer);
             break;
         default:
@@ -477,22 +477,22 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
         switch (instance8)
         {
-        case Def.EBuyLimitType.BUY_LIMIT_INFINITY:
+        case Def.EBuyLimitType.eNone:
             ProtoWriter.WriteInt32(0, writer);
             break;
-        case Def.EBuyLimitType.BUY_LIMIT_DAY:
+        case Def.EBuyLimitType.eDayTimeLimit:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case Def.EBuyLimitType.BUY_LIMIT_WEEK:
+        case Def.EBuyLimitType.eWeekTimeLimit:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case Def.EBuyLimitType.BUY_LIMIT_MONTH:
+        case Def.EBuyLimitType.eMonthTimeLimit:
             ProtoWriter.WriteInt32(3, writer);
             break;
-        case Def.EBuyLimitType.BUY_LIMIT_CONTINUOUS:
+        case Def.EBuyLimitType.eForeverTimeLimit:
             ProtoWriter.WriteInt32(4, writer);
             break;
-        case Def.EBuyLimitType.BUY_LIMIT_EVENT:
+        case Def.EBuyLimitType.eUnder30LvLimit:
             ProtoWriter.WriteInt32(5, writer);
             break;
         default:

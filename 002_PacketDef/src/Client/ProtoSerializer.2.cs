@@ -43,35 +43,35 @@ public sealed partial class ProtoSerializer : TypeModel
 					bool flag5 = num3 == 0;
 					if (flag5)
 					{
-						eslot_type = EPartyHeroSkillType.None;
+						eslot_type = EPartyHeroSkillType.eNone;
 					}
 					else
 					{
 						bool flag6 = num3 == 1;
 						if (flag6)
 						{
-							eslot_type = EPartyHeroSkillType.Attack;
+							eslot_type = EPartyHeroSkillType.eActiveSkill;
 						}
 						else
 						{
 							bool flag7 = num3 == 2;
 							if (flag7)
 							{
-								eslot_type = EPartyHeroSkillType.Defense;
+								eslot_type = EPartyHeroSkillType.ePassiveSkill;
 							}
 							else
 							{
 								bool flag8 = num3 == 3;
 								if (flag8)
 								{
-									eslot_type = EPartyHeroSkillType.Support;
+									eslot_type = EPartyHeroSkillType.eClassSkill;
 								}
 								else
 								{
 									bool flag9 = num3 == 4;
 									if (flag9)
 									{
-										eslot_type = EPartyHeroSkillType.Special;
+										eslot_type = EPartyHeroSkillType.eDefensePartyPassiveSkill;
 									}
 									else
 									{
@@ -721,31 +721,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		ERewardType erewardType2 = erewardType;
 		if (erewardType2 != ERewardType.None)
 		{
-			if (erewardType2 != ERewardType.Gold)
+			if (erewardType2 != ERewardType.Char)
 			{
-				if (erewardType2 != ERewardType.Cash)
+				if (erewardType2 != ERewardType.InventoryImmediate)
 				{
-					if (erewardType2 != ERewardType.Exp)
+					if (erewardType2 != ERewardType.InventoryDelayed)
 					{
-						if (erewardType2 != ERewardType.Item)
+						if (erewardType2 != ERewardType.Mail)
 						{
-							if (erewardType2 != ERewardType.Hero)
+							if (erewardType2 != ERewardType.Production)
 							{
-								if (erewardType2 != ERewardType.Equipment)
+								if (erewardType2 != ERewardType.Script)
 								{
-									if (erewardType2 != ERewardType.Stamina)
+									if (erewardType2 != ERewardType.ScriptInventory)
 									{
-										if (erewardType2 != ERewardType.Point)
+										if (erewardType2 != ERewardType.ScriptExchange)
 										{
-											if (erewardType2 != ERewardType.Costume)
+											if (erewardType2 != ERewardType.MailComplete)
 											{
-												if (erewardType2 != ERewardType.Pet)
+												if (erewardType2 != ERewardType.MailFail)
 												{
-													if (erewardType2 != ERewardType.Rune)
+													if (erewardType2 != ERewardType.Features)
 													{
-														if (erewardType2 != ERewardType.Title)
+														if (erewardType2 != ERewardType.ScriptFeatures)
 														{
-															if (erewardType2 != ERewardType.Package)
+															if (erewardType2 != ERewardType.BeautyShop)
 															{
 																ProtoWriter.ThrowEnumException(writer, erewardType);
 															}
@@ -856,91 +856,91 @@ public sealed partial class ProtoSerializer : TypeModel
 					bool flag4 = num2 == 1;
 					if (flag4)
 					{
-						eslot_type = ERewardType.Gold;
+						eslot_type = ERewardType.Char;
 					}
 					else
 					{
 						bool flag5 = num2 == 2;
 						if (flag5)
 						{
-							eslot_type = ERewardType.Cash;
+							eslot_type = ERewardType.InventoryImmediate;
 						}
 						else
 						{
 							bool flag6 = num2 == 3;
 							if (flag6)
 							{
-								eslot_type = ERewardType.Exp;
+								eslot_type = ERewardType.InventoryDelayed;
 							}
 							else
 							{
 								bool flag7 = num2 == 4;
 								if (flag7)
 								{
-									eslot_type = ERewardType.Item;
+									eslot_type = ERewardType.Mail;
 								}
 								else
 								{
 									bool flag8 = num2 == 5;
 									if (flag8)
 									{
-										eslot_type = ERewardType.Hero;
+										eslot_type = ERewardType.Production;
 									}
 									else
 									{
 										bool flag9 = num2 == 6;
 										if (flag9)
 										{
-											eslot_type = ERewardType.Equipment;
+											eslot_type = ERewardType.Script;
 										}
 										else
 										{
 											bool flag10 = num2 == 7;
 											if (flag10)
 											{
-												eslot_type = ERewardType.Stamina;
+												eslot_type = ERewardType.ScriptInventory;
 											}
 											else
 											{
 												bool flag11 = num2 == 8;
 												if (flag11)
 												{
-													eslot_type = ERewardType.Point;
+													eslot_type = ERewardType.ScriptExchange;
 												}
 												else
 												{
 													bool flag12 = num2 == 9;
 													if (flag12)
 													{
-														eslot_type = ERewardType.Costume;
+														eslot_type = ERewardType.MailComplete;
 													}
 													else
 													{
 														bool flag13 = num2 == 10;
 														if (flag13)
 														{
-															eslot_type = ERewardType.Pet;
+															eslot_type = ERewardType.MailFail;
 														}
 														else
 														{
 															bool flag14 = num2 == 11;
 															if (flag14)
 															{
-																eslot_type = ERewardType.Rune;
+																eslot_type = ERewardType.Features;
 															}
 															else
 															{
 																bool flag15 = num2 == 12;
 																if (flag15)
 																{
-																	eslot_type = ERewardType.Title;
+																	eslot_type = ERewardType.ScriptFeatures;
 																}
 																else
 																{
 																	bool flag16 = num2 == 13;
 																	if (flag16)
 																	{
-																		eslot_type = ERewardType.Package;
+																		eslot_type = ERewardType.BeautyShop;
 																	}
 																	else
 																	{

@@ -46,31 +46,31 @@ public sealed partial class ProtoSerializer : TypeModel {
         Def.EInventoryCategory category = obj.eInvenCategory;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (category) {
-            case Def.EInventoryCategory.EIC_NONE:
+            case Def.EInventoryCategory.eHero:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case Def.EInventoryCategory.EIC_WEAPON:
+            case Def.EInventoryCategory.eMonsterCard:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Def.EInventoryCategory.EIC_ARMOR:
+            case Def.EInventoryCategory.eEquip:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case Def.EInventoryCategory.EIC_ACCESSORY:
+            case Def.EInventoryCategory.eMaterial:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case Def.EInventoryCategory.EIC_JEWEL:
+            case Def.EInventoryCategory.ePartySkill:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case Def.EInventoryCategory.EIC_SOCKET_ITEM:
+            case Def.EInventoryCategory.eGBCard:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case Def.EInventoryCategory.EIC_POTION:
+            case Def.EInventoryCategory.eAccessory:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case Def.EInventoryCategory.EIC_MISC:
+            case Def.EInventoryCategory.eTreasureBox:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case Def.EInventoryCategory.EIC_RUNE:
+            case Def.EInventoryCategory.eMax:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
@@ -85,31 +85,31 @@ public sealed partial class ProtoSerializer : TypeModel {
                     int rawValue = reader.ReadInt32();
                     Def.EInventoryCategory category; switch (rawValue) {
                         case 0:
-                            category = Def.EInventoryCategory.EIC_NONE;
+                            category = Def.EInventoryCategory.eHero;
                             break;
                         case 1:
-                            category = Def.EInventoryCategory.EIC_WEAPON;
+                            category = Def.EInventoryCategory.eMonsterCard;
                             break;
                         case 2:
-                            category = Def.EInventoryCategory.EIC_ARMOR;
+                            category = Def.EInventoryCategory.eEquip;
                             break;
                         case 3:
-                            category = Def.EInventoryCategory.EIC_ACCESSORY;
+                            category = Def.EInventoryCategory.eMaterial;
                             break;
                         case 4:
-                            category = Def.EInventoryCategory.EIC_JEWEL;
+                            category = Def.EInventoryCategory.ePartySkill;
                             break;
                         case 5:
-                            category = Def.EInventoryCategory.EIC_SOCKET_ITEM;
+                            category = Def.EInventoryCategory.eGBCard;
                             break;
                         case 6:
-                            category = Def.EInventoryCategory.EIC_POTION;
+                            category = Def.EInventoryCategory.eAccessory;
                             break;
                         case 7:
-                            category = Def.EInventoryCategory.EIC_MISC;
+                            category = Def.EInventoryCategory.eTreasureBox;
                             break;
                         case 8:
-                            category = Def.EInventoryCategory.EIC_RUNE;
+                            category = Def.EInventoryCategory.eMax;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Def.EInventoryCategory), rawValue);

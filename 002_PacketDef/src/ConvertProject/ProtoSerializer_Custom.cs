@@ -237,43 +237,43 @@ public sealed partial class ProtoSerializer : TypeModel
             EServerType eServerType2 = eServerType;
             switch (eServerType2)
             {
-                case EServerType.SERVER_TYPE_LOGIN:
+                case EServerType.ST_NONE:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case EServerType.SERVER_TYPE_CENTER:
+                case EServerType.ST_LOGIN:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case EServerType.SERVER_TYPE_CHANNEL:
+                case EServerType.ST_BATTLE:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case EServerType.SERVER_TYPE_GAME:
+                case EServerType.ST_PATCH:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case EServerType.SERVER_TYPE_RANK:
+                case EServerType.ST_BATTLE_SERVER:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case EServerType.SERVER_TYPE_MATCH:
+                case EServerType.ST_CENTER:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case EServerType.SERVER_TYPE_DUNGEON:
+                case EServerType.ST_GACHA:
                     ProtoWriter.WriteInt32(6, b);
                     break;
-                case EServerType.SERVER_TYPE_DB:
+                case EServerType.ST_GAME_TOOL:
                     ProtoWriter.WriteInt32(7, b);
                     break;
-                case EServerType.SERVER_TYPE_MONITORING:
+                case EServerType.ST_HENIR:
                     ProtoWriter.WriteInt32(8, b);
                     break;
-                case EServerType.SERVER_TYPE_FRIEND:
+                case EServerType.ST_REDIS:
                     ProtoWriter.WriteInt32(9, b);
                     break;
-                case EServerType.SERVER_TYPE_ELMENIA:
+                case EServerType.ST_REDIS_CLUSTER:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case EServerType.SERVER_TYPE_WEB:
+                case EServerType.ST_FRIEND_GAMEEDIT:
                     ProtoWriter.WriteInt32(11, b);
                     break;
-                case EServerType.SERVER_TYPE_BROKER:
+                case EServerType.ST_HENIR_WORLD_RAID:
                     ProtoWriter.WriteInt32(12, b);
                     break;
                 default:
@@ -296,7 +296,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
         private static PacketDef.CN_RELAY_REQ Read(PacketDef.CN_RELAY_REQ a, ProtoReader b)
         {
-            EServerType eServerType = EServerType.SERVER_TYPE_LOGIN;
+            EServerType eServerType = EServerType.ST_NONE;
             int num;
             while ((num = b.ReadFieldHeader()) > 0)
             {
@@ -356,43 +356,43 @@ public sealed partial class ProtoSerializer : TypeModel
                             switch (serverTypeValue)
                             {
                                 case 0:
-                                    eServerType = EServerType.SERVER_TYPE_LOGIN;
+                                    eServerType = EServerType.ST_NONE;
                                     break;
                                 case 1:
-                                    eServerType = EServerType.SERVER_TYPE_CENTER;
+                                    eServerType = EServerType.ST_LOGIN;
                                     break;
                                 case 2:
-                                    eServerType = EServerType.SERVER_TYPE_CHANNEL;
+                                    eServerType = EServerType.ST_BATTLE;
                                     break;
                                 case 3:
-                                    eServerType = EServerType.SERVER_TYPE_GAME;
+                                    eServerType = EServerType.ST_PATCH;
                                     break;
                                 case 4:
-                                    eServerType = EServerType.SERVER_TYPE_RANK;
+                                    eServerType = EServerType.ST_BATTLE_SERVER;
                                     break;
                                 case 5:
-                                    eServerType = EServerType.SERVER_TYPE_MATCH;
+                                    eServerType = EServerType.ST_CENTER;
                                     break;
                                 case 6:
-                                    eServerType = EServerType.SERVER_TYPE_DUNGEON;
+                                    eServerType = EServerType.ST_GACHA;
                                     break;
                                 case 7:
-                                    eServerType = EServerType.SERVER_TYPE_DB;
+                                    eServerType = EServerType.ST_GAME_TOOL;
                                     break;
                                 case 8:
-                                    eServerType = EServerType.SERVER_TYPE_MONITORING;
+                                    eServerType = EServerType.ST_HENIR;
                                     break;
                                 case 9:
-                                    eServerType = EServerType.SERVER_TYPE_FRIEND;
+                                    eServerType = EServerType.ST_REDIS;
                                     break;
                                 case 10:
-                                    eServerType = EServerType.SERVER_TYPE_ELMENIA;
+                                    eServerType = EServerType.ST_REDIS_CLUSTER;
                                     break;
                                 case 11:
-                                    eServerType = EServerType.SERVER_TYPE_WEB;
+                                    eServerType = EServerType.ST_FRIEND_GAMEEDIT;
                                     break;
                                 case 12:
-                                    eServerType = EServerType.SERVER_TYPE_BROKER;
+                                    eServerType = EServerType.ST_HENIR_WORLD_RAID;
                                     break;
                                 default:
                                     b.ThrowEnumException(typeof(EServerType), serverTypeValue);

@@ -566,34 +566,34 @@ public sealed partial class ProtoSerializer : TypeModel
 		Def.EBoardQuestSlotID eBoardQuestSlotId2 = eBoardQuestSlotId1;
 		switch (eBoardQuestSlotId2)
 		{
-			case Def.EBoardQuestSlotID.BQSI_0:
+			case Def.EBoardQuestSlotID.eNone:
 				ProtoWriter.WriteInt32(0, writer_);
 				break;
-			case Def.EBoardQuestSlotID.BQSI_1:
+			case Def.EBoardQuestSlotID.eSlot_1:
 				ProtoWriter.WriteInt32(1, writer_);
 				break;
-			case Def.EBoardQuestSlotID.BQSI_2:
+			case Def.EBoardQuestSlotID.eSlot_2:
 				ProtoWriter.WriteInt32(2, writer_);
 				break;
-			case Def.EBoardQuestSlotID.BQSI_3:
+			case Def.EBoardQuestSlotID.eSlot_3:
 				ProtoWriter.WriteInt32(3, writer_);
 				break;
-			case Def.EBoardQuestSlotID.BQSI_4:
+			case Def.EBoardQuestSlotID.eSlot_4:
 				ProtoWriter.WriteInt32(4, writer_);
 				break;
-			case Def.EBoardQuestSlotID.BQSI_5:
+			case Def.EBoardQuestSlotID.eSlot_5:
 				ProtoWriter.WriteInt32(5, writer_);
 				break;
-			case Def.EBoardQuestSlotID.BQSI_6:
+			case Def.EBoardQuestSlotID.eSlot_6:
 				ProtoWriter.WriteInt32(6, writer_);
 				break;
-			case Def.EBoardQuestSlotID.BQSI_7:
+			case Def.EBoardQuestSlotID.eSlot_7:
 				ProtoWriter.WriteInt32(7, writer_);
 				break;
-			case Def.EBoardQuestSlotID.BQSI_8:
+			case Def.EBoardQuestSlotID.eSlot_8:
 				ProtoWriter.WriteInt32(8, writer_);
 				break;
-			case Def.EBoardQuestSlotID.BQSI_9:
+			case Def.EBoardQuestSlotID.eMax:
 				ProtoWriter.WriteInt32(9, writer_);
 				break;
 			default:
@@ -646,34 +646,34 @@ public sealed partial class ProtoSerializer : TypeModel
 					switch (enumValue)
 					{
 						case 0:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_0;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eNone;
 							break;
 						case 1:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_1;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eSlot_1;
 							break;
 						case 2:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_2;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eSlot_2;
 							break;
 						case 3:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_3;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eSlot_3;
 							break;
 						case 4:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_4;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eSlot_4;
 							break;
 						case 5:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_5;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eSlot_5;
 							break;
 						case 6:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_6;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eSlot_6;
 							break;
 						case 7:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_7;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eSlot_7;
 							break;
 						case 8:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_8;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eSlot_8;
 							break;
 						case 9:
-							eBoardQuestSlotId = Def.EBoardQuestSlotID.BQSI_9;
+							eBoardQuestSlotId = Def.EBoardQuestSlotID.eMax;
 							break;
 						default:
 							reader_.ThrowEnumException(typeof (Def.EBoardQuestSlotID), enumValue);

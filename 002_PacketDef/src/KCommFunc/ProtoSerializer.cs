@@ -579,15 +579,15 @@ public sealed partial class ProtoSerializer : TypeModel
         Def.ETeamPVPMatchingFailReason eFailReason = packet.eFailReason;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         Def.ETeamPVPMatchingFailReason eTeamPVPMatchingFailReason = eFailReason;
-        if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_PARTY_ALREADY_MATCHING)
+        if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.NONE)
         {
-            if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_NOT_READY_ALL_PARTY_ENEMY)
+            if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.TIME_OUT)
             {
-                if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_NO_PARTY_IDLE)
+                if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.GRADE_FAIL)
                 {
-                    if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_EXPIRED_MATCH_TIME_ENEMY)
+                    if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.NO_OPPONENT)
                     {
-                        if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_EXPIRED_REMATCH_TIME_ENEMY)
+                        if (eTeamPVPMatchingFailReason != Def.ETeamPVPMatchingFailReason.GOTO_SD)
                         {
                             ProtoWriter.ThrowEnumException(writer, eTeamPVPMatchingFailReason);
                         }
@@ -646,19 +646,19 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            eFailReason = Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_PARTY_ALREADY_MATCHING;
+                            eFailReason = Def.ETeamPVPMatchingFailReason.NONE;
                             break;
                         case 1:
-                            eFailReason = Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_NOT_READY_ALL_PARTY_ENEMY;
+                            eFailReason = Def.ETeamPVPMatchingFailReason.TIME_OUT;
                             break;
                         case 2:
-                            eFailReason = Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_NO_PARTY_IDLE;
+                            eFailReason = Def.ETeamPVPMatchingFailReason.GRADE_FAIL;
                             break;
                         case 3:
-                            eFailReason = Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_EXPIRED_MATCH_TIME_ENEMY;
+                            eFailReason = Def.ETeamPVPMatchingFailReason.NO_OPPONENT;
                             break;
                         case 4:
-                            eFailReason = Def.ETeamPVPMatchingFailReason.TPMFR_TYPE_FAIL_EXPIRED_REMATCH_TIME_ENEMY;
+                            eFailReason = Def.ETeamPVPMatchingFailReason.GOTO_SD;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Def.ETeamPVPMatchingFailReason), num2);

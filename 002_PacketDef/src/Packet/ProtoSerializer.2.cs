@@ -28,37 +28,37 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (val)
                     {
                         case 0:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.WEAPON;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot1;
                             break;
                         case 1:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.BODY;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot2;
                             break;
                         case 2:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.HEAD;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot3;
                             break;
                         case 3:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.HAND;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot4;
                             break;
                         case 4:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.FOOT;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot5;
                             break;
                         case 5:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.BELT;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot6;
                             break;
                         case 6:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.NECKLACE;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot7;
                             break;
                         case 7:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.RING;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot8;
                             break;
                         case 8:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.BRACELET;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot9;
                             break;
                         case 9:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.EARRING;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eSlot10;
                             break;
                         case 10:
-                            eEquipSlotIDX = global::Def.EEquipSlotIDX.TOKTEM;
+                            eEquipSlotIDX = global::Def.EEquipSlotIDX.eMax;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::Def.EEquipSlotIDX), val);
@@ -90,13 +90,13 @@ public sealed partial class ProtoSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (eBindType)
         {
-            case global::Def.EBindType.NONE:
+            case global::Def.EBindType.eNone:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::Def.EBindType.BOUND:
+            case global::Def.EBindType.eFree:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::Def.EBindType.ACCOUNT:
+            case global::Def.EBindType.eBindOnUse:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -128,13 +128,13 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (val)
                     {
                         case 0:
-                            eBindType = global::Def.EBindType.NONE;
+                            eBindType = global::Def.EBindType.eNone;
                             break;
                         case 1:
-                            eBindType = global::Def.EBindType.BOUND;
+                            eBindType = global::Def.EBindType.eFree;
                             break;
                         case 2:
-                            eBindType = global::Def.EBindType.ACCOUNT;
+                            eBindType = global::Def.EBindType.eBindOnUse;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::Def.EBindType), val);
@@ -314,34 +314,34 @@ public sealed partial class ProtoSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch (eCostType)
         {
-            case global::Def.EResourceType.NONE:
+            case global::Def.EResourceType.ePrana:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::Def.EResourceType.GOLD:
+            case global::Def.EResourceType.RT_SKILL_PT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::Def.EResourceType.CRYSTAL:
+            case global::Def.EResourceType.RT_MY_COLLECTION_POINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::Def.EResourceType.HEART:
+            case global::Def.EResourceType.RT_LEAGUE_POINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::Def.EResourceType.EXP:
+            case global::Def.EResourceType.RT_PAPER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::Def.EResourceType.ITEM:
+            case global::Def.EResourceType.RT_PCBANG_POINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case global::Def.EResourceType.CASH:
+            case global::Def.EResourceType.RT_RAID_POINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case global::Def.EResourceType.AD:
+            case global::Def.EResourceType.RT_PVP_DRAGON_POINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case global::Def.EResourceType.ARENA_TICKET:
+            case global::Def.EResourceType.RT_DUNGEON_POINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case global::Def.EResourceType.MAX:
+            case global::Def.EResourceType.RT_GUILD_POINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             default:
@@ -376,34 +376,34 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (val)
                     {
                         case 0:
-                            eCostType = global::Def.EResourceType.NONE;
+                            eCostType = global::Def.EResourceType.ePrana;
                             break;
                         case 1:
-                            eCostType = global::Def.EResourceType.GOLD;
+                            eCostType = global::Def.EResourceType.RT_SKILL_PT;
                             break;
                         case 2:
-                            eCostType = global::Def.EResourceType.CRYSTAL;
+                            eCostType = global::Def.EResourceType.RT_MY_COLLECTION_POINT;
                             break;
                         case 3:
-                            eCostType = global::Def.EResourceType.HEART;
+                            eCostType = global::Def.EResourceType.RT_LEAGUE_POINT;
                             break;
                         case 4:
-                            eCostType = global::Def.EResourceType.EXP;
+                            eCostType = global::Def.EResourceType.RT_PAPER;
                             break;
                         case 5:
-                            eCostType = global::Def.EResourceType.ITEM;
+                            eCostType = global::Def.EResourceType.RT_PCBANG_POINT;
                             break;
                         case 6:
-                            eCostType = global::Def.EResourceType.CASH;
+                            eCostType = global::Def.EResourceType.RT_RAID_POINT;
                             break;
                         case 7:
-                            eCostType = global::Def.EResourceType.AD;
+                            eCostType = global::Def.EResourceType.RT_PVP_DRAGON_POINT;
                             break;
                         case 8:
-                            eCostType = global::Def.EResourceType.ARENA_TICKET;
+                            eCostType = global::Def.EResourceType.RT_DUNGEON_POINT;
                             break;
                         case 9:
-                            eCostType = global::Def.EResourceType.MAX;
+                            eCostType = global::Def.EResourceType.RT_GUILD_POINT;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::Def.EResourceType), val);

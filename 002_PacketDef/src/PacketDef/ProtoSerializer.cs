@@ -396,19 +396,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     switch (eguildMemberGrade)
     {
-      case Def.EGuildMemberGrade.EGMG_MEMBER:
+      case Def.EGuildMemberGrade.eNone:
         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
-      case Def.EGuildMemberGrade.EGMG_MASTER:
+      case Def.EGuildMemberGrade.eCommoner:
         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case Def.EGuildMemberGrade.EGMG_TRAINEE:
+      case Def.EGuildMemberGrade.eElder:
         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-      case Def.EGuildMemberGrade.EGMG_DEPUTY_MASTER:
+      case Def.EGuildMemberGrade.eCoowner:
         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-      case Def.EGuildMemberGrade.EGMG_REGULAR_MEMBER:
+      case Def.EGuildMemberGrade.eOwner:
         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
       default:
@@ -455,19 +455,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           switch (gradeValue)
           {
             case 0:
-              eguildMemberGrade = Def.EGuildMemberGrade.EGMG_MEMBER;
+              eguildMemberGrade = Def.EGuildMemberGrade.eNone;
               break;
             case 1:
-              eguildMemberGrade = Def.EGuildMemberGrade.EGMG_MASTER;
+              eguildMemberGrade = Def.EGuildMemberGrade.eCommoner;
               break;
             case 2:
-              eguildMemberGrade = Def.EGuildMemberGrade.EGMG_TRAINEE;
+              eguildMemberGrade = Def.EGuildMemberGrade.eElder;
               break;
             case 3:
-              eguildMemberGrade = Def.EGuildMemberGrade.EGMG_DEPUTY_MASTER;
+              eguildMemberGrade = Def.EGuildMemberGrade.eCoowner;
               break;
             case 4:
-              eguildMemberGrade = Def.EGuildMemberGrade.EGMG_REGULAR_MEMBER;
+              eguildMemberGrade = Def.EGuildMemberGrade.eOwner;
               break;
             default:
               reader.ThrowEnumException(typeof (Def.EGuildMemberGrade), gradeValue);

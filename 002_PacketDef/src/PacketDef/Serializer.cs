@@ -14,244 +14,244 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (__fieldTmp)
 		{
-		case global::Def.EGameSystemType.NONE:
+		case global::Def.EGameSystemType.eNone:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 			break;
-		case global::Def.EGameSystemType.HEARTBEAT:
+		case global::Def.EGameSystemType.eContentsGiganticBoss:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 			break;
-		case global::Def.EGameSystemType.NOTIFICATION:
+		case global::Def.EGameSystemType.eContentsOrdealTower:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 			break;
-		case global::Def.EGameSystemType.AUTHORIZATION:
+		case global::Def.EGameSystemType.eContentsHeroTower:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 			break;
-		case global::Def.EGameSystemType.ACTOR:
+		case global::Def.EGameSystemType.eContentsLabyrinth:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 			break;
-		case global::Def.EGameSystemType.GAMEUSER:
+		case global::Def.EGameSystemType.eContentsDefense:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 			break;
-		case global::Def.EGameSystemType.GUILD:
+		case global::Def.EGameSystemType.eContentsRaid:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 			break;
-		case global::Def.EGameSystemType.STAT:
+		case global::Def.EGameSystemType.eContentsTeamPVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 			break;
-		case global::Def.EGameSystemType.DIAMOND_SHOP:
+		case global::Def.EGameSystemType.eContentsRun:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 			break;
-		case global::Def.EGameSystemType.SECRET_SHOP:
+		case global::Def.EGameSystemType.eContentsPVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 			break;
-		case global::Def.EGameSystemType.BOSS_SHOP:
+		case global::Def.EGameSystemType.eShopHonor:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 			break;
-		case global::Def.EGameSystemType.PACKAGE:
+		case global::Def.EGameSystemType.eGuild:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 			break;
-		case global::Def.EGameSystemType.ITEM:
+		case global::Def.EGameSystemType.eShopGuildPoint:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 			break;
-		case global::Def.EGameSystemType.EQUIP:
+		case global::Def.EGameSystemType.eShop:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 			break;
-		case global::Def.EGameSystemType.RUNE:
+		case global::Def.EGameSystemType.eShopPrana:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 			break;
-		case global::Def.EGameSystemType.ENTER:
+		case global::Def.EGameSystemType.eBoardQuest:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 			break;
-		case global::Def.EGameSystemType.MAPEX:
+		case global::Def.EGameSystemType.eAchievement:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
 			break;
-		case global::Def.EGameSystemType.BATTLE:
+		case global::Def.EGameSystemType.eBook:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
 			break;
-		case global::Def.EGameSystemType.WORLD_BOSS:
+		case global::Def.EGameSystemType.eGuideQuest:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
 			break;
-		case global::Def.EGameSystemType.DUNGEON:
+		case global::Def.EGameSystemType.eDailyQuest:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
 			break;
-		case global::Def.EGameSystemType.HEIST:
+		case global::Def.EGameSystemType.eWeeklyQuest:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
 			break;
-		case global::Def.EGameSystemType.MISSION:
+		case global::Def.EGameSystemType.eAttendance:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 			break;
-		case global::Def.EGameSystemType.RAID:
+		case global::Def.EGameSystemType.eScenarioDungeon:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 			break;
-		case global::Def.EGameSystemType.MATCHING:
+		case global::Def.EGameSystemType.eGuildExtermination:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
 			break;
-		case global::Def.EGameSystemType.ARENA_DUAL:
+		case global::Def.EGameSystemType.eGuildPVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
 			break;
-		case global::Def.EGameSystemType.ARENAINFORMATION:
+		case global::Def.EGameSystemType.ePartySkill:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
 			break;
-		case global::Def.EGameSystemType.RANKING:
+		case global::Def.EGameSystemType.eStory:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
 			break;
-		case global::Def.EGameSystemType.PRESENT:
+		case global::Def.EGameSystemType.eEventHotTime:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
 			break;
-		case global::Def.EGameSystemType.RESOURCE:
+		case global::Def.EGameSystemType.eEventLogin:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
 			break;
-		case global::Def.EGameSystemType.MAIL:
+		case global::Def.EGameSystemType.eMail:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
 			break;
-		case global::Def.EGameSystemType.ATTENDANCE:
+		case global::Def.EGameSystemType.eChatting:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
 			break;
-		case global::Def.EGameSystemType.ACHIEVEMENT:
+		case global::Def.EGameSystemType.eFriend:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
 			break;
-		case global::Def.EGameSystemType.QUEST:
+		case global::Def.EGameSystemType.eParty:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
 			break;
-		case global::Def.EGameSystemType.ITEM_ENCHANT:
+		case global::Def.EGameSystemType.eHero:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
 			break;
-		case global::Def.EGameSystemType.SUMMON:
+		case global::Def.EGameSystemType.eEquip:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
 			break;
-		case global::Def.EGameSystemType.TOWER:
+		case global::Def.EGameSystemType.eDecompositionHero:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
 			break;
-		case global::Def.EGameSystemType.FUSION:
+		case global::Def.EGameSystemType.eCompositionHero:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
 			break;
-		case global::Def.EGameSystemType.FUEL:
+		case global::Def.EGameSystemType.eHeroGrowth:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
 			break;
-		case global::Def.EGameSystemType.SOCIAL:
+		case global::Def.EGameSystemType.eEnchantHero:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
 			break;
-		case global::Def.EGameSystemType.RELATION:
+		case global::Def.EGameSystemType.eEnchantItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
 			break;
-		case global::Def.EGameSystemType.CHAT:
+		case global::Def.EGameSystemType.eSellItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
 			break;
-		case global::Def.EGameSystemType.UNION:
+		case global::Def.EGameSystemType.eCraftItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
 			break;
-		case global::Def.EGameSystemType.TOPWARS:
+		case global::Def.EGameSystemType.eStarMission:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
 			break;
-		case global::Def.EGameSystemType.ADVENTURE:
+		case global::Def.EGameSystemType.eWorldMap:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
 			break;
-		case global::Def.EGameSystemType.HELP:
+		case global::Def.EGameSystemType.eAutoBattle:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
 			break;
-		case global::Def.EGameSystemType.RAID_DUNGEON:
+		case global::Def.EGameSystemType.eInventoryExt:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
 			break;
-		case global::Def.EGameSystemType.RAID_EVENT_3VS3:
+		case global::Def.EGameSystemType.eKakaoMail:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
 			break;
-		case global::Def.EGameSystemType.REDDOT:
+		case global::Def.EGameSystemType.eContinuePlay:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
 			break;
-		case global::Def.EGameSystemType.PARTY:
+		case global::Def.EGameSystemType.eGuildSupport:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
 			break;
-		case global::Def.EGameSystemType.HUNT:
+		case global::Def.EGameSystemType.eCreateAccount:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
 			break;
-		case global::Def.EGameSystemType.CITY:
+		case global::Def.EGameSystemType.eCheat:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
 			break;
-		case global::Def.EGameSystemType.PVP:
+		case global::Def.EGameSystemType.eTakeOffEquip:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
 			break;
-		case global::Def.EGameSystemType.MONSTER_PARTY:
+		case global::Def.EGameSystemType.eCoupon:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
 			break;
-		case global::Def.EGameSystemType.COUPON:
+		case global::Def.EGameSystemType.eAutoMove:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
 			break;
-		case global::Def.EGameSystemType.DAILY_FREE_GOODS:
+		case global::Def.EGameSystemType.eGuildWeeklyQuest:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
 			break;
-		case global::Def.EGameSystemType.DAILY_FREE_GOODS_00:
+		case global::Def.EGameSystemType.eFriendInvite:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
 			break;
-		case global::Def.EGameSystemType.MONSTER:
+		case global::Def.EGameSystemType.eExpedition:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
 			break;
-		case global::Def.EGameSystemType.RAID_EVENT_NORMAL:
+		case global::Def.EGameSystemType.eSocketItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
 			break;
-		case global::Def.EGameSystemType.RAID_EVENT_NORMAL_2:
+		case global::Def.EGameSystemType.eDimensionCrack:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
 			break;
-		case global::Def.EGameSystemType.BATTLEPASS:
+		case global::Def.EGameSystemType.eMission:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
 			break;
-		case global::Def.EGameSystemType.MARKET:
+		case global::Def.EGameSystemType.eContentsList:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
 			break;
-		case global::Def.EGameSystemType.RECYCLE:
+		case global::Def.EGameSystemType.eSummonShop:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
 			break;
-		case global::Def.EGameSystemType.BADGE:
+		case global::Def.EGameSystemType.eEditParty:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
 			break;
-		case global::Def.EGameSystemType.ITEMSELL:
+		case global::Def.EGameSystemType.eNewUserEvent:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
 			break;
-		case global::Def.EGameSystemType.ARENA_RANK_WIN:
+		case global::Def.EGameSystemType.eMagicLotteryEvent:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
 			break;
-		case global::Def.EGameSystemType.COLLECTION:
+		case global::Def.EGameSystemType.eShopEnter:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
 			break;
-		case global::Def.EGameSystemType.DEVELOP_SERVER:
+		case global::Def.EGameSystemType.eSevenAttendance:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
 			break;
-		case global::Def.EGameSystemType.DIRECTPAYMENT:
+		case global::Def.EGameSystemType.eLevelUp:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
 			break;
-		case global::Def.EGameSystemType.RAID_SCROLL_SHOP:
+		case global::Def.EGameSystemType.eKakaoEmoticonQuest:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
 			break;
-		case global::Def.EGameSystemType.GACHA_PICKUP:
+		case global::Def.EGameSystemType.eEventTreasureBox:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
 			break;
-		case global::Def.EGameSystemType.MAIL_REFUND:
+		case global::Def.EGameSystemType.eDraftPVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
 			break;
-		case global::Def.EGameSystemType.VIDEO_AD_REWARD:
+		case global::Def.EGameSystemType.eWorldDrop:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
 			break;
-		case global::Def.EGameSystemType.RAID_EVENT_WEEKEND:
+		case global::Def.EGameSystemType.eMarbleEvent:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
 			break;
-		case global::Def.EGameSystemType.SECRET_ADVENT:
+		case global::Def.EGameSystemType.eContentsWorldBoss:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
 			break;
-		case global::Def.EGameSystemType.BATTLEPASS_POINT_PRODUCT:
+		case global::Def.EGameSystemType.eRealtimePVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
 			break;
-		case global::Def.EGameSystemType.DIVINE_VOICE:
+		case global::Def.EGameSystemType.eRanking:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
 			break;
-		case global::Def.EGameSystemType.BATTLEPASS_REFUNDABLE:
+		case global::Def.EGameSystemType.eLeaveAccount:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
 			break;
-		case global::Def.EGameSystemType.BATTLEPASS_POINT_PRODUCT_REFUNDABLE:
+		case global::Def.EGameSystemType.eContentsGuildBoss:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
 			break;
-		case global::Def.EGameSystemType.PET:
+		case global::Def.EGameSystemType.eEventAchievement:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
 			break;
-		case global::Def.EGameSystemType.RAID_EVENT:
+		case global::Def.EGameSystemType.eHeroGradeUp:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
 			break;
 		default:
@@ -280,244 +280,244 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (__wireTmp)
 				{
 				case 0:
-					__fieldTmp = global::Def.EGameSystemType.NONE;
+					__fieldTmp = global::Def.EGameSystemType.eNone;
 					break;
 				case 1:
-					__fieldTmp = global::Def.EGameSystemType.HEARTBEAT;
+					__fieldTmp = global::Def.EGameSystemType.eContentsGiganticBoss;
 					break;
 				case 2:
-					__fieldTmp = global::Def.EGameSystemType.NOTIFICATION;
+					__fieldTmp = global::Def.EGameSystemType.eContentsOrdealTower;
 					break;
 				case 3:
-					__fieldTmp = global::Def.EGameSystemType.AUTHORIZATION;
+					__fieldTmp = global::Def.EGameSystemType.eContentsHeroTower;
 					break;
 				case 4:
-					__fieldTmp = global::Def.EGameSystemType.ACTOR;
+					__fieldTmp = global::Def.EGameSystemType.eContentsLabyrinth;
 					break;
 				case 5:
-					__fieldTmp = global::Def.EGameSystemType.GAMEUSER;
+					__fieldTmp = global::Def.EGameSystemType.eContentsDefense;
 					break;
 				case 6:
-					__fieldTmp = global::Def.EGameSystemType.GUILD;
+					__fieldTmp = global::Def.EGameSystemType.eContentsRaid;
 					break;
 				case 7:
-					__fieldTmp = global::Def.EGameSystemType.STAT;
+					__fieldTmp = global::Def.EGameSystemType.eContentsTeamPVP;
 					break;
 				case 8:
-					__fieldTmp = global::Def.EGameSystemType.DIAMOND_SHOP;
+					__fieldTmp = global::Def.EGameSystemType.eContentsRun;
 					break;
 				case 9:
-					__fieldTmp = global::Def.EGameSystemType.SECRET_SHOP;
+					__fieldTmp = global::Def.EGameSystemType.eContentsPVP;
 					break;
 				case 10:
-					__fieldTmp = global::Def.EGameSystemType.BOSS_SHOP;
+					__fieldTmp = global::Def.EGameSystemType.eShopHonor;
 					break;
 				case 11:
-					__fieldTmp = global::Def.EGameSystemType.PACKAGE;
+					__fieldTmp = global::Def.EGameSystemType.eGuild;
 					break;
 				case 12:
-					__fieldTmp = global::Def.EGameSystemType.ITEM;
+					__fieldTmp = global::Def.EGameSystemType.eShopGuildPoint;
 					break;
 				case 13:
-					__fieldTmp = global::Def.EGameSystemType.EQUIP;
+					__fieldTmp = global::Def.EGameSystemType.eShop;
 					break;
 				case 14:
-					__fieldTmp = global::Def.EGameSystemType.RUNE;
+					__fieldTmp = global::Def.EGameSystemType.eShopPrana;
 					break;
 				case 15:
-					__fieldTmp = global::Def.EGameSystemType.ENTER;
+					__fieldTmp = global::Def.EGameSystemType.eBoardQuest;
 					break;
 				case 16:
-					__fieldTmp = global::Def.EGameSystemType.MAPEX;
+					__fieldTmp = global::Def.EGameSystemType.eAchievement;
 					break;
 				case 17:
-					__fieldTmp = global::Def.EGameSystemType.BATTLE;
+					__fieldTmp = global::Def.EGameSystemType.eBook;
 					break;
 				case 18:
-					__fieldTmp = global::Def.EGameSystemType.WORLD_BOSS;
+					__fieldTmp = global::Def.EGameSystemType.eGuideQuest;
 					break;
 				case 19:
-					__fieldTmp = global::Def.EGameSystemType.DUNGEON;
+					__fieldTmp = global::Def.EGameSystemType.eDailyQuest;
 					break;
 				case 20:
-					__fieldTmp = global::Def.EGameSystemType.HEIST;
+					__fieldTmp = global::Def.EGameSystemType.eWeeklyQuest;
 					break;
 				case 21:
-					__fieldTmp = global::Def.EGameSystemType.MISSION;
+					__fieldTmp = global::Def.EGameSystemType.eAttendance;
 					break;
 				case 22:
-					__fieldTmp = global::Def.EGameSystemType.RAID;
+					__fieldTmp = global::Def.EGameSystemType.eScenarioDungeon;
 					break;
 				case 23:
-					__fieldTmp = global::Def.EGameSystemType.MATCHING;
+					__fieldTmp = global::Def.EGameSystemType.eGuildExtermination;
 					break;
 				case 24:
-					__fieldTmp = global::Def.EGameSystemType.ARENA_DUAL;
+					__fieldTmp = global::Def.EGameSystemType.eGuildPVP;
 					break;
 				case 25:
-					__fieldTmp = global::Def.EGameSystemType.ARENAINFORMATION;
+					__fieldTmp = global::Def.EGameSystemType.ePartySkill;
 					break;
 				case 26:
-					__fieldTmp = global::Def.EGameSystemType.RANKING;
+					__fieldTmp = global::Def.EGameSystemType.eStory;
 					break;
 				case 27:
-					__fieldTmp = global::Def.EGameSystemType.PRESENT;
+					__fieldTmp = global::Def.EGameSystemType.eEventHotTime;
 					break;
 				case 28:
-					__fieldTmp = global::Def.EGameSystemType.RESOURCE;
+					__fieldTmp = global::Def.EGameSystemType.eEventLogin;
 					break;
 				case 29:
-					__fieldTmp = global::Def.EGameSystemType.MAIL;
+					__fieldTmp = global::Def.EGameSystemType.eMail;
 					break;
 				case 30:
-					__fieldTmp = global::Def.EGameSystemType.ATTENDANCE;
+					__fieldTmp = global::Def.EGameSystemType.eChatting;
 					break;
 				case 31:
-					__fieldTmp = global::Def.EGameSystemType.ACHIEVEMENT;
+					__fieldTmp = global::Def.EGameSystemType.eFriend;
 					break;
 				case 32:
-					__fieldTmp = global::Def.EGameSystemType.QUEST;
+					__fieldTmp = global::Def.EGameSystemType.eParty;
 					break;
 				case 33:
-					__fieldTmp = global::Def.EGameSystemType.ITEM_ENCHANT;
+					__fieldTmp = global::Def.EGameSystemType.eHero;
 					break;
 				case 34:
-					__fieldTmp = global::Def.EGameSystemType.SUMMON;
+					__fieldTmp = global::Def.EGameSystemType.eEquip;
 					break;
 				case 35:
-					__fieldTmp = global::Def.EGameSystemType.TOWER;
+					__fieldTmp = global::Def.EGameSystemType.eDecompositionHero;
 					break;
 				case 36:
-					__fieldTmp = global::Def.EGameSystemType.FUSION;
+					__fieldTmp = global::Def.EGameSystemType.eCompositionHero;
 					break;
 				case 37:
-					__fieldTmp = global::Def.EGameSystemType.FUEL;
+					__fieldTmp = global::Def.EGameSystemType.eHeroGrowth;
 					break;
 				case 38:
-					__fieldTmp = global::Def.EGameSystemType.SOCIAL;
+					__fieldTmp = global::Def.EGameSystemType.eEnchantHero;
 					break;
 				case 39:
-					__fieldTmp = global::Def.EGameSystemType.RELATION;
+					__fieldTmp = global::Def.EGameSystemType.eEnchantItem;
 					break;
 				case 40:
-					__fieldTmp = global::Def.EGameSystemType.CHAT;
+					__fieldTmp = global::Def.EGameSystemType.eSellItem;
 					break;
 				case 41:
-					__fieldTmp = global::Def.EGameSystemType.UNION;
+					__fieldTmp = global::Def.EGameSystemType.eCraftItem;
 					break;
 				case 42:
-					__fieldTmp = global::Def.EGameSystemType.TOPWARS;
+					__fieldTmp = global::Def.EGameSystemType.eStarMission;
 					break;
 				case 43:
-					__fieldTmp = global::Def.EGameSystemType.ADVENTURE;
+					__fieldTmp = global::Def.EGameSystemType.eWorldMap;
 					break;
 				case 44:
-					__fieldTmp = global::Def.EGameSystemType.HELP;
+					__fieldTmp = global::Def.EGameSystemType.eAutoBattle;
 					break;
 				case 45:
-					__fieldTmp = global::Def.EGameSystemType.RAID_DUNGEON;
+					__fieldTmp = global::Def.EGameSystemType.eInventoryExt;
 					break;
 				case 47:
-					__fieldTmp = global::Def.EGameSystemType.RAID_EVENT_3VS3;
+					__fieldTmp = global::Def.EGameSystemType.eKakaoMail;
 					break;
 				case 48:
-					__fieldTmp = global::Def.EGameSystemType.REDDOT;
+					__fieldTmp = global::Def.EGameSystemType.eContinuePlay;
 					break;
 				case 49:
-					__fieldTmp = global::Def.EGameSystemType.PARTY;
+					__fieldTmp = global::Def.EGameSystemType.eGuildSupport;
 					break;
 				case 50:
-					__fieldTmp = global::Def.EGameSystemType.HUNT;
+					__fieldTmp = global::Def.EGameSystemType.eCreateAccount;
 					break;
 				case 51:
-					__fieldTmp = global::Def.EGameSystemType.CITY;
+					__fieldTmp = global::Def.EGameSystemType.eCheat;
 					break;
 				case 52:
-					__fieldTmp = global::Def.EGameSystemType.PVP;
+					__fieldTmp = global::Def.EGameSystemType.eTakeOffEquip;
 					break;
 				case 53:
-					__fieldTmp = global::Def.EGameSystemType.MONSTER_PARTY;
+					__fieldTmp = global::Def.EGameSystemType.eCoupon;
 					break;
 				case 54:
-					__fieldTmp = global::Def.EGameSystemType.COUPON;
+					__fieldTmp = global::Def.EGameSystemType.eAutoMove;
 					break;
 				case 55:
-					__fieldTmp = global::Def.EGameSystemType.DAILY_FREE_GOODS;
+					__fieldTmp = global::Def.EGameSystemType.eGuildWeeklyQuest;
 					break;
 				case 56:
-					__fieldTmp = global::Def.EGameSystemType.DAILY_FREE_GOODS_00;
+					__fieldTmp = global::Def.EGameSystemType.eFriendInvite;
 					break;
 				case 57:
-					__fieldTmp = global::Def.EGameSystemType.MONSTER;
+					__fieldTmp = global::Def.EGameSystemType.eExpedition;
 					break;
 				case 58:
-					__fieldTmp = global::Def.EGameSystemType.RAID_EVENT_NORMAL;
+					__fieldTmp = global::Def.EGameSystemType.eSocketItem;
 					break;
 				case 59:
-					__fieldTmp = global::Def.EGameSystemType.RAID_EVENT_NORMAL_2;
+					__fieldTmp = global::Def.EGameSystemType.eDimensionCrack;
 					break;
 				case 60:
-					__fieldTmp = global::Def.EGameSystemType.BATTLEPASS;
+					__fieldTmp = global::Def.EGameSystemType.eMission;
 					break;
 				case 61:
-					__fieldTmp = global::Def.EGameSystemType.MARKET;
+					__fieldTmp = global::Def.EGameSystemType.eContentsList;
 					break;
 				case 62:
-					__fieldTmp = global::Def.EGameSystemType.RECYCLE;
+					__fieldTmp = global::Def.EGameSystemType.eSummonShop;
 					break;
 				case 63:
-					__fieldTmp = global::Def.EGameSystemType.BADGE;
+					__fieldTmp = global::Def.EGameSystemType.eEditParty;
 					break;
 				case 64:
-					__fieldTmp = global::Def.EGameSystemType.ITEMSELL;
+					__fieldTmp = global::Def.EGameSystemType.eNewUserEvent;
 					break;
 				case 65:
-					__fieldTmp = global::Def.EGameSystemType.ARENA_RANK_WIN;
+					__fieldTmp = global::Def.EGameSystemType.eMagicLotteryEvent;
 					break;
 				case 66:
-					__fieldTmp = global::Def.EGameSystemType.COLLECTION;
+					__fieldTmp = global::Def.EGameSystemType.eShopEnter;
 					break;
 				case 67:
-					__fieldTmp = global::Def.EGameSystemType.DEVELOP_SERVER;
+					__fieldTmp = global::Def.EGameSystemType.eSevenAttendance;
 					break;
 				case 68:
-					__fieldTmp = global::Def.EGameSystemType.DIRECTPAYMENT;
+					__fieldTmp = global::Def.EGameSystemType.eLevelUp;
 					break;
 				case 69:
-					__fieldTmp = global::Def.EGameSystemType.RAID_SCROLL_SHOP;
+					__fieldTmp = global::Def.EGameSystemType.eKakaoEmoticonQuest;
 					break;
 				case 70:
-					__fieldTmp = global::Def.EGameSystemType.GACHA_PICKUP;
+					__fieldTmp = global::Def.EGameSystemType.eEventTreasureBox;
 					break;
 				case 71:
-					__fieldTmp = global::Def.EGameSystemType.MAIL_REFUND;
+					__fieldTmp = global::Def.EGameSystemType.eDraftPVP;
 					break;
 				case 72:
-					__fieldTmp = global::Def.EGameSystemType.VIDEO_AD_REWARD;
+					__fieldTmp = global::Def.EGameSystemType.eWorldDrop;
 					break;
 				case 73:
-					__fieldTmp = global::Def.EGameSystemType.RAID_EVENT_WEEKEND;
+					__fieldTmp = global::Def.EGameSystemType.eMarbleEvent;
 					break;
 				case 74:
-					__fieldTmp = global::Def.EGameSystemType.SECRET_ADVENT;
+					__fieldTmp = global::Def.EGameSystemType.eContentsWorldBoss;
 					break;
 				case 75:
-					__fieldTmp = global::Def.EGameSystemType.BATTLEPASS_POINT_PRODUCT;
+					__fieldTmp = global::Def.EGameSystemType.eRealtimePVP;
 					break;
 				case 76:
-					__fieldTmp = global::Def.EGameSystemType.DIVINE_VOICE;
+					__fieldTmp = global::Def.EGameSystemType.eRanking;
 					break;
 				case 77:
-					__fieldTmp = global::Def.EGameSystemType.BATTLEPASS_REFUNDABLE;
+					__fieldTmp = global::Def.EGameSystemType.eLeaveAccount;
 					break;
 				case 78:
-					__fieldTmp = global::Def.EGameSystemType.BATTLEPASS_POINT_PRODUCT_REFUNDABLE;
+					__fieldTmp = global::Def.EGameSystemType.eContentsGuildBoss;
 					break;
 				case 79:
-					__fieldTmp = global::Def.EGameSystemType.PET;
+					__fieldTmp = global::Def.EGameSystemType.eEventAchievement;
 					break;
 				case 81:
-					__fieldTmp = global::Def.EGameSystemType.RAID_EVENT;
+					__fieldTmp = global::Def.EGameSystemType.eHeroGradeUp;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::Def.EGameSystemType), __wireTmp);
@@ -539,7 +539,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (__fieldTmp)
 		{
-		case global::Def.EShopCategoryType.NONE:
+		case global::Def.EShopCategoryType.eNone:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 			break;
 		case global::Def.EShopCategoryType.DAILY:
@@ -563,7 +563,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (__wireTmp)
 		{
 		case 0:
-			__fieldTmp = global::Def.EShopCategoryType.NONE;
+			__fieldTmp = global::Def.EShopCategoryType.eNone;
 			break;
 		case 1:
 			__fieldTmp = global::Def.EShopCategoryType.DAILY;
@@ -586,7 +586,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (__fieldTmp)
 		{
-		case global::Def.EShopProductEventType.EVENT_NONE:
+		case global::Def.EShopProductEventType.eNone:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 			break;
 		case global::Def.EShopProductEventType.REMOVE:
@@ -613,7 +613,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (__wireTmp)
 		{
 		case 0:
-			__fieldTmp = global::Def.EShopProductEventType.EVENT_NONE;
+			__fieldTmp = global::Def.EShopProductEventType.eNone;
 			break;
 		case 1:
 			__fieldTmp = global::Def.EShopProductEventType.REMOVE;
@@ -639,7 +639,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (__fieldTmp)
 		{
-		case global::Def.EShopDisplayType.NONE:
+		case global::Def.EShopDisplayType.eNone:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 			break;
 		case global::Def.EShopDisplayType.ITEM:
@@ -702,7 +702,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (__wireTmp)
 		{
 		case 0:
-			__fieldTmp = global::Def.EShopDisplayType.NONE;
+			__fieldTmp = global::Def.EShopDisplayType.eNone;
 			break;
 		case 1:
 			__fieldTmp = global::Def.EShopDisplayType.ITEM;

@@ -103,27 +103,27 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch (val1)
         {
-            case global::Def.ELabyrinthSpecialStageType.SST_NONE:
+            case global::Def.ELabyrinthSpecialStageType.eNone:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
 
-            case global::Def.ELabyrinthSpecialStageType.SST_ASSIST_MASTER:
+            case global::Def.ELabyrinthSpecialStageType.eTreasureRoom:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
 
-            case global::Def.ELabyrinthSpecialStageType.SST_TIME_ATTACK:
+            case global::Def.ELabyrinthSpecialStageType.eGolemRoom:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
 
-            case global::Def.ELabyrinthSpecialStageType.SST_SURVIVAL:
+            case global::Def.ELabyrinthSpecialStageType.eHiddenRoom:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
 
-            case global::Def.ELabyrinthSpecialStageType.SST_OCCULT:
+            case global::Def.ELabyrinthSpecialStageType.eHeroRoom:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
 
-            case global::Def.ELabyrinthSpecialStageType.SST_UNLIMITED_STAR:
+            case global::Def.ELabyrinthSpecialStageType.eEnd:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
 
@@ -157,12 +157,12 @@ public sealed partial class ProtoSerializer : TypeModel
                     int val1 = source.ReadInt32();
                     switch (val1)
                     {
-                        case 0: tmp1 = global::Def.ELabyrinthSpecialStageType.SST_NONE; break;
-                        case 1: tmp1 = global::Def.ELabyrinthSpecialStageType.SST_ASSIST_MASTER; break;
-                        case 2: tmp1 = global::Def.ELabyrinthSpecialStageType.SST_TIME_ATTACK; break;
-                        case 3: tmp1 = global::Def.ELabyrinthSpecialStageType.SST_SURVIVAL; break;
-                        case 4: tmp1 = global::Def.ELabyrinthSpecialStageType.SST_OCCULT; break;
-                        case 5: tmp1 = global::Def.ELabyrinthSpecialStageType.SST_UNLIMITED_STAR; break;
+                        case 0: tmp1 = global::Def.ELabyrinthSpecialStageType.eNone; break;
+                        case 1: tmp1 = global::Def.ELabyrinthSpecialStageType.eTreasureRoom; break;
+                        case 2: tmp1 = global::Def.ELabyrinthSpecialStageType.eGolemRoom; break;
+                        case 3: tmp1 = global::Def.ELabyrinthSpecialStageType.eHiddenRoom; break;
+                        case 4: tmp1 = global::Def.ELabyrinthSpecialStageType.eHeroRoom; break;
+                        case 5: tmp1 = global::Def.ELabyrinthSpecialStageType.eEnd; break;
                         default: source.ThrowEnumException(typeof(global::Def.ELabyrinthSpecialStageType), val1); break;
                     }
 

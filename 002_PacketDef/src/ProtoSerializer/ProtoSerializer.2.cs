@@ -74,13 +74,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             int val = source.ReadInt32();
                             switch (val)
                             {
-                                case 0: instance.eState = global::Def.EGBState.EGBS_START_UP; break;
-                                case 1: instance.eState = global::Def.EGBState.EGBS_START_TRADABLE; break;
-                                case 2: instance.eState = global::Def.EGBState.EGBS_START_INBATTLE; break;
-                                case 3: instance.eState = global::Def.EGBState.EGBS_START_WAIT; break;
-                                case 4: instance.eState = global::Def.EGBState.EGBS_FINISH_VICTORY; break;
-                                case 5: instance.eState = global::Def.EGBState.EGBS_FINISH_DEFEAT; break;
-                                case 6: instance.eState = global::Def.EGBState.EGBS_CLOSE; break;
+                                case 0: instance.eState = global::Def.EGBState.eNone; break;
+                                case 1: instance.eState = global::Def.EGBState.eChallenge; break;
+                                case 2: instance.eState = global::Def.EGBState.eProcessing; break;
+                                case 3: instance.eState = global::Def.EGBState.eComplete; break;
+                                case 4: instance.eState = global::Def.EGBState.eFail; break;
+                                case 5: instance.eState = global::Def.EGBState.eCompleteEnd; break;
+                                case 6: instance.eState = global::Def.EGBState.eFailEnd; break;
                                 default: source.ThrowEnumException(typeof(global::Def.EGBState), val); break;
                             }
                         }
@@ -377,11 +377,11 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (val)
             {
-                case global::Def.EGuildChatType.EGCT_NORMAL: ProtoWriter.WriteInt32(0, dest); break;
-                case global::Def.EGuildChatType.EGCT_ATTEND: ProtoWriter.WriteInt32(1, dest); break;
-                case global::Def.EGuildChatType.EGCT_SUPPORT: ProtoWriter.WriteInt32(2, dest); break;
-                case global::Def.EGuildChatType.EGCT_LEAVE: ProtoWriter.WriteInt32(3, dest); break;
-                case global::Def.EGuildChatType.EGCT_EXCHANGE: ProtoWriter.WriteInt32(4, dest); break;
+                case global::Def.EGuildChatType.eNone: ProtoWriter.WriteInt32(0, dest); break;
+                case global::Def.EGuildChatType.eMessage: ProtoWriter.WriteInt32(1, dest); break;
+                case global::Def.EGuildChatType.eSupport: ProtoWriter.WriteInt32(2, dest); break;
+                case global::Def.EGuildChatType.eExchange: ProtoWriter.WriteInt32(3, dest); break;
+                case global::Def.EGuildChatType.eEnd: ProtoWriter.WriteInt32(4, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, val); break;
             }
         }
@@ -429,11 +429,11 @@ public sealed partial class ProtoSerializer : TypeModel
                             int val = source.ReadInt32();
                             switch (val)
                             {
-                                case 0: instance.eType = global::Def.EGuildChatType.EGCT_NORMAL; break;
-                                case 1: instance.eType = global::Def.EGuildChatType.EGCT_ATTEND; break;
-                                case 2: instance.eType = global::Def.EGuildChatType.EGCT_SUPPORT; break;
-                                case 3: instance.eType = global::Def.EGuildChatType.EGCT_LEAVE; break;
-                                case 4: instance.eType = global::Def.EGuildChatType.EGCT_EXCHANGE; break;
+                                case 0: instance.eType = global::Def.EGuildChatType.eNone; break;
+                                case 1: instance.eType = global::Def.EGuildChatType.eMessage; break;
+                                case 2: instance.eType = global::Def.EGuildChatType.eSupport; break;
+                                case 3: instance.eType = global::Def.EGuildChatType.eExchange; break;
+                                case 4: instance.eType = global::Def.EGuildChatType.eEnd; break;
                                 default: source.ThrowEnumException(typeof(global::Def.EGuildChatType), val); break;
                             }
                         }

@@ -236,7 +236,7 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         switch (eUserState)
         {
-            case Def.ETeamPVPUserState.BATTLE:
+            case Def.ETeamPVPUserState.NONE:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
             case Def.ETeamPVPUserState.READY_FOR_BATTLE:
@@ -355,7 +355,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (stateValue)
                     {
                         case 0:
-                            eTeamPVPUserState = Def.ETeamPVPUserState.BATTLE;
+                            eTeamPVPUserState = Def.ETeamPVPUserState.NONE;
                             break;
                         case 1:
                             eTeamPVPUserState = Def.ETeamPVPUserState.READY_FOR_BATTLE;

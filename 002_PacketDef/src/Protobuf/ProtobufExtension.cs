@@ -381,25 +381,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, token_writer);
 			switch(field_value)
 			{
-				case Def.EDisconnectReason.DR_NONE:
+				case Def.EDisconnectReason.eNone:
 					ProtoBuf.ProtoWriter.WriteInt32(0, token_writer);
 					break;
-				case Def.EDisconnectReason.DR_DUPLICATED_ACCOUNT:
+				case Def.EDisconnectReason.eNormal:
 					ProtoBuf.ProtoWriter.WriteInt32(1, token_writer);
 					break;
-				case Def.EDisconnectReason.DR_GM_DISCONNECT:
+				case Def.EDisconnectReason.eByDuplicatedSession:
 					ProtoBuf.ProtoWriter.WriteInt32(2, token_writer);
 					break;
-				case Def.EDisconnectReason.DR_SUSPICIOUS_ATTACK:
+				case Def.EDisconnectReason.eByGMTool:
 					ProtoBuf.ProtoWriter.WriteInt32(3, token_writer);
 					break;
-				case Def.EDisconnectReason.DR_BEGINNER_DISCONNECT:
+				case Def.EDisconnectReason.eOffLine:
 					ProtoBuf.ProtoWriter.WriteInt32(4, token_writer);
 					break;
-				case Def.EDisconnectReason.DR_CHANGE_CONNECTION_IP:
+				case Def.EDisconnectReason.eKickAll:
 					ProtoBuf.ProtoWriter.WriteInt32(5, token_writer);
 					break;
-				case Def.EDisconnectReason.DR_ECH_00218_ERROR:
+				case Def.EDisconnectReason.eMax:
 					ProtoBuf.ProtoWriter.WriteInt32(6, token_writer);
 					break;
 				default:
@@ -431,25 +431,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 						switch(temp)
 						{
 							case 0:
-								field_value = Def.EDisconnectReason.DR_NONE;
+								field_value = Def.EDisconnectReason.eNone;
 								break;
 							case 1:
-								field_value = Def.EDisconnectReason.DR_DUPLICATED_ACCOUNT;
+								field_value = Def.EDisconnectReason.eNormal;
 								break;
 							case 2:
-								field_value = Def.EDisconnectReason.DR_GM_DISCONNECT;
+								field_value = Def.EDisconnectReason.eByDuplicatedSession;
 								break;
 							case 3:
-								field_value = Def.EDisconnectReason.DR_SUSPICIOUS_ATTACK;
+								field_value = Def.EDisconnectReason.eByGMTool;
 								break;
 							case 4:
-								field_value = Def.EDisconnectReason.DR_BEGINNER_DISCONNECT;
+								field_value = Def.EDisconnectReason.eOffLine;
 								break;
 							case 5:
-								field_value = Def.EDisconnectReason.DR_CHANGE_CONNECTION_IP;
+								field_value = Def.EDisconnectReason.eKickAll;
 								break;
 							case 6:
-								field_value = Def.EDisconnectReason.DR_ECH_00218_ERROR;
+								field_value = Def.EDisconnectReason.eMax;
 								break;
 							default:
 								token_reader.ThrowEnumException(typeof(Def.EDisconnectReason), temp);

@@ -248,31 +248,31 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             Def.EServerType __traceVal = obj.eServerType;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            if(__traceVal==Def.EServerType.AC) {
+            if(__traceVal==Def.EServerType.ST_NONE) {
                 ProtoWriter.WriteInt32(0, dest);
-            } else if(__traceVal==Def.EServerType.AG) {
+            } else if(__traceVal==Def.EServerType.ST_LOGIN) {
                 ProtoWriter.WriteInt32(1, dest);
-            } else if(__traceVal==Def.EServerType.AS) {
+            } else if(__traceVal==Def.EServerType.ST_BATTLE) {
                 ProtoWriter.WriteInt32(2, dest);
-            } else if(__traceVal==Def.EServerType.GA) {
+            } else if(__traceVal==Def.EServerType.ST_PATCH) {
                 ProtoWriter.WriteInt32(3, dest);
-            } else if(__traceVal==Def.EServerType.GP) {
+            } else if(__traceVal==Def.EServerType.ST_BATTLE_SERVER) {
                 ProtoWriter.WriteInt32(4, dest);
-            } else if(__traceVal==Def.EServerType.PC) {
+            } else if(__traceVal==Def.EServerType.ST_CENTER) {
                 ProtoWriter.WriteInt32(5, dest);
-            } else if(__traceVal==Def.EServerType.PB) {
+            } else if(__traceVal==Def.EServerType.ST_GACHA) {
                 ProtoWriter.WriteInt32(6, dest);
-            } else if(__traceVal==Def.EServerType.PG) {
+            } else if(__traceVal==Def.EServerType.ST_GAME_TOOL) {
                 ProtoWriter.WriteInt32(7, dest);
-            } else if(__traceVal==Def.EServerType.PL) {
+            } else if(__traceVal==Def.EServerType.ST_HENIR) {
                 ProtoWriter.WriteInt32(8, dest);
-            } else if(__traceVal==Def.EServerType.GL) {
+            } else if(__traceVal==Def.EServerType.ST_REDIS) {
                 ProtoWriter.WriteInt32(9, dest);
-            } else if(__traceVal==Def.EServerType.ML) {
+            } else if(__traceVal==Def.EServerType.ST_REDIS_CLUSTER) {
                 ProtoWriter.WriteInt32(10, dest);
-            } else if(__traceVal==Def.EServerType.MP) {
+            } else if(__traceVal==Def.EServerType.ST_FRIEND_GAMEEDIT) {
                 ProtoWriter.WriteInt32(11, dest);
-            } else if(__traceVal==Def.EServerType.MS) {
+            } else if(__traceVal==Def.EServerType.ST_HENIR_WORLD_RAID) {
                 ProtoWriter.WriteInt32(12, dest);
             } else {
                 ProtoWriter.ThrowEnumException(dest, __traceVal);
@@ -335,43 +335,43 @@ public sealed partial class ProtoSerializer : TypeModel {
                     int enumVal = source.ReadInt32();
                     switch(enumVal) {
                         case 0:
-                            serverType = Def.EServerType.AC;
+                            serverType = Def.EServerType.ST_NONE;
                             break;
                         case 1:
-                            serverType = Def.EServerType.AG;
+                            serverType = Def.EServerType.ST_LOGIN;
                             break;
                         case 2:
-                            serverType = Def.EServerType.AS;
+                            serverType = Def.EServerType.ST_BATTLE;
                             break;
                         case 3:
-                            serverType = Def.EServerType.GA;
+                            serverType = Def.EServerType.ST_PATCH;
                             break;
                         case 4:
-                            serverType = Def.EServerType.GP;
+                            serverType = Def.EServerType.ST_BATTLE_SERVER;
                             break;
                         case 5:
-                            serverType = Def.EServerType.PC;
+                            serverType = Def.EServerType.ST_CENTER;
                             break;
                         case 6:
-                            serverType = Def.EServerType.PB;
+                            serverType = Def.EServerType.ST_GACHA;
                             break;
                         case 7:
-                            serverType = Def.EServerType.PG;
+                            serverType = Def.EServerType.ST_GAME_TOOL;
                             break;
                         case 8:
-                            serverType = Def.EServerType.PL;
+                            serverType = Def.EServerType.ST_HENIR;
                             break;
                         case 9:
-                            serverType = Def.EServerType.GL;
+                            serverType = Def.EServerType.ST_REDIS;
                             break;
                         case 10:
-                            serverType = Def.EServerType.ML;
+                            serverType = Def.EServerType.ST_REDIS_CLUSTER;
                             break;
                         case 11:
-                            serverType = Def.EServerType.MP;
+                            serverType = Def.EServerType.ST_FRIEND_GAMEEDIT;
                             break;
                         case 12:
-                            serverType = Def.EServerType.MS;
+                            serverType = Def.EServerType.ST_HENIR_WORLD_RAID;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EServerType), enumVal);
@@ -495,31 +495,31 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             Def.EServerType __traceVal = obj.eServerType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if(__traceVal==Def.EServerType.AC) {
+            if(__traceVal==Def.EServerType.ST_NONE) {
                 ProtoWriter.WriteInt32(0, dest);
-            } else if(__traceVal==Def.EServerType.AG) {
+            } else if(__traceVal==Def.EServerType.ST_LOGIN) {
                 ProtoWriter.WriteInt32(1, dest);
-            } else if(__traceVal==Def.EServerType.AS) {
+            } else if(__traceVal==Def.EServerType.ST_BATTLE) {
                 ProtoWriter.WriteInt32(2, dest);
-            } else if(__traceVal==Def.EServerType.GA) {
+            } else if(__traceVal==Def.EServerType.ST_PATCH) {
                 ProtoWriter.WriteInt32(3, dest);
-            } else if(__traceVal==Def.EServerType.GP) {
+            } else if(__traceVal==Def.EServerType.ST_BATTLE_SERVER) {
                 ProtoWriter.WriteInt32(4, dest);
-            } else if(__traceVal==Def.EServerType.PC) {
+            } else if(__traceVal==Def.EServerType.ST_CENTER) {
                 ProtoWriter.WriteInt32(5, dest);
-            } else if(__traceVal==Def.EServerType.PB) {
+            } else if(__traceVal==Def.EServerType.ST_GACHA) {
                 ProtoWriter.WriteInt32(6, dest);
-            } else if(__traceVal==Def.EServerType.PG) {
+            } else if(__traceVal==Def.EServerType.ST_GAME_TOOL) {
                 ProtoWriter.WriteInt32(7, dest);
-            } else if(__traceVal==Def.EServerType.PL) {
+            } else if(__traceVal==Def.EServerType.ST_HENIR) {
                 ProtoWriter.WriteInt32(8, dest);
-            } else if(__traceVal==Def.EServerType.GL) {
+            } else if(__traceVal==Def.EServerType.ST_REDIS) {
                 ProtoWriter.WriteInt32(9, dest);
-            } else if(__traceVal==Def.EServerType.ML) {
+            } else if(__traceVal==Def.EServerType.ST_REDIS_CLUSTER) {
                 ProtoWriter.WriteInt32(10, dest);
-            } else if(__traceVal==Def.EServerType.MP) {
+            } else if(__traceVal==Def.EServerType.ST_FRIEND_GAMEEDIT) {
                 ProtoWriter.WriteInt32(11, dest);
-            } else if(__traceVal==Def.EServerType.MS) {
+            } else if(__traceVal==Def.EServerType.ST_HENIR_WORLD_RAID) {
                 ProtoWriter.WriteInt32(12, dest);
             } else {
                 ProtoWriter.ThrowEnumException(dest, __traceVal);
@@ -552,43 +552,43 @@ public sealed partial class ProtoSerializer : TypeModel {
                     int enumVal = source.ReadInt32();
                     switch(enumVal) {
                         case 0:
-                            serverType = Def.EServerType.AC;
+                            serverType = Def.EServerType.ST_NONE;
                             break;
                         case 1:
-                            serverType = Def.EServerType.AG;
+                            serverType = Def.EServerType.ST_LOGIN;
                             break;
                         case 2:
-                            serverType = Def.EServerType.AS;
+                            serverType = Def.EServerType.ST_BATTLE;
                             break;
                         case 3:
-                            serverType = Def.EServerType.GA;
+                            serverType = Def.EServerType.ST_PATCH;
                             break;
                         case 4:
-                            serverType = Def.EServerType.GP;
+                            serverType = Def.EServerType.ST_BATTLE_SERVER;
                             break;
                         case 5:
-                            serverType = Def.EServerType.PC;
+                            serverType = Def.EServerType.ST_CENTER;
                             break;
                         case 6:
-                            serverType = Def.EServerType.PB;
+                            serverType = Def.EServerType.ST_GACHA;
                             break;
                         case 7:
-                            serverType = Def.EServerType.PG;
+                            serverType = Def.EServerType.ST_GAME_TOOL;
                             break;
                         case 8:
-                            serverType = Def.EServerType.PL;
+                            serverType = Def.EServerType.ST_HENIR;
                             break;
                         case 9:
-                            serverType = Def.EServerType.GL;
+                            serverType = Def.EServerType.ST_REDIS;
                             break;
                         case 10:
-                            serverType = Def.EServerType.ML;
+                            serverType = Def.EServerType.ST_REDIS_CLUSTER;
                             break;
                         case 11:
-                            serverType = Def.EServerType.MP;
+                            serverType = Def.EServerType.ST_FRIEND_GAMEEDIT;
                             break;
                         case 12:
-                            serverType = Def.EServerType.MS;
+                            serverType = Def.EServerType.ST_HENIR_WORLD_RAID;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EServerType), enumVal);
@@ -653,31 +653,31 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             Def.EServerType __traceVal = obj.eServerType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if(__traceVal==Def.EServerType.AC) {
+            if(__traceVal==Def.EServerType.ST_NONE) {
                 ProtoWriter.WriteInt32(0, dest);
-            } else if(__traceVal==Def.EServerType.AG) {
+            } else if(__traceVal==Def.EServerType.ST_LOGIN) {
                 ProtoWriter.WriteInt32(1, dest);
-            } else if(__traceVal==Def.EServerType.AS) {
+            } else if(__traceVal==Def.EServerType.ST_BATTLE) {
                 ProtoWriter.WriteInt32(2, dest);
-            } else if(__traceVal==Def.EServerType.GA) {
+            } else if(__traceVal==Def.EServerType.ST_PATCH) {
                 ProtoWriter.WriteInt32(3, dest);
-            } else if(__traceVal==Def.EServerType.GP) {
+            } else if(__traceVal==Def.EServerType.ST_BATTLE_SERVER) {
                 ProtoWriter.WriteInt32(4, dest);
-            } else if(__traceVal==Def.EServerType.PC) {
+            } else if(__traceVal==Def.EServerType.ST_CENTER) {
                 ProtoWriter.WriteInt32(5, dest);
-            } else if(__traceVal==Def.EServerType.PB) {
+            } else if(__traceVal==Def.EServerType.ST_GACHA) {
                 ProtoWriter.WriteInt32(6, dest);
-            } else if(__traceVal==Def.EServerType.PG) {
+            } else if(__traceVal==Def.EServerType.ST_GAME_TOOL) {
                 ProtoWriter.WriteInt32(7, dest);
-            } else if(__traceVal==Def.EServerType.PL) {
+            } else if(__traceVal==Def.EServerType.ST_HENIR) {
                 ProtoWriter.WriteInt32(8, dest);
-            } else if(__traceVal==Def.EServerType.GL) {
+            } else if(__traceVal==Def.EServerType.ST_REDIS) {
                 ProtoWriter.WriteInt32(9, dest);
-            } else if(__traceVal==Def.EServerType.ML) {
+            } else if(__traceVal==Def.EServerType.ST_REDIS_CLUSTER) {
                 ProtoWriter.WriteInt32(10, dest);
-            } else if(__traceVal==Def.EServerType.MP) {
+            } else if(__traceVal==Def.EServerType.ST_FRIEND_GAMEEDIT) {
                 ProtoWriter.WriteInt32(11, dest);
-            } else if(__traceVal==Def.EServerType.MS) {
+            } else if(__traceVal==Def.EServerType.ST_HENIR_WORLD_RAID) {
                 ProtoWriter.WriteInt32(12, dest);
             } else {
                 ProtoWriter.ThrowEnumException(dest, __traceVal);

@@ -487,13 +487,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		switch (eCostType)
 		{
-		case Def.EMarbleCostType.EMCT_Normal:
+		case Def.EMarbleCostType.eDiceCoin:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case Def.EMarbleCostType.EMCT_FirstRandom50:
+		case Def.EMarbleCostType.eGem:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case Def.EMarbleCostType.EMCT_FirstRandom100:
+		case Def.EMarbleCostType.eFree:
 			ProtoWriter.WriteInt32(2, b);
 			break;
 		default:
@@ -534,13 +534,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					eCostType = Def.EMarbleCostType.EMCT_Normal;
+					eCostType = Def.EMarbleCostType.eDiceCoin;
 					break;
 				case 1:
-					eCostType = Def.EMarbleCostType.EMCT_FirstRandom50;
+					eCostType = Def.EMarbleCostType.eGem;
 					break;
 				case 2:
-					eCostType = Def.EMarbleCostType.EMCT_FirstRandom100;
+					eCostType = Def.EMarbleCostType.eFree;
 					break;
 				default:
 					b.ThrowEnumException(typeof(Def.EMarbleCostType), num2);

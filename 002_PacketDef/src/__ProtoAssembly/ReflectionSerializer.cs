@@ -225,19 +225,19 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 			global::Def.EContentsDifficulty eContentsDifficulty;
 			switch (eContentsDifficulty = eDifficulty)
 			{
-			case global::Def.EContentsDifficulty.DIFF_NORMAL:
+			case global::Def.EContentsDifficulty.eScenario:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::Def.EContentsDifficulty.DIFF_HARD:
+			case global::Def.EContentsDifficulty.eChaos:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::Def.EContentsDifficulty.DIFF_INSANE:
+			case global::Def.EContentsDifficulty.eHellNormal:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::Def.EContentsDifficulty.DIFF_EXPERT:
+			case global::Def.EContentsDifficulty.eHellHard:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::Def.EContentsDifficulty.DIFF_NONE:
+			case global::Def.EContentsDifficulty.eNone:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -276,22 +276,22 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 					switch (num = source.ReadInt32())
 					{
 					case 0:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_NORMAL;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eScenario;
 						break;
 					case 1:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_HARD;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eChaos;
 						break;
 					case 2:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_INSANE;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eHellNormal;
 						break;
 					case 3:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_EXPERT;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eHellHard;
 						break;
 					case 4:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_NONE;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eNone;
 						break;
 					case 5:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_NONE;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eNone;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::Def.EContentsDifficulty), num);
@@ -525,19 +525,19 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 			global::Def.EContentsDifficulty eContentsDifficulty;
 			switch (eContentsDifficulty = eDifficulty)
 			{
-			case global::Def.EContentsDifficulty.DIFF_NORMAL:
+			case global::Def.EContentsDifficulty.eScenario:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::Def.EContentsDifficulty.DIFF_HARD:
+			case global::Def.EContentsDifficulty.eChaos:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::Def.EContentsDifficulty.DIFF_INSANE:
+			case global::Def.EContentsDifficulty.eHellNormal:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::Def.EContentsDifficulty.DIFF_EXPERT:
+			case global::Def.EContentsDifficulty.eHellHard:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::Def.EContentsDifficulty.DIFF_NONE:
+			case global::Def.EContentsDifficulty.eNone:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -573,22 +573,22 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 					switch (num = source.ReadInt32())
 					{
 					case 0:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_NORMAL;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eScenario;
 						break;
 					case 1:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_HARD;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eChaos;
 						break;
 					case 2:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_INSANE;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eHellNormal;
 						break;
 					case 3:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_EXPERT;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eHellHard;
 						break;
 					case 4:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_NONE;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eNone;
 						break;
 					case 5:
-						eContentsDifficulty = global::Def.EContentsDifficulty.DIFF_NONE;
+						eContentsDifficulty = global::Def.EContentsDifficulty.eNone;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::Def.EContentsDifficulty), num);

@@ -404,67 +404,67 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, __writer);
             switch (@__value)
             {
-                case global::Def.ELabyrinthState.ELS_NONE:
+                case global::Def.ELabyrinthState.eNone:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_READY:
+                case global::Def.ELabyrinthState.eReady:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_VOTE:
+                case global::Def.ELabyrinthState.ePlayingNormalStage:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_NORMAL_STAGE:
+                case global::Def.ELabyrinthState.ePlayingSpecialStage:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_SPECIAL_STAGE:
+                case global::Def.ELabyrinthState.ePlayingBossStage:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_FAIL_RESULT:
+                case global::Def.ELabyrinthState.eCardSelecting:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_CLEAR_RESULT:
+                case global::Def.ELabyrinthState.eReadySpecialStage:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_THEME_PICK:
+                case global::Def.ELabyrinthState.eSpecialStageSelecting:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_SHAFT:
+                case global::Def.ELabyrinthState.eRewarding:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_ENTRY_PLAY_INTERVAL:
+                case global::Def.ELabyrinthState.eUnused_Paused:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_MAX:
+                case global::Def.ELabyrinthState.eCleared:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_EVENT_REWARD:
+                case global::Def.ELabyrinthState.eFailed:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, __writer);
                         break;
                     }
-                case global::Def.ELabyrinthState.ELS_EVENT_BASIC_REWARD:
+                case global::Def.ELabyrinthState.eEnd:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, __writer);
                         break;
@@ -512,43 +512,43 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (__enumValue)
                     {
                         case 0:
-                            __value = global::Def.ELabyrinthState.ELS_NONE;
+                            __value = global::Def.ELabyrinthState.eNone;
                             break;
                         case 1:
-                            __value = global::Def.ELabyrinthState.ELS_READY;
+                            __value = global::Def.ELabyrinthState.eReady;
                             break;
                         case 2:
-                            __value = global::Def.ELabyrinthState.ELS_VOTE;
+                            __value = global::Def.ELabyrinthState.ePlayingNormalStage;
                             break;
                         case 3:
-                            __value = global::Def.ELabyrinthState.ELS_NORMAL_STAGE;
+                            __value = global::Def.ELabyrinthState.ePlayingSpecialStage;
                             break;
                         case 4:
-                            __value = global::Def.ELabyrinthState.ELS_SPECIAL_STAGE;
+                            __value = global::Def.ELabyrinthState.ePlayingBossStage;
                             break;
                         case 5:
-                            __value = global::Def.ELabyrinthState.ELS_FAIL_RESULT;
+                            __value = global::Def.ELabyrinthState.eCardSelecting;
                             break;
                         case 6:
-                            __value = global::Def.ELabyrinthState.ELS_CLEAR_RESULT;
+                            __value = global::Def.ELabyrinthState.eReadySpecialStage;
                             break;
                         case 7:
-                            __value = global::Def.ELabyrinthState.ELS_THEME_PICK;
+                            __value = global::Def.ELabyrinthState.eSpecialStageSelecting;
                             break;
                         case 8:
-                            __value = global::Def.ELabyrinthState.ELS_SHAFT;
+                            __value = global::Def.ELabyrinthState.eRewarding;
                             break;
                         case 9:
-                            __value = global::Def.ELabyrinthState.ELS_ENTRY_PLAY_INTERVAL;
+                            __value = global::Def.ELabyrinthState.eUnused_Paused;
                             break;
                         case 10:
-                            __value = global::Def.ELabyrinthState.ELS_MAX;
+                            __value = global::Def.ELabyrinthState.eCleared;
                             break;
                         case 11:
-                            __value = global::Def.ELabyrinthState.ELS_EVENT_REWARD;
+                            __value = global::Def.ELabyrinthState.eFailed;
                             break;
                         case 12:
-                            __value = global::Def.ELabyrinthState.ELS_EVENT_BASIC_REWARD;
+                            __value = global::Def.ELabyrinthState.eEnd;
                             break;
                         default:
                             __reader.ThrowEnumException(typeof(global::Def.ELabyrinthState), __enumValue);

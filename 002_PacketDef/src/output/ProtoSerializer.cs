@@ -174,62 +174,62 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             global::Def.EGuildHistoryType historyType = value.eType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (historyType) {
-            case global::Def.EGuildHistoryType.Type0:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type0, writer);
+            case global::Def.EGuildHistoryType.eNone:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eNone, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type1:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type1, writer);
+            case global::Def.EGuildHistoryType.eMemberJoined:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eMemberJoined, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type2:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type2, writer);
+            case global::Def.EGuildHistoryType.eMemberLeaved:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eMemberLeaved, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type3:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type3, writer);
+            case global::Def.EGuildHistoryType.eMemberPromoted:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eMemberPromoted, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type4:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type4, writer);
+            case global::Def.EGuildHistoryType.eMemberDemoted:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eMemberDemoted, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type5:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type5, writer);
+            case global::Def.EGuildHistoryType.eGuildOwnerTransferred:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eGuildOwnerTransferred, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type6:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type6, writer);
+            case global::Def.EGuildHistoryType.eGuildBattleReady:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eGuildBattleReady, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type7:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type7, writer);
+            case global::Def.EGuildHistoryType.eGuildBattleStarted:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eGuildBattleStarted, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type8:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type8, writer);
+            case global::Def.EGuildHistoryType.eGuildBattleWon:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eGuildBattleWon, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type9:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type9, writer);
+            case global::Def.EGuildHistoryType.eGuildBattleDrew:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eGuildBattleDrew, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type10:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type10, writer);
+            case global::Def.EGuildHistoryType.eGuildBattleLost:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eGuildBattleLost, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type11:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type11, writer);
+            case global::Def.EGuildHistoryType.eHeroObtainedByRandomPick:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eHeroObtainedByRandomPick, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type12:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type12, writer);
+            case global::Def.EGuildHistoryType.eHeroObtainedByComposition:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eHeroObtainedByComposition, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type13:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type13, writer);
+            case global::Def.EGuildHistoryType.eHeroObtainedByContents:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eHeroObtainedByContents, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type14:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type14, writer);
+            case global::Def.EGuildHistoryType.eHeroObtainedByEtc:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eHeroObtainedByEtc, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type15:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type15, writer);
+            case global::Def.EGuildHistoryType.eItemObtainedByRandomPick:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eItemObtainedByRandomPick, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type16:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type16, writer);
+            case global::Def.EGuildHistoryType.eItemObtainedByComposition:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eItemObtainedByComposition, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type17:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type17, writer);
+            case global::Def.EGuildHistoryType.eItemObtainedByContents:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eItemObtainedByContents, writer);
                 break;
-            case global::Def.EGuildHistoryType.Type18:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.Type18, writer);
+            case global::Def.EGuildHistoryType.eItemObtainedByEtc:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Def.EGuildHistoryType.eItemObtainedByEtc, writer);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, historyType);
@@ -260,62 +260,62 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     global::Def.EGuildHistoryType historyType = default(global::Def.EGuildHistoryType);
                     int wireValue = reader.ReadInt32();
                     switch (wireValue) {
-                    case (int)global::Def.EGuildHistoryType.Type0:
-                        historyType = global::Def.EGuildHistoryType.Type0;
+                    case (int)global::Def.EGuildHistoryType.eNone:
+                        historyType = global::Def.EGuildHistoryType.eNone;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type1:
-                        historyType = global::Def.EGuildHistoryType.Type1;
+                    case (int)global::Def.EGuildHistoryType.eMemberJoined:
+                        historyType = global::Def.EGuildHistoryType.eMemberJoined;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type2:
-                        historyType = global::Def.EGuildHistoryType.Type2;
+                    case (int)global::Def.EGuildHistoryType.eMemberLeaved:
+                        historyType = global::Def.EGuildHistoryType.eMemberLeaved;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type3:
-                        historyType = global::Def.EGuildHistoryType.Type3;
+                    case (int)global::Def.EGuildHistoryType.eMemberPromoted:
+                        historyType = global::Def.EGuildHistoryType.eMemberPromoted;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type4:
-                        historyType = global::Def.EGuildHistoryType.Type4;
+                    case (int)global::Def.EGuildHistoryType.eMemberDemoted:
+                        historyType = global::Def.EGuildHistoryType.eMemberDemoted;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type5:
-                        historyType = global::Def.EGuildHistoryType.Type5;
+                    case (int)global::Def.EGuildHistoryType.eGuildOwnerTransferred:
+                        historyType = global::Def.EGuildHistoryType.eGuildOwnerTransferred;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type6:
-                        historyType = global::Def.EGuildHistoryType.Type6;
+                    case (int)global::Def.EGuildHistoryType.eGuildBattleReady:
+                        historyType = global::Def.EGuildHistoryType.eGuildBattleReady;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type7:
-                        historyType = global::Def.EGuildHistoryType.Type7;
+                    case (int)global::Def.EGuildHistoryType.eGuildBattleStarted:
+                        historyType = global::Def.EGuildHistoryType.eGuildBattleStarted;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type8:
-                        historyType = global::Def.EGuildHistoryType.Type8;
+                    case (int)global::Def.EGuildHistoryType.eGuildBattleWon:
+                        historyType = global::Def.EGuildHistoryType.eGuildBattleWon;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type9:
-                        historyType = global::Def.EGuildHistoryType.Type9;
+                    case (int)global::Def.EGuildHistoryType.eGuildBattleDrew:
+                        historyType = global::Def.EGuildHistoryType.eGuildBattleDrew;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type10:
-                        historyType = global::Def.EGuildHistoryType.Type10;
+                    case (int)global::Def.EGuildHistoryType.eGuildBattleLost:
+                        historyType = global::Def.EGuildHistoryType.eGuildBattleLost;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type11:
-                        historyType = global::Def.EGuildHistoryType.Type11;
+                    case (int)global::Def.EGuildHistoryType.eHeroObtainedByRandomPick:
+                        historyType = global::Def.EGuildHistoryType.eHeroObtainedByRandomPick;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type12:
-                        historyType = global::Def.EGuildHistoryType.Type12;
+                    case (int)global::Def.EGuildHistoryType.eHeroObtainedByComposition:
+                        historyType = global::Def.EGuildHistoryType.eHeroObtainedByComposition;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type13:
-                        historyType = global::Def.EGuildHistoryType.Type13;
+                    case (int)global::Def.EGuildHistoryType.eHeroObtainedByContents:
+                        historyType = global::Def.EGuildHistoryType.eHeroObtainedByContents;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type14:
-                        historyType = global::Def.EGuildHistoryType.Type14;
+                    case (int)global::Def.EGuildHistoryType.eHeroObtainedByEtc:
+                        historyType = global::Def.EGuildHistoryType.eHeroObtainedByEtc;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type15:
-                        historyType = global::Def.EGuildHistoryType.Type15;
+                    case (int)global::Def.EGuildHistoryType.eItemObtainedByRandomPick:
+                        historyType = global::Def.EGuildHistoryType.eItemObtainedByRandomPick;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type16:
-                        historyType = global::Def.EGuildHistoryType.Type16;
+                    case (int)global::Def.EGuildHistoryType.eItemObtainedByComposition:
+                        historyType = global::Def.EGuildHistoryType.eItemObtainedByComposition;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type17:
-                        historyType = global::Def.EGuildHistoryType.Type17;
+                    case (int)global::Def.EGuildHistoryType.eItemObtainedByContents:
+                        historyType = global::Def.EGuildHistoryType.eItemObtainedByContents;
                         break;
-                    case (int)global::Def.EGuildHistoryType.Type18:
-                        historyType = global::Def.EGuildHistoryType.Type18;
+                    case (int)global::Def.EGuildHistoryType.eItemObtainedByEtc:
+                        historyType = global::Def.EGuildHistoryType.eItemObtainedByEtc;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::Def.EGuildHistoryType), wireValue);

@@ -276,17 +276,17 @@ Def.EAccountAuth accountAuth = value.eAccountAuth;
 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 switch (accountAuth)
 {
-case Def.EAccountAuth.auth_GameGuard_Fail:
+case Def.EAccountAuth.eNone:
 {
 ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
 break;
 }
-case Def.EAccountAuth.auth_Normal:
+case Def.EAccountAuth.eNormal:
 {
 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 break;
 }
-case Def.EAccountAuth.auth_GM:
+case Def.EAccountAuth.eAdmin:
 {
 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 break;
@@ -403,17 +403,17 @@ switch (authValue)
 {
 case -1:
 {
-readAuth = Def.EAccountAuth.auth_GameGuard_Fail;
+readAuth = Def.EAccountAuth.eNone;
 break;
 }
 case 0:
 {
-readAuth = Def.EAccountAuth.auth_Normal;
+readAuth = Def.EAccountAuth.eNormal;
 break;
 }
 case 1:
 {
-readAuth = Def.EAccountAuth.auth_GM;
+readAuth = Def.EAccountAuth.eAdmin;
 break;
 }
 default:
@@ -462,122 +462,122 @@ Def.EPVPLeagueType league = value.eLastSeasonLeague;
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 switch (league)
 {
-case Def.EPVPLeagueType.Down:
+case Def.EPVPLeagueType.eNone:
 {
 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 break;
 }
-case Def.EPVPLeagueType.Novice:
+case Def.EPVPLeagueType.eChallenger:
 {
 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 break;
 }
-case Def.EPVPLeagueType.Novice_1:
+case Def.EPVPLeagueType.eDiamond_I:
 {
 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 break;
 }
-case Def.EPVPLeagueType.Novice_2:
+case Def.EPVPLeagueType.eDiamond_II:
 {
 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 break;
 }
-case Def.EPVPLeagueType.Novice_3:
+case Def.EPVPLeagueType.eDiamond_III:
 {
 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 break;
 }
-case Def.EPVPLeagueType.Novice_4:
+case Def.EPVPLeagueType.ePlatinum_I:
 {
 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 break;
 }
-case Def.EPVPLeagueType.Novice_5:
+case Def.EPVPLeagueType.ePlatinum_II:
 {
 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 break;
 }
-case Def.EPVPLeagueType.Collect_Bronze:
+case Def.EPVPLeagueType.ePlatinum_III:
 {
 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 break;
 }
-case Def.EPVPLeagueType.Bronze_1:
+case Def.EPVPLeagueType.ePlatinum_IV:
 {
 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 break;
 }
-case Def.EPVPLeagueType.Bronze_2:
+case Def.EPVPLeagueType.ePlatinum_V:
 {
 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 break;
 }
-case Def.EPVPLeagueType.Bronze_3:
+case Def.EPVPLeagueType.ePlatinum_VI:
 {
 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 break;
 }
-case Def.EPVPLeagueType.Bronze_4:
+case Def.EPVPLeagueType.ePlatinum_VII:
 {
 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 break;
 }
-case Def.EPVPLeagueType.Bronze_5:
+case Def.EPVPLeagueType.ePlatinum_VIII:
 {
 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 break;
 }
-case Def.EPVPLeagueType.Collect_Silver:
+case Def.EPVPLeagueType.ePlatinum_IX:
 {
 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 break;
 }
-case Def.EPVPLeagueType.Silver_1:
+case Def.EPVPLeagueType.ePlatinum_X:
 {
 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 break;
 }
-case Def.EPVPLeagueType.Silver_2:
+case Def.EPVPLeagueType.eGold_I:
 {
 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 break;
 }
-case Def.EPVPLeagueType.Silver_3:
+case Def.EPVPLeagueType.eGold_II:
 {
 ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 break;
 }
-case Def.EPVPLeagueType.Silver_4:
+case Def.EPVPLeagueType.eGold_III:
 {
 ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 break;
 }
-case Def.EPVPLeagueType.Silver_5:
+case Def.EPVPLeagueType.eSilver_I:
 {
 ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 break;
 }
-case Def.EPVPLeagueType.Collect_Gold:
+case Def.EPVPLeagueType.eSilver_II:
 {
 ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 break;
 }
-case Def.EPVPLeagueType.Gold_1:
+case Def.EPVPLeagueType.eSilver_III:
 {
 ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 break;
 }
-case Def.EPVPLeagueType.Gold_2:
+case Def.EPVPLeagueType.eBronze_I:
 {
 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 break;
 }
-case Def.EPVPLeagueType.Gold_3:
+case Def.EPVPLeagueType.eBronze_II:
 {
 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 break;
 }
-case Def.EPVPLeagueType.Gold_4:
+case Def.EPVPLeagueType.eBronze_III:
 {
 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 break;
@@ -619,122 +619,122 @@ switch (leagueValue)
 {
 case 0:
 {
-league = Def.EPVPLeagueType.Down;
+league = Def.EPVPLeagueType.eNone;
 break;
 }
 case 1:
 {
-league = Def.EPVPLeagueType.Novice;
+league = Def.EPVPLeagueType.eChallenger;
 break;
 }
 case 2:
 {
-league = Def.EPVPLeagueType.Novice_1;
+league = Def.EPVPLeagueType.eDiamond_I;
 break;
 }
 case 3:
 {
-league = Def.EPVPLeagueType.Novice_2;
+league = Def.EPVPLeagueType.eDiamond_II;
 break;
 }
 case 4:
 {
-league = Def.EPVPLeagueType.Novice_3;
+league = Def.EPVPLeagueType.eDiamond_III;
 break;
 }
 case 5:
 {
-league = Def.EPVPLeagueType.Novice_4;
+league = Def.EPVPLeagueType.ePlatinum_I;
 break;
 }
 case 6:
 {
-league = Def.EPVPLeagueType.Novice_5;
+league = Def.EPVPLeagueType.ePlatinum_II;
 break;
 }
 case 7:
 {
-league = Def.EPVPLeagueType.Collect_Bronze;
+league = Def.EPVPLeagueType.ePlatinum_III;
 break;
 }
 case 8:
 {
-league = Def.EPVPLeagueType.Bronze_1;
+league = Def.EPVPLeagueType.ePlatinum_IV;
 break;
 }
 case 9:
 {
-league = Def.EPVPLeagueType.Bronze_2;
+league = Def.EPVPLeagueType.ePlatinum_V;
 break;
 }
 case 10:
 {
-league = Def.EPVPLeagueType.Bronze_3;
+league = Def.EPVPLeagueType.ePlatinum_VI;
 break;
 }
 case 11:
 {
-league = Def.EPVPLeagueType.Bronze_4;
+league = Def.EPVPLeagueType.ePlatinum_VII;
 break;
 }
 case 12:
 {
-league = Def.EPVPLeagueType.Bronze_5;
+league = Def.EPVPLeagueType.ePlatinum_VIII;
 break;
 }
 case 13:
 {
-league = Def.EPVPLeagueType.Collect_Silver;
+league = Def.EPVPLeagueType.ePlatinum_IX;
 break;
 }
 case 14:
 {
-league = Def.EPVPLeagueType.Silver_1;
+league = Def.EPVPLeagueType.ePlatinum_X;
 break;
 }
 case 15:
 {
-league = Def.EPVPLeagueType.Silver_2;
+league = Def.EPVPLeagueType.eGold_I;
 break;
 }
 case 16:
 {
-league = Def.EPVPLeagueType.Silver_3;
+league = Def.EPVPLeagueType.eGold_II;
 break;
 }
 case 17:
 {
-league = Def.EPVPLeagueType.Silver_4;
+league = Def.EPVPLeagueType.eGold_III;
 break;
 }
 case 18:
 {
-league = Def.EPVPLeagueType.Silver_5;
+league = Def.EPVPLeagueType.eSilver_I;
 break;
 }
 case 19:
 {
-league = Def.EPVPLeagueType.Collect_Gold;
+league = Def.EPVPLeagueType.eSilver_II;
 break;
 }
 case 20:
 {
-league = Def.EPVPLeagueType.Gold_1;
+league = Def.EPVPLeagueType.eSilver_III;
 break;
 }
 case 21:
 {
-league = Def.EPVPLeagueType.Gold_2;
+league = Def.EPVPLeagueType.eBronze_I;
 break;
 }
 case 22:
 {
-league = Def.EPVPLeagueType.Gold_3;
+league = Def.EPVPLeagueType.eBronze_II;
 break;
 }
 case 23:
 {
-league = Def.EPVPLeagueType.Gold_4;
+league = Def.EPVPLeagueType.eBronze_III;
 break;
 }
 default:

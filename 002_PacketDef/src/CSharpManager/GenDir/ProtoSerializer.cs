@@ -8,1092 +8,1092 @@ public sealed partial class ProtoSerializer : TypeModel
       switch(obj)
       {
         
-        case NetError.NetErr.NEC_SUCCESSFUL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_SUCCESSFUL, dest);
+        case NetError.NetErr.NET_UNKNOWN:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.NET_UNKNOWN, dest);
         break;
         
-        case NetError.NetErr.NEC_REQUEST_SCENE_SUCCESSFUL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_REQUEST_SCENE_SUCCESSFUL, dest);
+        case NetError.NetErr.NET_OK:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.NET_OK, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_INVALID_NAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_INVALID_NAME, dest);
+        case NetError.NetErr.LOGIN_NOT_EQUAL_LOGIN_ID:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LOGIN_NOT_EQUAL_LOGIN_ID, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NAMELEN_ERROR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NAMELEN_ERROR, dest);
+        case NetError.NetErr.LOGIN_AUTHENTICATE_FAILE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LOGIN_AUTHENTICATE_FAILE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BADWORD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BADWORD, dest);
+        case NetError.NetErr.LOGIN_NICKNAME_INVALID_TEXT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LOGIN_NICKNAME_INVALID_TEXT, dest);
         break;
         
-        case NetError.NetErr.NEC_QR_ERR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_QR_ERR, dest);
+        case NetError.NetErr.LOGIN_NICKNAME_OVER_LENGTH:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LOGIN_NICKNAME_OVER_LENGTH, dest);
         break;
         
-        case NetError.NetErr.NEC_AC_CODERULE_ERR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_AC_CODERULE_ERR, dest);
+        case NetError.NetErr.LOGIN_NICKNAME_DUPLICATED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LOGIN_NICKNAME_DUPLICATED, dest);
         break;
         
-        case NetError.NetErr.NEC_AC_CODE_NOT_EXIST:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_AC_CODE_NOT_EXIST, dest);
+        case NetError.NetErr.LOGIN_BLOCK_FOR_MANAGE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LOGIN_BLOCK_FOR_MANAGE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ACTIVATE_NOT_FOUND:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ACTIVATE_NOT_FOUND, dest);
+        case NetError.NetErr.NOT_EXISTING_CONNECTION_INFO:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.NOT_EXISTING_CONNECTION_INFO, dest);
         break;
         
-        case NetError.NetErr.NEC_AC_ACC_USED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_AC_ACC_USED, dest);
+        case NetError.NetErr.NOT_EQUAL_CONNECTION_INFO:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.NOT_EQUAL_CONNECTION_INFO, dest);
         break;
         
-        case NetError.NetErr.NEC_AC_CHAR_USED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_AC_CHAR_USED, dest);
+        case NetError.NetErr.RESERVE_DISCONNECT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.RESERVE_DISCONNECT, dest);
         break;
         
-        case NetError.NetErr.NEC_AC_SUCCESS:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_AC_SUCCESS, dest);
+        case NetError.NetErr.MATERIAL_OR_RESOURCE_NOT_ENOUGH:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MATERIAL_OR_RESOURCE_NOT_ENOUGH, dest);
         break;
         
-        case NetError.NetErr.NEC_AC_FAIL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_AC_FAIL, dest);
+        case NetError.NetErr.NOT_ENOUGH_COST:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.NOT_ENOUGH_COST, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ACTHREAD_RUNING:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ACTHREAD_RUNING, dest);
+        case NetError.NetErr.INVALID_SFUFF_ITEM:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.INVALID_SFUFF_ITEM, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ACTHREAD_NOTOPEN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ACTHREAD_NOTOPEN, dest);
+        case NetError.NetErr.PARTY_EMPTY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PARTY_EMPTY, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ACTHREAD_END:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ACTHREAD_END, dest);
+        case NetError.NetErr.PARTY_HERO_SUPPORTED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PARTY_HERO_SUPPORTED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PACHANGESERVER_SRCINVALID:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PACHANGESERVER_SRCINVALID, dest);
+        case NetError.NetErr.HERO_IN_ACCOUNT_PARTY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_IN_ACCOUNT_PARTY, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PACHANGESERVER_DSTINVALID:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PACHANGESERVER_DSTINVALID, dest);
+        case NetError.NetErr.HERO_IN_PVP_DEFENCE_PARTY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_IN_PVP_DEFENCE_PARTY, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PACHANGESERVER_NUMFULL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PACHANGESERVER_NUMFULL, dest);
+        case NetError.NetErr.HERO_IN_GUILD_WAR_DEFENCE_PARTY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_IN_GUILD_WAR_DEFENCE_PARTY, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PACHANGESERVER_TRANSFERED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PACHANGESERVER_TRANSFERED, dest);
+        case NetError.NetErr.HERO_IN_GUILD_WAR_MERCENARY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_IN_GUILD_WAR_MERCENARY, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CHECK_SAVEPASS_FAILED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CHECK_SAVEPASS_FAILED, dest);
+        case NetError.NetErr.HERO_IN_EXPEDITION_PARTY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_IN_EXPEDITION_PARTY, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CHECK_NEWPASS_FAILED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CHECK_NEWPASS_FAILED, dest);
+        case NetError.NetErr.INVALID_SESSION_INFO:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.INVALID_SESSION_INFO, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CHECK_NAMEPASS_FAILED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CHECK_NAMEPASS_FAILED, dest);
+        case NetError.NetErr.INVALID_SESSION_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.INVALID_SESSION_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_SAVE_SYSTEM_ERROR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_SAVE_SYSTEM_ERROR, dest);
+        case NetError.NetErr.INVALID_INPUT_PARAMETER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.INVALID_INPUT_PARAMETER, dest);
         break;
         
-        case NetError.NetErr.NEC_SAVE_EMPTY_RECORD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_SAVE_EMPTY_RECORD, dest);
+        case NetError.NetErr.EVENT_NOT_OPENED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EVENT_NOT_OPENED, dest);
         break;
         
-        case NetError.NetErr.NEC_SAVE_WAITING_UPDATE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_SAVE_WAITING_UPDATE, dest);
+        case NetError.NetErr.LOCKED_HERO:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LOCKED_HERO, dest);
         break;
         
-        case NetError.NetErr.NEC_SAVE_INVALID_CONTENT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_SAVE_INVALID_CONTENT, dest);
+        case NetError.NetErr.CLIENT_TIME_TOO_DIFFERENT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.CLIENT_TIME_TOO_DIFFERENT, dest);
         break;
         
-        case NetError.NetErr.NEC_SAVE_PASSWORD_WRONG:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_SAVE_PASSWORD_WRONG, dest);
+        case NetError.NetErr.PLAY_TIME_OUT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PLAY_TIME_OUT, dest);
         break;
         
-        case NetError.NetErr.NEC_SAVE_SUCCESSFUL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_SAVE_SUCCESSFUL, dest);
+        case NetError.NetErr.DAILY_CALCULATION_TIME:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DAILY_CALCULATION_TIME, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CHECK_PASSWORD_FAILED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CHECK_PASSWORD_FAILED, dest);
+        case NetError.NetErr.CHANGE_PARTY_ALREADY_PLAYING:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.CHANGE_PARTY_ALREADY_PLAYING, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CHECK_PASSWORD3_FAILED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CHECK_PASSWORD3_FAILED, dest);
+        case NetError.NetErr.CHANGE_PARTY_DUPLICATED_ACCOUNT_SKILL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.CHANGE_PARTY_DUPLICATED_ACCOUNT_SKILL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_WITHRAW_MONEY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_WITHRAW_MONEY, dest);
+        case NetError.NetErr.ENCHANT_HERO_NO_MORE_ENCHANT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ENCHANT_HERO_NO_MORE_ENCHANT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_WITHRAW_MONEY_2:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_WITHRAW_MONEY_2, dest);
+        case NetError.NetErr.ENCHANT_HERO_NOT_ALLOW_ENCHANT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ENCHANT_HERO_NOT_ALLOW_ENCHANT, dest);
         break;
         
-        case NetError.NetErr.NEC_NOT_FOUND:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_NOT_FOUND, dest);
+        case NetError.NetErr.START_GAME_ALREADY_START_BATTLE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.START_GAME_ALREADY_START_BATTLE, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_INVALID_EVENT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_INVALID_EVENT, dest);
+        case NetError.NetErr.START_GAME_EMPTY_HERO:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.START_GAME_EMPTY_HERO, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_TOO_OFTEN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_TOO_OFTEN, dest);
+        case NetError.NetErr.START_GAME_NOT_ENOUGH_INVENTORY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.START_GAME_NOT_ENOUGH_INVENTORY, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_NO_ENOUGHTIME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_NO_ENOUGHTIME, dest);
+        case NetError.NetErr.START_GAME_NOT_ENOUGH_COMPASS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.START_GAME_NOT_ENOUGH_COMPASS, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_NO_ENOUGHMONEY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_NO_ENOUGHMONEY, dest);
+        case NetError.NetErr.CONTINUE_GAME_NOT_EXIST_BATTLE_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.CONTINUE_GAME_NOT_EXIST_BATTLE_DATA, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_FULL_TODAY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_FULL_TODAY, dest);
+        case NetError.NetErr.CONTINUE_GAME_INVALID_CONTENT_TYPE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.CONTINUE_GAME_INVALID_CONTENT_TYPE, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_NOTFOUND_GIFT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_NOTFOUND_GIFT, dest);
+        case NetError.NetErr.COMPOSITION_NOT_EQUAL_EVOLUTION:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.COMPOSITION_NOT_EQUAL_EVOLUTION, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_ALL_EXPENCED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_ALL_EXPENCED, dest);
+        case NetError.NetErr.COMPOSITION_NOT_ENOUGH_ENCHANT_LEVEL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.COMPOSITION_NOT_ENOUGH_ENCHANT_LEVEL, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_ALL_TAKEN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_ALL_TAKEN, dest);
+        case NetError.NetErr.COMPOSITION_NOT_ALLOW_COMPOSITION:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.COMPOSITION_NOT_ALLOW_COMPOSITION, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_FULLTODAY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_FULLTODAY, dest);
+        case NetError.NetErr.COMPOSITION_NOT_ENOUGH_SGRADE_INCREASE_MATERIAL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.COMPOSITION_NOT_ENOUGH_SGRADE_INCREASE_MATERIAL, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_CANT_REGIST_YET:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_CANT_REGIST_YET, dest);
+        case NetError.NetErr.EVOLUTION_LEVEL_UP_NO_MORE_LEVEL_UP:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EVOLUTION_LEVEL_UP_NO_MORE_LEVEL_UP, dest);
         break;
         
-        case NetError.NetErr.NEC_RG_CANT_REGIST_ANYMORE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_RG_CANT_REGIST_ANYMORE, dest);
+        case NetError.NetErr.EVOLUTION_LEVEL_UP_NOT_ENOUGH_ENCHANT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EVOLUTION_LEVEL_UP_NOT_ENOUGH_ENCHANT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_USER_REG_REQ_FORMAT_ERR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_USER_REG_REQ_FORMAT_ERR, dest);
+        case NetError.NetErr.EVOLUTION_LEVEL_UP_HERO_INFO_NOT_EXIST:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EVOLUTION_LEVEL_UP_HERO_INFO_NOT_EXIST, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_USER_REG_ACCOUNT_EXSIT_ERR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_USER_REG_ACCOUNT_EXSIT_ERR, dest);
+        case NetError.NetErr.TRANSCEND_LEVEL_UP_CANT_LEVELUP:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TRANSCEND_LEVEL_UP_CANT_LEVELUP, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_QA_USEMOBILEREG:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_QA_USEMOBILEREG, dest);
+        case NetError.NetErr.TRANSCEND_LEVEL_UP_INVALID_HERO_GRADE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TRANSCEND_LEVEL_UP_INVALID_HERO_GRADE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_QA_VERIFYCARD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_QA_VERIFYCARD, dest);
+        case NetError.NetErr.TRANSCEND_LEVEL_UP_STUFF_HERO_INVALID_EVOLUTION_LEVEL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TRANSCEND_LEVEL_UP_STUFF_HERO_INVALID_EVOLUTION_LEVEL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_USER_REQ_IP_ERR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_USER_REQ_IP_ERR, dest);
+        case NetError.NetErr.TRANSCEND_LEVEL_UP_STUFF_HERO_INVALID_ENCHANT_LEVEL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TRANSCEND_LEVEL_UP_STUFF_HERO_INVALID_ENCHANT_LEVEL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_USER_DB_EXE_ERR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_USER_DB_EXE_ERR, dest);
+        case NetError.NetErr.EQUIP_ITEM_NOT_ALLOW_EQUIP:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EQUIP_ITEM_NOT_ALLOW_EQUIP, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ESCAPE_INVALIDSUMMONED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ESCAPE_INVALIDSUMMONED, dest);
+        case NetError.NetErr.EQUIP_ITEM_NOT_ENOUGH_MATERIAL_TO_TAKE_OFF:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EQUIP_ITEM_NOT_ENOUGH_MATERIAL_TO_TAKE_OFF, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ESCAPE_NOTFOLLOW:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ESCAPE_NOTFOLLOW, dest);
+        case NetError.NetErr.EQUIP_ITEM_NOT_ALLOWED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EQUIP_ITEM_NOT_ALLOWED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ESCAPE_INVALIDDEPLOY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ESCAPE_INVALIDDEPLOY, dest);
+        case NetError.NetErr.EQUIP_ITEM_CAN_NOT_SELL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EQUIP_ITEM_CAN_NOT_SELL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ESCAPE_INVALIDMOUNT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ESCAPE_INVALIDMOUNT, dest);
+        case NetError.NetErr.REWARD_ALREADY_RECEIVED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.REWARD_ALREADY_RECEIVED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_TARGETINFOR_NOTFOUND:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TARGETINFOR_NOTFOUND, dest);
+        case NetError.NetErr.MISSION_ACHIEVEMENT_CONDITIONS_NOT_SATISFIED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MISSION_ACHIEVEMENT_CONDITIONS_NOT_SATISFIED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CALLPET_NOTPRACTISE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CALLPET_NOTPRACTISE, dest);
+        case NetError.NetErr.MISSION_DAILY_QUEST_NOT_ONGOING:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MISSION_DAILY_QUEST_NOT_ONGOING, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_EVENTFILE_NOTFOUND:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_EVENTFILE_NOTFOUND, dest);
+        case NetError.NetErr.MISSION_PERIODIC_QUEST_NOT_ONGOING:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MISSION_PERIODIC_QUEST_NOT_ONGOING, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_TRADE_NOTFOUND:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TRADE_NOTFOUND, dest);
+        case NetError.NetErr.MISSION_PERIODIC_QUEST_NOT_CLEARED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MISSION_PERIODIC_QUEST_NOT_CLEARED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_TRADE_MAXCHARACTER:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TRADE_MAXCHARACTER, dest);
+        case NetError.NetErr.MISSION_PERIODIC_SUB_QUEST_NOT_EXISTS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MISSION_PERIODIC_SUB_QUEST_NOT_EXISTS, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_TRADE_JAPANESE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TRADE_JAPANESE, dest);
+        case NetError.NetErr.MISSION_PERIODIC_SUB_QUEST_NOT_CLEARED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MISSION_PERIODIC_SUB_QUEST_NOT_CLEARED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_TRADE_NOSTALL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TRADE_NOSTALL, dest);
+        case NetError.NetErr.MISSION_NOT_ONGOING:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MISSION_NOT_ONGOING, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NOTIFYGC_MAXADDR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NOTIFYGC_MAXADDR, dest);
+        case NetError.NetErr.MISSION_SUB_QUEST_NOT_CLEARED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MISSION_SUB_QUEST_NOT_CLEARED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PICKDROP_NOTFOUND:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PICKDROP_NOTFOUND, dest);
+        case NetError.NetErr.MISSION_QUEST_CANNOT_BEGIN:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.MISSION_QUEST_CANNOT_BEGIN, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PICKDROP_FAR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PICKDROP_FAR, dest);
+        case NetError.NetErr.RECIEVE_REWARD_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.RECIEVE_REWARD_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_TOCONTST_UEST:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TOCONTST_UEST, dest);
+        case NetError.NetErr.RECEIVE_ITEM_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.RECEIVE_ITEM_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PET_EVENT_IMPROPER:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PET_EVENT_IMPROPER, dest);
+        case NetError.NetErr.RECEIVE_HERO_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.RECEIVE_HERO_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CARD_EVNET_IMPROPER:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CARD_EVNET_IMPROPER, dest);
+        case NetError.NetErr.ITEM_ENCHANT_NOT_ALLOW_ENCHANT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ITEM_ENCHANT_NOT_ALLOW_ENCHANT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SALEEQUIPMENT_MONEYOVERLMIT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SALEEQUIPMENT_MONEYOVERLMIT, dest);
+        case NetError.NetErr.ITEM_ENCHANT_NO_MORE_ENCHANT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ITEM_ENCHANT_NO_MORE_ENCHANT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_REFINE_THERE_IS_ARM_EFFECT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_REFINE_THERE_IS_ARM_EFFECT, dest);
+        case NetError.NetErr.FS_FIND_USER_INVALID_REQUEST_NICKNAME:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FIND_USER_INVALID_REQUEST_NICKNAME, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NOTARGET:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NOTARGET, dest);
+        case NetError.NetErr.FS_FRIEND_REQUEST_ALREADY_EXIST:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FRIEND_REQUEST_ALREADY_EXIST, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NOANIMA:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NOANIMA, dest);
+        case NetError.NetErr.FS_FRIEND_REQUEST_INVALID_UID:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FRIEND_REQUEST_INVALID_UID, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NOSKILL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NOSKILL, dest);
+        case NetError.NetErr.FS_FRIEND_REQUEST_TOO_MANY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FRIEND_REQUEST_TOO_MANY, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NOELEMENT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NOELEMENT, dest);
+        case NetError.NetErr.FS_FRIEND_REQUEST_ALREADY_FULL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FRIEND_REQUEST_ALREADY_FULL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BADWEAPON:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BADWEAPON, dest);
+        case NetError.NetErr.FS_FRIEND_REQUEST_DENY_NOTEXIST_FRIEND:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FRIEND_REQUEST_DENY_NOTEXIST_FRIEND, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NOWEAPON:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NOWEAPON, dest);
+        case NetError.NetErr.FS_FRIEND_REQUEST_DENY_INVALID_FRIEND_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FRIEND_REQUEST_DENY_INVALID_FRIEND_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BADELITE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BADELITE, dest);
+        case NetError.NetErr.FS_FRIEND_ACCEPT_NOTEXIST_FRIEND:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FRIEND_ACCEPT_NOTEXIST_FRIEND, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_HPEMPTY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_HPEMPTY, dest);
+        case NetError.NetErr.FS_FRIEND_ACCEPT_INVALID_FRIEND_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FRIEND_ACCEPT_INVALID_FRIEND_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_MPEMPTY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MPEMPTY, dest);
+        case NetError.NetErr.FS_FRIEND_ACCEPT_COUNT_LIMIT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_FRIEND_ACCEPT_COUNT_LIMIT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_FULLSP:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_FULLSP, dest);
+        case NetError.NetErr.FS_DELETE_FRIEND_NOTEXIST_FRIEND:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_DELETE_FRIEND_NOTEXIST_FRIEND, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_TARGETFRIEND:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TARGETFRIEND, dest);
+        case NetError.NetErr.FS_DELETE_FRIEND_INVALID_FRIEND_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_DELETE_FRIEND_INVALID_FRIEND_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_TARGETENEMY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TARGETENEMY, dest);
+        case NetError.NetErr.FS_CHAT_LIST_NOTEXIST_FRIEND:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_CHAT_LIST_NOTEXIST_FRIEND, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BADSPACE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BADSPACE, dest);
+        case NetError.NetErr.FS_CHAT_LIST_INVALID_FRIEND_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_CHAT_LIST_INVALID_FRIEND_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NOSPACE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NOSPACE, dest);
+        case NetError.NetErr.FS_CHAT_MESSAGE_NOTEXIST_FRIEND:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_CHAT_MESSAGE_NOTEXIST_FRIEND, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BADSPACEMIDA:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BADSPACEMIDA, dest);
+        case NetError.NetErr.FS_CHAT_MESSAGE_INVALID_FRIEND_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.FS_CHAT_MESSAGE_INVALID_FRIEND_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BADSPACEGUNMAN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BADSPACEGUNMAN, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_GET_LIST_FAILED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_GET_LIST_FAILED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BADSPACEPIONEER:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BADSPACEPIONEER, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_NOT_EXIST_BOSS_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_NOT_EXIST_BOSS_DATA, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NOBATTLE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NOBATTLE, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_NOT_EXIST_USER_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_NOT_EXIST_USER_DATA, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_14SURVIVAL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_14SURVIVAL, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_NOT_EXIST_MY_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_NOT_EXIST_MY_DATA, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CONVOY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CONVOY, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_NOT_CHALLENGE_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_NOT_CHALLENGE_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_DEPOTFULL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_DEPOTFULL, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_OVER_CHALLENGE_COUNT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_OVER_CHALLENGE_COUNT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_QUICKBAODEPOT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_QUICKBAODEPOT, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_CHALLENGE_STATE_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_CHALLENGE_STATE_ERROR, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_SELLBAO:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_SELLBAO, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_INVALID_BOSS_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_INVALID_BOSS_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_EQUIP_BAO:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_EQUIP_BAO, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_NOT_DETECTOR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_NOT_DETECTOR, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_BAO_NOT_CANQUICK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_BAO_NOT_CANQUICK, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_NOT_EXIST_BOSS_INFO:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_NOT_EXIST_BOSS_INFO, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_DUMMYPET_NOT_CANQUICK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_DUMMYPET_NOT_CANQUICK, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_EXIST_BOSS_DETECTED_BY_ME:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_EXIST_BOSS_DETECTED_BY_ME, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_SELL_NOTBAO:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_SELL_NOTBAO, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_CREATE_BOSS_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_CREATE_BOSS_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_BAO_SKILLITEM:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_BAO_SKILLITEM, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_NOT_HAVE_PERMISSION:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_NOT_HAVE_PERMISSION, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_REPET_REGIST:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_REPET_REGIST, dest);
+        case NetError.NetErr.GIGANTIC_BOSS_RANK_REWARD_NOT_EXIST:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GIGANTIC_BOSS_RANK_REWARD_NOT_EXIST, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_BAGFULL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_BAGFULL, dest);
+        case NetError.NetErr.LABYRINTH_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_DATA_ERROR, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_BAODEPOTFULL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_BAODEPOTFULL, dest);
+        case NetError.NetErr.LABYRINTH_NOT_PLAYABLE_GRADE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_NOT_PLAYABLE_GRADE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_SHOPFULL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_SHOPFULL, dest);
+        case NetError.NetErr.LABYRINTH_NOT_ENOUGH_PLAYABLE_COUNT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_NOT_ENOUGH_PLAYABLE_COUNT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR_BAOLIMIT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR_BAOLIMIT, dest);
+        case NetError.NetErr.LABYRINTH_INVALID_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_INVALID_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_GETPET_NotInPrompt:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_GETPET_NotInPrompt, dest);
+        case NetError.NetErr.LABYRINTH_NOT_ENOUGH_ILLUSION_CARD:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_NOT_ENOUGH_ILLUSION_CARD, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_GETPET_NotInPrompt2:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_GETPET_NotInPrompt2, dest);
+        case NetError.NetErr.LABYRINTH_TIME_OUT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_TIME_OUT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_MAIL_deleteItem:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MAIL_deleteItem, dest);
+        case NetError.NetErr.LABYRINTH_NOT_ENOUGH_ILLUSION_COMPASS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_NOT_ENOUGH_ILLUSION_COMPASS, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_MAIL_Money:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MAIL_Money, dest);
+        case NetError.NetErr.LABYRINTH_MONSTER_ALIVE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_MONSTER_ALIVE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BULLETIN_TEXTTOOLONG:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BULLETIN_TEXTTOOLONG, dest);
+        case NetError.NetErr.LABYRINTH_MONSTER_NOT_ALIVE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_MONSTER_NOT_ALIVE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BULLETIN_INTERVAL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BULLETIN_INTERVAL, dest);
+        case NetError.NetErr.LABYTINTH_NO_RESUME_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYTINTH_NO_RESUME_DATA, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETLEVELUP_USELOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETLEVELUP_USELOCK, dest);
+        case NetError.NetErr.LABYRINTH_NO_PICKED_ILLUSION_CARD:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_NO_PICKED_ILLUSION_CARD, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETLEVELUP_MATERIALLOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETLEVELUP_MATERIALLOCK, dest);
+        case NetError.NetErr.LABYRINTH_ALREADY_PICKED_ILLUSION_CARD:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_ALREADY_PICKED_ILLUSION_CARD, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETDESSOLVE_USELOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETDESSOLVE_USELOCK, dest);
+        case NetError.NetErr.LABYRINTH_MUST_RESUME:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.LABYRINTH_MUST_RESUME, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETDESSOLVE_MATERIALLOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETDESSOLVE_MATERIALLOCK, dest);
+        case NetError.NetErr.PVP_INVALID_CONTENTS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_INVALID_CONTENTS, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_UNFOUND_PET:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_UNFOUND_PET, dest);
+        case NetError.NetErr.POST_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.POST_DATA_ERROR, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_HASLOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_HASLOCK, dest);
+        case NetError.NetErr.HERO_RATING_HERO_NO_HAVE_HERO:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_HERO_NO_HAVE_HERO, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_NO_POINT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_NO_POINT, dest);
+        case NetError.NetErr.HERO_RATING_HERO_INVALID_VOTE_GRADE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_HERO_INVALID_VOTE_GRADE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_NO_LEARNSKILL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_NO_LEARNSKILL, dest);
+        case NetError.NetErr.HERO_RATING_HERO_VOTE_UPDATE_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_HERO_VOTE_UPDATE_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_FULL_SKILL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_FULL_SKILL, dest);
+        case NetError.NetErr.HERO_RATING_HERO_VOTE_UPDATE_ACCOUNT_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_HERO_VOTE_UPDATE_ACCOUNT_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_UPGRADE_OUT_MAX_GRADE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_UPGRADE_OUT_MAX_GRADE, dest);
+        case NetError.NetErr.HERO_RATING_BOARD_NOT_EXIST:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_BOARD_NOT_EXIST, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_UPGRADE_OUT_MAX_VALUE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_UPGRADE_OUT_MAX_VALUE, dest);
+        case NetError.NetErr.HERO_RATING_ALREADY_LIKE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_ALREADY_LIKE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_UPGRADE_MORE_MAX_GRADE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_UPGRADE_MORE_MAX_GRADE, dest);
+        case NetError.NetErr.HERO_RATING_OWN_DATA_LOAD_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_OWN_DATA_LOAD_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_CANT_LEARN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_CANT_LEARN, dest);
+        case NetError.NetErr.HERO_RATING_NOTE_ENOUGH_WRITE_COUNT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_NOTE_ENOUGH_WRITE_COUNT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_HAD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_HAD, dest);
+        case NetError.NetErr.HERO_RATING_MESSAGE_WRITE_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_MESSAGE_WRITE_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_BAG_LOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_BAG_LOCK, dest);
+        case NetError.NetErr.HERO_RATING_MESSAGE_EMPTY_MESSAGE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_MESSAGE_EMPTY_MESSAGE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_SET_LOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_SET_LOCK, dest);
+        case NetError.NetErr.HERO_RATING_CAN_NOT_FIND_MESSAGE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_CAN_NOT_FIND_MESSAGE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_DEPOSIT_LOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_DEPOSIT_LOCK, dest);
+        case NetError.NetErr.HERO_RATING_MESSAGE_DELETE_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_RATING_MESSAGE_DELETE_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_EVENT_LOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_EVENT_LOCK, dest);
+        case NetError.NetErr.GUILD_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_DATA_ERROR, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PSKILL_NO_SLOT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_NO_SLOT, dest);
+        case NetError.NetErr.GUILD_NOT_INITIALIZED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_NOT_INITIALIZED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETEVOLUTION_USELOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETEVOLUTION_USELOCK, dest);
+        case NetError.NetErr.GUILD_NOT_EXISTS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_NOT_EXISTS, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETEVOLUTION_MATERIALLOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETEVOLUTION_MATERIALLOCK, dest);
+        case NetError.NetErr.GUILD_NAME_ALREADY_EXISTS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_NAME_ALREADY_EXISTS, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CANT_NOT_LEARN_PENGFENG:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CANT_NOT_LEARN_PENGFENG, dest);
+        case NetError.NetErr.GUILD_ALREADY_JOINED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_ALREADY_JOINED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_GRADEUP:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_GRADEUP, dest);
+        case NetError.NetErr.GUILD_NOT_JOINED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_NOT_JOINED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_SKILLUP:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_SKILLUP, dest);
+        case NetError.NetErr.GUILD_INVALID_MEMBER_GRADE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_MEMBER_GRADE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_LEARNSKILL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_LEARNSKILL, dest);
+        case NetError.NetErr.GUILD_INVALID_NAME_LENGTH:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_NAME_LENGTH, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETEVOLUTION_LEARN_SKILL_FULL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETEVOLUTION_LEARN_SKILL_FULL, dest);
+        case NetError.NetErr.GUILD_INVALID_INTRODUCE_LENGTH:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_INTRODUCE_LENGTH, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_GRADEDOWN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_GRADEDOWN, dest);
+        case NetError.NetErr.GUILD_INVALID_NOTICE_LENGTH:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_NOTICE_LENGTH, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_SKILLDOWN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETEVOLUTION_NO_SKILLDOWN, dest);
+        case NetError.NetErr.GUILD_INVALID_CHAT_MESSAGE_LENGTH:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_CHAT_MESSAGE_LENGTH, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETDOWNLOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETDOWNLOCK, dest);
+        case NetError.NetErr.GUILD_INVALID_BEST_POWER_REQUIREMENT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_BEST_POWER_REQUIREMENT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETPROCGEN_USELOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETPROCGEN_USELOCK, dest);
+        case NetError.NetErr.GUILD_INVALID_MAX_MEMBER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_MAX_MEMBER, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETPROCGEN_MATERIALLOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETPROCGEN_MATERIALLOCK, dest);
+        case NetError.NetErr.GUILD_MAX_MEMBER_IS_LESS_THAN_CURRENT_MEMBER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_MAX_MEMBER_IS_LESS_THAN_CURRENT_MEMBER, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETDOWN_USELOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETDOWN_USELOCK, dest);
+        case NetError.NetErr.GUILD_MEMBER_FULL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_MEMBER_FULL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETDOWN_MATERIALLOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETDOWN_MATERIALLOCK, dest);
+        case NetError.NetErr.GUILD_MEMBER_EXISTS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_MEMBER_EXISTS, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_TRANS_CHAR_INFO:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TRANS_CHAR_INFO, dest);
+        case NetError.NetErr.GUILD_NOT_PUBLIC_AUTO:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_NOT_PUBLIC_AUTO, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NO_ENOUGH_VIGOR:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NO_ENOUGH_VIGOR, dest);
+        case NetError.NetErr.GUILD_NOT_INVITED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_NOT_INVITED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NO_ENOUGH_VIGOR_VALUE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NO_ENOUGH_VIGOR_VALUE, dest);
+        case NetError.NetErr.GUILD_ALREADY_APPLIED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_ALREADY_APPLIED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SKILL_POINT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SKILL_POINT, dest);
+        case NetError.NetErr.GUILD_SAME_MEMBER_GRADE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_SAME_MEMBER_GRADE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ATTR_POINT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ATTR_POINT, dest);
+        case NetError.NetErr.GUILD_ALREADY_INVITED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_ALREADY_INVITED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_STADIUM_LIMITED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_STADIUM_LIMITED, dest);
+        case NetError.NetErr.GUILD_NOT_ENOUGH_POWER_TO_JOIN:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_NOT_ENOUGH_POWER_TO_JOIN, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_STADIUM_LOSE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_STADIUM_LOSE, dest);
+        case NetError.NetErr.GUILD_SUPPORT_REQUEST_TOO_OFTEN:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_SUPPORT_REQUEST_TOO_OFTEN, dest);
         break;
 
-        case NetError.NetErr.NEC_SWITCH_PVP_FAIL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_SWITCH_PVP_FAIL, dest);
+        case NetError.NetErr.GUILD_SUPPORT_NOT_VALID_ITEM:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_SUPPORT_NOT_VALID_ITEM, dest);
         break;            
 
-        case NetError.NetErr.NEC_GETMONEY_MONEY_ZERO:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_GETMONEY_MONEY_ZERO, dest);
+        case NetError.NetErr.GUILD_TOO_SHORTLY_REJOIN:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_TOO_SHORTLY_REJOIN, dest);
         break;
         
-        case NetError.NetErr.NEC_GETMONEY_NO_MONEY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_GETMONEY_NO_MONEY, dest);
+        case NetError.NetErr.GUILD_INVALID_GUILD_NAME:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_GUILD_NAME, dest);
         break;
         
-        case NetError.NetErr.NEC_GETMONEY_WRONG_PASSWD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_GETMONEY_WRONG_PASSWD, dest);
+        case NetError.NetErr.GUILD_INVALID_GUILD_NOTICE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_GUILD_NOTICE, dest);
         break;
         
-        case NetError.NetErr.NEC_GETMONEY_NO_PASSWD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_GETMONEY_NO_PASSWD, dest);
+        case NetError.NetErr.GUILD_INVALID_GUILD_INTRODUCE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_INVALID_GUILD_INTRODUCE, dest);
         break;
         
-        case NetError.NetErr.NEC_GETMONEY_NO_PASS_2:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_GETMONEY_NO_PASS_2, dest);
+        case NetError.NetErr.GUILD_JOIN_UNABLE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_JOIN_UNABLE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_TARGETNOTFOUND:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_TARGETNOTFOUND, dest);
+        case NetError.NetErr.GUILD_EXCHANGE_NOT_EXIST:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_EXCHANGE_NOT_EXIST, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTTARGET:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTTARGET, dest);
+        case NetError.NetErr.GUILD_EXCHANGE_EXPIRED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_EXCHANGE_EXPIRED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTTARGET2:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTTARGET2, dest);
+        case NetError.NetErr.GUILD_EXCHANGE_COMPLETED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_EXCHANGE_COMPLETED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NORIDEPET:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NORIDEPET, dest);
+        case NetError.NetErr.GUILD_EXCHANGE_NOT_EXPIRED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_EXCHANGE_NOT_EXPIRED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_ABLEACT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_ABLEACT, dest);
+        case NetError.NetErr.GUILD_EXCHANGE_SUPPORT_COUNT_EXCEEDED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_EXCHANGE_SUPPORT_COUNT_EXCEEDED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_ABLEACT2:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_ABLEACT2, dest);
+        case NetError.NetErr.GUILD_EXCHANGE_REQUEST_EVENT_NOT_SYNCED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_EXCHANGE_REQUEST_EVENT_NOT_SYNCED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTLEADER:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTLEADER, dest);
+        case NetError.NetErr.GUILD_EXCHANGE_PROVIDER_IS_REQUESTER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_EXCHANGE_PROVIDER_IS_REQUESTER, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTREDNAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTREDNAME, dest);
+        case NetError.NetErr.GUILD_CAN_NOT_LEAVE_GUILD_ON_WAR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_CAN_NOT_LEAVE_GUILD_ON_WAR, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTNAUGHTY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTNAUGHTY, dest);
+        case NetError.NetErr.GUILD_CAN_NOT_BAN_GUILD_ON_WAR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_CAN_NOT_BAN_GUILD_ON_WAR, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NTEASTEVIL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NTEASTEVIL, dest);
+        case NetError.NetErr.USER_NOT_EXISTS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.USER_NOT_EXISTS, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTPRISON:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTPRISON, dest);
+        case NetError.NetErr.BOARD_QUEST_NOT_COMPLETE_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.BOARD_QUEST_NOT_COMPLETE_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTGOOD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTGOOD, dest);
+        case NetError.NetErr.BOARD_QUEST_REMOVE_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.BOARD_QUEST_REMOVE_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTGOODRDNAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NEASTGOODRDNAME, dest);
+        case NetError.NetErr.BOARD_QUEST_NOT_ENOUGH_TICKET:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.BOARD_QUEST_NOT_ENOUGH_TICKET, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYNAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYNAME, dest);
+        case NetError.NetErr.BOARD_QUEST_NOT_ENOUGH_ADD_COUNT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.BOARD_QUEST_NOT_ENOUGH_ADD_COUNT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYGOODNAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYGOODNAME, dest);
+        case NetError.NetErr.HERO_SUPPORT_EXPIRED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_SUPPORT_EXPIRED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYREDNAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYREDNAME, dest);
+        case NetError.NetErr.HERO_CREATE_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_CREATE_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYNAUGHTYNAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYNAUGHTYNAME, dest);
+        case NetError.NetErr.HERO_SUPPORT_IMPOSSIBLE_BY_PARTY_MEMBER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_SUPPORT_IMPOSSIBLE_BY_PARTY_MEMBER, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYEVILNAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYEVILNAME, dest);
+        case NetError.NetErr.HERO_SUPPORT_NOT_EXISTS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_SUPPORT_NOT_EXISTS, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYPRISONNAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOTPARTYPRISONNAME, dest);
+        case NetError.NetErr.HERO_SUPPORT_ALREADY_PROVIDED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.HERO_SUPPORT_ALREADY_PROVIDED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOSELFNAME:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PATHCLEANFUNCTION_NOSELFNAME, dest);
+        case NetError.NetErr.CHANGE_DEFENCE_PARTY_HERO_NOT_EXIST:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.CHANGE_DEFENCE_PARTY_HERO_NOT_EXIST, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SETCARD_SLOT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SETCARD_SLOT, dest);
+        case NetError.NetErr.CHANGE_PVP_DEFENCE_PARTY_DUPLICATED_PARTY_MEMBER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.CHANGE_PVP_DEFENCE_PARTY_DUPLICATED_PARTY_MEMBER, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_NO_MORE_SLOT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NO_MORE_SLOT, dest);
+        case NetError.NetErr.PVP_FRIENDLY_MATCH_IMPOSSIBLE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_FRIENDLY_MATCH_IMPOSSIBLE, dest);
         break;
 
-        case NetError.NetErr.NEC_ERROR66_0:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR66_0, dest);
+        case NetError.NetErr.PVP_MATCH_NO_OPPONENT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_MATCH_NO_OPPONENT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR66_1:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR66_1, dest);
+        case NetError.NetErr.PVP_DEFENCE_PARTY_EMPTY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_DEFENCE_PARTY_EMPTY, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR66_2:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR66_2, dest);
+        case NetError.NetErr.PVP_DEFENCE_PARTY_INVALID:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_DEFENCE_PARTY_INVALID, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR66_3:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR66_3, dest);
+        case NetError.NetErr.PVP_DEFENCE_PARTY_ALREADY_INITIALIZED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_DEFENCE_PARTY_ALREADY_INITIALIZED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERROR66_4:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERROR66_4, dest);
+        case NetError.NetErr.PVP_PLAY_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_PLAY_DATA_ERROR, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_INTRANS:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_INTRANS, dest);
+        case NetError.NetErr.PVP_INVALID_BAN_INDEX:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_INVALID_BAN_INDEX, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CANT_PROCGEN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CANT_PROCGEN, dest);
+        case NetError.NetErr.PVP_TIME_OUT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_TIME_OUT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_CANT_PROCGEN_LOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CANT_PROCGEN_LOCK, dest);
+        case NetError.NetErr.PVP_RANKING_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_RANKING_DATA_ERROR, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BULLETIN_HADEND:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BULLETIN_HADEND, dest);
+        case NetError.NetErr.PVP_SEASON_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_SEASON_DATA_ERROR, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BULLETIN_DELETE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BULLETIN_DELETE, dest);
+        case NetError.NetErr.PVP_RANKING_NEWEST_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_RANKING_NEWEST_DATA, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_BULLETIN_ISPOLL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BULLETIN_ISPOLL, dest);
+        case NetError.NetErr.PVP_WEEKLY_REWARD_NOT_EXIST_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_WEEKLY_REWARD_NOT_EXIST_DATA, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PETTHROW_REOPEN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETTHROW_REOPEN, dest);
+        case NetError.NetErr.PVP_WEEKLY_REWARD_CAN_NOT_GET_REWARD_IDS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_WEEKLY_REWARD_CAN_NOT_GET_REWARD_IDS, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_PETTHROW_PICK_ITEM:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PETTHROW_PICK_ITEM, dest);
+        case NetError.NetErr.PVP_WEEKLY_REWARD_CALCULATING:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.PVP_WEEKLY_REWARD_CALCULATING, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SRVPET_CANT_TAKE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SRVPET_CANT_TAKE, dest);
+        case NetError.NetErr.GEM_SHOP_INVALID_MODIFICATION_COUNT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GEM_SHOP_INVALID_MODIFICATION_COUNT, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SRVPET_NO_THIS_GRID:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SRVPET_NO_THIS_GRID, dest);
+        case NetError.NetErr.GEM_SHOP_REWARD_LOG_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GEM_SHOP_REWARD_LOG_FAIL, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SRVPET_NO_THIS_PET:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SRVPET_NO_THIS_PET, dest);
+        case NetError.NetErr.GEM_SHOP_FREE_TICKET_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GEM_SHOP_FREE_TICKET_DATA_ERROR, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SRVPET_OVER_MONEY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SRVPET_OVER_MONEY, dest);
+        case NetError.NetErr.GEM_SHOP_FREE_TICKET_NOT_ENOUGH:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GEM_SHOP_FREE_TICKET_NOT_ENOUGH, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SRVPET_SELL_SUCCESS:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SRVPET_SELL_SUCCESS, dest);
+        case NetError.NetErr.DECOMPOSITION_NOT_ALLOWED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DECOMPOSITION_NOT_ALLOWED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SRVPET_DEPOT_FULL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SRVPET_DEPOT_FULL, dest);
+        case NetError.NetErr.GUILD_WAR_DEFENCE_PARTY_ALREADY_INITIALIZED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_DEFENCE_PARTY_ALREADY_INITIALIZED, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SRVPET_TAKE_FAIL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SRVPET_TAKE_FAIL, dest);
+        case NetError.NetErr.GUILD_WAR_INVALID_GUILD_WAR_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_INVALID_GUILD_WAR_STATE, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_SRVPET_DEPOT_FAIL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SRVPET_DEPOT_FAIL, dest);
+        case NetError.NetErr.GUILD_WAR_GUILD_WAR_DATA_NOT_EXIST:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_GUILD_WAR_DATA_NOT_EXIST, dest);
         break;
         
-        case NetError.NetErr.NEC_SHOPPING_ZONE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_SHOPPING_ZONE, dest);
+        case NetError.NetErr.GUILD_WAR_NOT_EXIST_MEMBER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_NOT_EXIST_MEMBER, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SKILL_EVENT_LOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SKILL_EVENT_LOCK, dest);
+        case NetError.NetErr.GUILD_WAR_NOT_EMPTY_MERCENARY_SLOT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_NOT_EMPTY_MERCENARY_SLOT, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_BATTLE_COUNTDOWN_RESTART:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BATTLE_COUNTDOWN_RESTART, dest);
+        case NetError.NetErr.GUILD_WAR_ADD_SUPPORT_MERCENARY_DB_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_ADD_SUPPORT_MERCENARY_DB_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MOMENTSTATUS_CANNTADD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MOMENTSTATUS_CANNTADD, dest);
+        case NetError.NetErr.GUILD_WAR_REMOVE_SUPPORT_MERCENARY_DB_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_REMOVE_SUPPORT_MERCENARY_DB_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_BADCARD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BADCARD, dest);
+        case NetError.NetErr.GUILD_WAR_SUPPORT_MERCENARY_FAIL_REQUEST_USER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_SUPPORT_MERCENARY_FAIL_REQUEST_USER, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_BAODEPOT_NO_THIS_GRID:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BAODEPOT_NO_THIS_GRID, dest);
+        case NetError.NetErr.GUILD_WAR_EMPTY_MERCENARY_SLOT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_EMPTY_MERCENARY_SLOT, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_BAODEPOT_NO_THIS_PET:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BAODEPOT_NO_THIS_PET, dest);
+        case NetError.NetErr.GUILD_WAR_MERCENARY_SUPPORT_BY_NONPARTICIPANT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_MERCENARY_SUPPORT_BY_NONPARTICIPANT, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_DISABLE_CREATEPET:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_DISABLE_CREATEPET, dest);
+        case NetError.NetErr.GUILD_WAR_MATCH_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_MATCH_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PSKILL_FULL_PICKUP:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PSKILL_FULL_PICKUP, dest);
+        case NetError.NetErr.GUILD_WAR_MATCH_CANCEL_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_MATCH_CANCEL_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_BATTLE_NOT_PET:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BATTLE_NOT_PET, dest);
+        case NetError.NetErr.GUILD_WAR_INVALID_MATCH_MEMBER_COUNT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_INVALID_MATCH_MEMBER_COUNT, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_ITEM_CANT_BROKEN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ITEM_CANT_BROKEN, dest);
+        case NetError.NetErr.GUILD_WAR_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_DATA_ERROR, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_ITEM_CAN_BROKEN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ITEM_CAN_BROKEN, dest);
+        case NetError.NetErr.GUILD_WAR_MEMBER_INVALID_DEFENCE_PARTY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_MEMBER_INVALID_DEFENCE_PARTY, dest);
         break;
         
-        case NetError.NetErr.NEC_ERR_ITEM_BROKEN_FAILED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ITEM_BROKEN_FAILED, dest);
+        case NetError.NetErr.GUILD_WAR_MEMBER_INVALID_ACCOUNT_LEVEL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_MEMBER_INVALID_ACCOUNT_LEVEL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_ITEM_BROKEN_SUCCESS:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ITEM_BROKEN_SUCCESS, dest);
+        case NetError.NetErr.GUILD_WAR_BATTLE_ATTACKER_DUPLICATED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_BATTLE_ATTACKER_DUPLICATED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MAP_NOT_USEEMOTION:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MAP_NOT_USEEMOTION, dest);
+        case NetError.NetErr.GUILD_WAR_BATTLE_DEFENDER_DUPLICATED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_BATTLE_DEFENDER_DUPLICATED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MAP_NOT_PENGFENG_KENGJI:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MAP_NOT_PENGFENG_KENGJI, dest);
+        case NetError.NetErr.GUILD_WAR_BATTLE_ALREADY_REGISTERED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_BATTLE_ALREADY_REGISTERED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MAP_NOT_USE_PENGFENG:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MAP_NOT_USE_PENGFENG, dest);
+        case NetError.NetErr.GUILD_WAR_BATTLE_STATE_INVALID:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_BATTLE_STATE_INVALID, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PARTYENTER_QUITFIRST:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PARTYENTER_QUITFIRST, dest);
+        case NetError.NetErr.GUILD_WAR_REWARD_NOT_EXISTS:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_REWARD_NOT_EXISTS, dest);
         break;
             
-        case NetError.NetErr.NEC_ERR_TARGETINFOR_OFFLINE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_TARGETINFOR_OFFLINE, dest);
+        case NetError.NetErr.GUILD_WAR_REWARD_NOT_FINISHED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_REWARD_NOT_FINISHED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_LANTERN_EMPTY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_LANTERN_EMPTY, dest);
+        case NetError.NetErr.GUILD_WAR_REWARD_ALREADY_RECEIVED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_REWARD_ALREADY_RECEIVED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SERVERMAX_NOENTER_ONLYLINE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SERVERMAX_NOENTER_ONLYLINE, dest);
+        case NetError.NetErr.GUILD_WAR_ATTACK_COUNT_EXCEEDED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_ATTACK_COUNT_EXCEEDED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MAP_OVER_ONLINE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MAP_OVER_ONLINE, dest);
+        case NetError.NetErr.GUILD_WAR_NOT_EXIST_MERCENARY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_NOT_EXIST_MERCENARY, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SERVERMAX_NOTEAM_ONLINE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SERVERMAX_NOTEAM_ONLINE, dest);
+        case NetError.NetErr.GUILD_WAR_REMOVE_MERCENARY_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_REMOVE_MERCENARY_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_NAMEPASS_DELETE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NAMEPASS_DELETE, dest);
+        case NetError.NetErr.GUILD_WAR_REMOVE_MERCENARY_DB_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_REMOVE_MERCENARY_DB_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_NAMEPASS_UNNEEDDEL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NAMEPASS_UNNEEDDEL, dest);
+        case NetError.NetErr.GUILD_WAR_ALREADY_ATTACKED_OPPONENT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_ALREADY_ATTACKED_OPPONENT, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_NAMEPASS_DELWAIT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NAMEPASS_DELWAIT, dest);
+        case NetError.NetErr.GUILD_WAR_STATUS_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_STATUS_DATA_ERROR, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_NAMEPASS_UNFREEZE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NAMEPASS_UNFREEZE, dest);
+        case NetError.NetErr.GUILD_WAR_GUILD_PROFILE_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_GUILD_PROFILE_DATA_ERROR, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PARTY_FAMILY_ONLY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PARTY_FAMILY_ONLY, dest);
+        case NetError.NetErr.GUILD_WAR_STATUS_DATA_GENERATE_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_STATUS_DATA_GENERATE_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_PASSWORD_WRONG3_ACCOUNTLOCK:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_PASSWORD_WRONG3_ACCOUNTLOCK, dest);
+        case NetError.NetErr.GUILD_WAR_MERCENARY_SUPPORT_COUNT_EXCEED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_MERCENARY_SUPPORT_COUNT_EXCEED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_DOCK_LOADER_SMALL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_DOCK_LOADER_SMALL, dest);
+        case NetError.NetErr.GUILD_WAR_MERCENARY_ALREADY_SUPPORTED_TO_SUPPORTEE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_MERCENARY_ALREADY_SUPPORTED_TO_SUPPORTEE, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_DOCK_RECEIVER_BIG:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_DOCK_RECEIVER_BIG, dest);
+        case NetError.NetErr.GUILD_WAR_MATCH_ALREADY_DONE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_MATCH_ALREADY_DONE, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_BADPENGFENG:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BADPENGFENG, dest);
+        case NetError.NetErr.GUILD_WAR_BATTLE_NOT_EXIST:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GUILD_WAR_BATTLE_NOT_EXIST, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_QR_LTYPE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_QR_LTYPE, dest);
+        case NetError.NetErr.DEFENSE_DUNGEON_NOT_EXIST_PLAY_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DEFENSE_DUNGEON_NOT_EXIST_PLAY_DATA, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_QR_GETDATA:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_QR_GETDATA, dest);
+        case NetError.NetErr.DEFENSE_DUNGEON_CAN_NOT_GET_REWARD:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DEFENSE_DUNGEON_CAN_NOT_GET_REWARD, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_UPGRADE_CONNOTGRADE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_UPGRADE_CONNOTGRADE, dest);
+        case NetError.NetErr.DAILY_DUNGEON_NOT_PLAYABLE_DUNGEON:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DAILY_DUNGEON_NOT_PLAYABLE_DUNGEON, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_UPGRADE_NOTEAM:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_UPGRADE_NOTEAM, dest);
+        case NetError.NetErr.DAILY_DUNGEON_NOT_PLAYABLE_GRADE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DAILY_DUNGEON_NOT_PLAYABLE_GRADE, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_UPGRADE_NOLADER:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_UPGRADE_NOLADER, dest);
+        case NetError.NetErr.DAILY_DUNGEON_NOT_ENOUGH_ENTERANCE_COUNT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DAILY_DUNGEON_NOT_ENOUGH_ENTERANCE_COUNT, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_UPGRADE_NOTMEMBERS:    
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_UPGRADE_NOTMEMBERS, dest);
+        case NetError.NetErr.DAILY_DUNGEON_NOT_EQUAL_PLAY_DATA:    
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DAILY_DUNGEON_NOT_EQUAL_PLAY_DATA, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SKILL_BANKEDLIST_CNT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SKILL_BANKEDLIST_CNT, dest);
+        case NetError.NetErr.DAILY_DUNGEON_REMAINS_ENTERANCE_COUNT:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DAILY_DUNGEON_REMAINS_ENTERANCE_COUNT, dest);
          break;
 
-        case NetError.NetErr.NEC_ERR_SKILL_BANKED_ITEM_CNT:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SKILL_BANKED_ITEM_CNT, dest);
+        case NetError.NetErr.DAILY_DUNGEON_INCREASE_COUNT_UPDATE_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.DAILY_DUNGEON_INCREASE_COUNT_UPDATE_FAIL, dest);
           break;
 
-        case NetError.NetErr.NEC_ERR_CARDEQUIPED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CARDEQUIPED, dest);
+        case NetError.NetErr.ATTENDANCE_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ATTENDANCE_DATA_ERROR, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SKILLCHANGE_BANK_NOEXIST:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SKILLCHANGE_BANK_NOEXIST, dest);
+        case NetError.NetErr.ATTENDANCE_MAX_DAY_CHECKED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ATTENDANCE_MAX_DAY_CHECKED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SKILLCHANGE_IS_NOW:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SKILLCHANGE_IS_NOW, dest);
+        case NetError.NetErr.ATTENDANCE_CONTINUOUS_NOT_ON_GOING:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ATTENDANCE_CONTINUOUS_NOT_ON_GOING, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MISSIONLOG_StartTime:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MISSIONLOG_StartTime, dest);
+        case NetError.NetErr.ATTENDANCE_NOT_CHECKED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ATTENDANCE_NOT_CHECKED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MISSIONLOG_EndTime:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MISSIONLOG_EndTime, dest);
+        case NetError.NetErr.ATTENDANCE_NOT_USING:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ATTENDANCE_NOT_USING, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MISSIONLOG_StarterExit:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MISSIONLOG_StarterExit, dest);
+        case NetError.NetErr.ATTENDANCE_CONTINUOUS_FULLY_CHECKED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ATTENDANCE_CONTINUOUS_FULLY_CHECKED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MISSIONLOG_WishNo:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MISSIONLOG_WishNo, dest);
+        case NetError.NetErr.GAME_EVENT_LOGIN_REWARD_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.GAME_EVENT_LOGIN_REWARD_DATA_ERROR, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MISSIONLOG_ExchangeBuffLost:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MISSIONLOG_ExchangeBuffLost, dest);
+        case NetError.NetErr.ORDEAL_TOWER_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ORDEAL_TOWER_DATA_ERROR, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MISSIONLOG_WishItemFull:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MISSIONLOG_WishItemFull, dest);
+        case NetError.NetErr.ORDEAL_TOWER_ALREADY_CLEARED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.ORDEAL_TOWER_ALREADY_CLEARED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MISSIONLOG_WishItemAlloted:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MISSIONLOG_WishItemAlloted, dest);
+        case NetError.NetErr.RAID_RAID_NOT_OPENED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.RAID_RAID_NOT_OPENED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MISSIONLOG_Exchange:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MISSIONLOG_Exchange, dest);
+        case NetError.NetErr.RAID_RAID_DUNGEON_NOT_OPENED:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.RAID_RAID_DUNGEON_NOT_OPENED, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MISSIONLOG_ExchangeItemErr:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MISSIONLOG_ExchangeItemErr, dest);
+        case NetError.NetErr.RAID_POP_SAVED_PLAY_DATA_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.RAID_POP_SAVED_PLAY_DATA_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_COMPASSION_ITEM_FAILED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_COMPASSION_ITEM_FAILED, dest);
+        case NetError.NetErr.RAID_INCORRECT_SAVED_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.RAID_INCORRECT_SAVED_DATA, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_EXCHANGE_REBORN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_EXCHANGE_REBORN, dest);
+        case NetError.NetErr.RAID_NOT_EXIST_RAID_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.RAID_NOT_EXIST_RAID_DATA, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MAX_MAGICBOX:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MAX_MAGICBOX, dest);
+        case NetError.NetErr.EXTERMINATION_DATA_ERROR:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EXTERMINATION_DATA_ERROR, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_RITEM_UPLEVEL_FULL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_RITEM_UPLEVEL_FULL, dest);
+        case NetError.NetErr.EXTERMINATION_CAN_NOT_PLAYABLE_GRADE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EXTERMINATION_CAN_NOT_PLAYABLE_GRADE, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_CHANGE_NAME_FILED:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_CHANGE_NAME_FILED, dest);
+        case NetError.NetErr.EXTERMINATION_ALREADY_JOIN_TODAY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.EXTERMINATION_ALREADY_JOIN_TODAY, dest);
         break;
 
-        case NetError.NetErr.NEC_COMPOSE_FAILD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_COMPOSE_FAILD, dest);
+        case NetError.NetErr.COLLECTION_NOT_COMPLETE_COLLECTION:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.COLLECTION_NOT_COMPLETE_COLLECTION, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_BATTLE_OVER:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BATTLE_OVER, dest);
+        case NetError.NetErr.COLLECTION_NOT_EXIST_BOOK_HERO_DATA:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.COLLECTION_NOT_EXIST_BOOK_HERO_DATA, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SIX_PET_OVER:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SIX_PET_OVER, dest);
+        case NetError.NetErr.REPLAY_INVALID_REPLAY_TYPE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.REPLAY_INVALID_REPLAY_TYPE, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_NO_APETPLATE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NO_APETPLATE, dest);
+        case NetError.NetErr.REPLAY_INVALID_REPLAY_VERSION:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.REPLAY_INVALID_REPLAY_VERSION, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_APETPLATE_NOT_OPEN:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_APETPLATE_NOT_OPEN, dest);
+        case NetError.NetErr.TEAM_PVP_NOT_ENTERANCE_TIME:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_NOT_ENTERANCE_TIME, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SAVE_PASSWORD:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SAVE_PASSWORD, dest);
+        case NetError.NetErr.TEAM_PVP_NOT_ENTERANCE_ACCOUNT_LEVEL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_NOT_ENTERANCE_ACCOUNT_LEVEL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MAX_EVENT_FRIENDS:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MAX_EVENT_FRIENDS, dest);
+        case NetError.NetErr.TEAM_PVP_PARTY_NOT_IN_PARTY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_PARTY_NOT_IN_PARTY, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SOME_GIVE_FRIENDS:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SOME_GIVE_FRIENDS, dest);
+        case NetError.NetErr.TEAM_PVP_PARTY_CAN_NOT_FIND_MEMBER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_PARTY_CAN_NOT_FIND_MEMBER, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_BATTLE_ESCAPE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_BATTLE_ESCAPE, dest);
+        case NetError.NetErr.TEAM_PVP_PARTY_CAN_NOT_FIND_TARGET_MEMBER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_PARTY_CAN_NOT_FIND_TARGET_MEMBER, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_EMAIL_FAIL:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_EMAIL_FAIL, dest);
+        case NetError.NetErr.TEAM_PVP_EXTRACT_USER_CONVERT_DATA_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_EXTRACT_USER_CONVERT_DATA_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_NO_IMAGE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_NO_IMAGE, dest);
+        case NetError.NetErr.TEAM_PVP_PARTY_INVALID_PARTY_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_PARTY_INVALID_PARTY_STATE, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_EMPTY:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_EMPTY, dest);
+        case NetError.NetErr.TEAM_PVP_PARTY_NOT_EXIST_PARTY:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_PARTY_NOT_EXIST_PARTY, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_EMPTY_EQUIP:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_EMPTY_EQUIP, dest);
+        case NetError.NetErr.TEAM_PVP_PARTY_UPDATE_USERDATA_FAIL:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_PARTY_UPDATE_USERDATA_FAIL, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_SML:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_SML, dest);
+        case NetError.NetErr.TEAM_PVP_PARTY_NOT_HOST_USER:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_PARTY_NOT_HOST_USER, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_MONEY_TOOBIG:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_MONEY_TOOBIG, dest);
+        case NetError.NetErr.TEAM_PVP_BATTLE_NOT_IN_BATTLE_ROOM:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_BATTLE_NOT_IN_BATTLE_ROOM, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_ESCAPE_INVALIDRIDE:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_ESCAPE_INVALIDRIDE, dest);
+        case NetError.NetErr.TEAM_PVP_BATTLE_CAN_NOT_FIND_BATTLE_ROOM:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_BATTLE_CAN_NOT_FIND_BATTLE_ROOM, dest);
         break;
 
-        case NetError.NetErr.NEC_ERR_DEL_LEADER:
-        ProtoWriter.WriteInt32((int)NetError.NetErr.NEC_ERR_DEL_LEADER, dest);
+        case NetError.NetErr.TEAM_PVP_BATTLE_INVALID_STATE:
+        ProtoWriter.WriteInt32((int)NetError.NetErr.TEAM_PVP_BATTLE_INVALID_STATE, dest);
         break;
               
         default:

@@ -321,244 +321,244 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (gameSystemType)
         {
-            case global::Def.EGameSystemType.GCT_EXPLORE:
+            case global::Def.EGameSystemType.eNone:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_RAID:
+            case global::Def.EGameSystemType.eContentsGiganticBoss:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_LEAGUE:
+            case global::Def.EGameSystemType.eContentsOrdealTower:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_PURSUIT:
+            case global::Def.EGameSystemType.eContentsHeroTower:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_INTEREST:
+            case global::Def.EGameSystemType.eContentsLabyrinth:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_NEW_DEFENCE:
+            case global::Def.EGameSystemType.eContentsDefense:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_QUEST:
+            case global::Def.EGameSystemType.eContentsRaid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_NPC:
+            case global::Def.EGameSystemType.eContentsTeamPVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_WORLD_MISSION:
+            case global::Def.EGameSystemType.eContentsRun:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_VS:
+            case global::Def.EGameSystemType.eContentsPVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_MAX_ROAD:
+            case global::Def.EGameSystemType.eShopHonor:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_MAX_ROAD_NPC:
+            case global::Def.EGameSystemType.eGuild:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_VIP:
+            case global::Def.EGameSystemType.eShopGuildPoint:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_DROP:
+            case global::Def.EGameSystemType.eShop:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_CHANNEL_7:
+            case global::Def.EGameSystemType.eShopPrana:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SMASH_BREAKS:
+            case global::Def.EGameSystemType.eBoardQuest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_MINING_WAR:
+            case global::Def.EGameSystemType.eAchievement:
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_INFINITY:
+            case global::Def.EGameSystemType.eBook:
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SKILL:
+            case global::Def.EGameSystemType.eGuideQuest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_BATTLE_FIELD_OPEN:
+            case global::Def.EGameSystemType.eDailyQuest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SOCIAL_MISSION:
+            case global::Def.EGameSystemType.eWeeklyQuest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_TUTO_SOCIAL_MISSION:
+            case global::Def.EGameSystemType.eAttendance:
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_PET:
+            case global::Def.EGameSystemType.eScenarioDungeon:
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_PRIVATE_HENIR:
+            case global::Def.EGameSystemType.eGuildExtermination:
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_TERMINATION_RAID:
+            case global::Def.EGameSystemType.eGuildPVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_AUCTION_GACHA:
+            case global::Def.EGameSystemType.ePartySkill:
                 global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_HENIR_TEMP_DUNGEON:
+            case global::Def.EGameSystemType.eStory:
                 global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SECRET_DUNGEON:
+            case global::Def.EGameSystemType.eEventHotTime:
                 global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SECRET_DUNGEON_STEP01:
+            case global::Def.EGameSystemType.eEventLogin:
                 global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SECRET_DUNGEON_STEP02:
+            case global::Def.EGameSystemType.eMail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SECRET_DUNGEON_FINAL:
+            case global::Def.EGameSystemType.eChatting:
                 global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_FRIEND_MISSION:
+            case global::Def.EGameSystemType.eFriend:
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_EXCHANGE:
+            case global::Def.EGameSystemType.eParty:
                 global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_GACHA_UNIT:
+            case global::Def.EGameSystemType.eHero:
                 global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_GACHA_ITEM:
+            case global::Def.EGameSystemType.eEquip:
                 global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_UNIT_REINFORCE:
+            case global::Def.EGameSystemType.eDecompositionHero:
                 global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_UNIT_CLASS:
+            case global::Def.EGameSystemType.eCompositionHero:
                 global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_ITEM_ENCHANT:
+            case global::Def.EGameSystemType.eHeroGrowth:
                 global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_ATTRIBUTE:
+            case global::Def.EGameSystemType.eEnchantHero:
                 global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_UNIT_CHANGE_JOB:
+            case global::Def.EGameSystemType.eEnchantItem:
                 global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_EQUIP_TUNING:
+            case global::Def.EGameSystemType.eSellItem:
                 global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_DECK_ARMYCITY_SKILL_SLOT:
+            case global::Def.EGameSystemType.eCraftItem:
                 global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SKILL_SLOT_LEVEL:
+            case global::Def.EGameSystemType.eStarMission:
                 global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SEAL_SYSTEM:
+            case global::Def.EGameSystemType.eWorldMap:
                 global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_PVP_RANK:
+            case global::Def.EGameSystemType.eAutoBattle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_WARFARE:
+            case global::Def.EGameSystemType.eInventoryExt:
                 global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_AI:
+            case global::Def.EGameSystemType.eKakaoMail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SOCIAL:
+            case global::Def.EGameSystemType.eContinuePlay:
                 global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_TRAIN:
+            case global::Def.EGameSystemType.eGuildSupport:
                 global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_INVENTORY_STATE_CHANGE:
+            case global::Def.EGameSystemType.eCreateAccount:
                 global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_BACKGROUND_SYNC:
+            case global::Def.EGameSystemType.eCheat:
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_RECONNECT:
+            case global::Def.EGameSystemType.eTakeOffEquip:
                 global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_MISC:
+            case global::Def.EGameSystemType.eCoupon:
                 global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_DIVE:
+            case global::Def.EGameSystemType.eAutoMove:
                 global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_RANKING_STAT:
+            case global::Def.EGameSystemType.eGuildWeeklyQuest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_FIERCE:
+            case global::Def.EGameSystemType.eFriendInvite:
                 global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_OPEN_CONTENT:
+            case global::Def.EGameSystemType.eExpedition:
                 global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_MANDATORY:
+            case global::Def.EGameSystemType.eSocketItem:
                 global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SMUGGLING_RAID:
+            case global::Def.EGameSystemType.eDimensionCrack:
                 global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SHIP_CUT_IN:
+            case global::Def.EGameSystemType.eMission:
                 global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_MOBILE_PARTS:
+            case global::Def.EGameSystemType.eContentsList:
                 global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_VSNPC:
+            case global::Def.EGameSystemType.eSummonShop:
                 global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_COLLECTION:
+            case global::Def.EGameSystemType.eEditParty:
                 global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_RESONANCE:
+            case global::Def.EGameSystemType.eNewUserEvent:
                 global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_HOARDEN:
+            case global::Def.EGameSystemType.eMagicLotteryEvent:
                 global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_OPERATION:
+            case global::Def.EGameSystemType.eShopEnter:
                 global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_INGAME_ACT:
+            case global::Def.EGameSystemType.eSevenAttendance:
                 global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_SIEGE:
+            case global::Def.EGameSystemType.eLevelUp:
                 global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_DIVE_UPGRADE:
+            case global::Def.EGameSystemType.eKakaoEmoticonQuest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_TIKI_TAKA:
+            case global::Def.EGameSystemType.eEventTreasureBox:
                 global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_RAID_RAID_TERMINATION:
+            case global::Def.EGameSystemType.eDraftPVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_RAID_RAID_SUB_MAIN:
+            case global::Def.EGameSystemType.eWorldDrop:
                 global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_RAID_RAID_SUB_SUPPORT:
+            case global::Def.EGameSystemType.eMarbleEvent:
                 global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_RAID_RAID_SUB_ADVENT:
+            case global::Def.EGameSystemType.eContentsWorldBoss:
                 global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_LOVELY_SHIOON:
+            case global::Def.EGameSystemType.eRealtimePVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_TOVELY_SHIOON_DLC_2017_ACT2_1ST:
+            case global::Def.EGameSystemType.eRanking:
                 global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_LOVELY_SHIOON_DLC_2017_ACT2_2ND:
+            case global::Def.EGameSystemType.eLeaveAccount:
                 global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_MAGIC_SYTHEGRAFW:
+            case global::Def.EGameSystemType.eContentsGuildBoss:
                 global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_HARDCORE:
+            case global::Def.EGameSystemType.eEventAchievement:
                 global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
-            case global::Def.EGameSystemType.GCT_MAX:
+            case global::Def.EGameSystemType.eHeroGradeUp:
                 global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
             default:

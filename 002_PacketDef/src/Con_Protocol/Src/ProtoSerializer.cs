@@ -79,7 +79,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                             rewardReceiveType = Def.ERewardReceiveType.RRT_INSTANT;
                             break;
                         case 1:
-                            rewardReceiveType = Def.ERewardReceiveType.RRT_MAIL;
+                            rewardReceiveType = Def.ERewardReceiveType.eMail;
                             break;
                         case 2:
                             rewardReceiveType = Def.ERewardReceiveType.RRT_PACKAGE;
@@ -122,16 +122,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (value)
                     {
                         case 0:
-                            productEventType = Def.EProductEventType.PET_NONE;
+                            productEventType = Def.EProductEventType.eNone;
                             break;
                         case 1:
-                            productEventType = Def.EProductEventType.PET_NEW;
+                            productEventType = Def.EProductEventType.eNew;
                             break;
                         case 2:
-                            productEventType = Def.EProductEventType.PET_EVENT;
+                            productEventType = Def.EProductEventType.eHit;
                             break;
                         case 3:
-                            productEventType = Def.EProductEventType.PET_LIMIT;
+                            productEventType = Def.EProductEventType.eLimit;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EProductEventType), value);
@@ -146,10 +146,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (value)
                     {
                         case 0:
-                            productState = Def.EProductState.PST_READY;
+                            productState = Def.EProductState.eActive;
                             break;
                         case 1:
-                            productState = Def.EProductState.PST_SELLING;
+                            productState = Def.EProductState.eDisable;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EProductState), value);
@@ -164,22 +164,22 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (value)
                     {
                         case 0:
-                            buyLimitType = Def.EBuyLimitType.BLT_NONE;
+                            buyLimitType = Def.EBuyLimitType.eNone;
                             break;
                         case 1:
-                            buyLimitType = Def.EBuyLimitType.BLT_YEAR;
+                            buyLimitType = Def.EBuyLimitType.eDayTimeLimit;
                             break;
                         case 2:
-                            buyLimitType = Def.EBuyLimitType.BLT_MONTH;
+                            buyLimitType = Def.EBuyLimitType.eWeekTimeLimit;
                             break;
                         case 3:
-                            buyLimitType = Def.EBuyLimitType.BLT_WEEK;
+                            buyLimitType = Def.EBuyLimitType.eMonthTimeLimit;
                             break;
                         case 4:
-                            buyLimitType = Def.EBuyLimitType.BLT_DAY;
+                            buyLimitType = Def.EBuyLimitType.eForeverTimeLimit;
                             break;
                         case 5:
-                            buyLimitType = Def.EBuyLimitType.BLT_PERM;
+                            buyLimitType = Def.EBuyLimitType.eUnder30LvLimit;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EBuyLimitType), value);
@@ -457,41 +457,41 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: ProtoBuf.WireType.Variant, dest);
         switch (eType)
         {
-            case Def.ENoticeProvenanceType.NPT_SHOP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_SHOP, dest);
+            case Def.ENoticeProvenanceType.eNone:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eNone, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_CONTENTS:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_CONTENTS, dest);
+            case Def.ENoticeProvenanceType.eShop:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eShop, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_SELECTBOX:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_SELECTBOX, dest);
+            case Def.ENoticeProvenanceType.eSelectBox:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eSelectBox, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_RANDOMPICK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_RANDOMPICK, dest);
+            case Def.ENoticeProvenanceType.eContents:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eContents, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_ITEMPACKAGE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_ITEMPACKAGE, dest);
+            case Def.ENoticeProvenanceType.eHeroComposition:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eHeroComposition, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_MASSGACHA:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_MASSGACHA, dest);
+            case Def.ENoticeProvenanceType.eHeroTranscend:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eHeroTranscend, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_EPICGACHA:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_EPICGACHA, dest);
+            case Def.ENoticeProvenanceType.eItemEnchant:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eItemEnchant, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_MVP_SELECT_BOX:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_MVP_SELECT_BOX, dest);
+            case Def.ENoticeProvenanceType.eItemCraft:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eItemCraft, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_ITEM_CRAFT_TREASURE_BOX_OPEN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_ITEM_CRAFT_TREASURE_BOX_OPEN, dest);
+            case Def.ENoticeProvenanceType.eRandomPick:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eRandomPick, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_SHARE_ROULETTE_REWARD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_SHARE_ROULETTE_REWARD, dest);
+            case Def.ENoticeProvenanceType.eItemCraftTreasureBoxOpen:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eItemCraftTreasureBoxOpen, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_TOWERPVP_INDIVIDUAL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_TOWERPVP_INDIVIDUAL, dest);
+            case Def.ENoticeProvenanceType.eSystemNotice:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eSystemNotice, dest);
                 break;
-            case Def.ENoticeProvenanceType.NPT_ACCOUNT_LEVEL_REWARD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.NPT_ACCOUNT_LEVEL_REWARD, dest);
+            case Def.ENoticeProvenanceType.eMax:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Def.ENoticeProvenanceType.eMax, dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, eType);

@@ -455,10 +455,10 @@ public sealed partial class ProtoSerializer : TypeModel
         EFriendState eFriendsState = value.eFriendsState;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         EFriendState eFriendState = eFriendsState;
-        if (eFriendState != EFriendState.WAIT_ACCEPT) {
-            if (eFriendState != EFriendState.WAIT_REQUEST) {
-                if (eFriendState != EFriendState.YOU_ACCEPT) {
-                    if (eFriendState != EFriendState.BLOCK) {
+        if (eFriendState != EFriendState.eSendRequest) {
+            if (eFriendState != EFriendState.eRecvRequest) {
+                if (eFriendState != EFriendState.eFriend) {
+                    if (eFriendState != EFriendState.eMax) {
                         ProtoWriter.ThrowEnumException(writer, eFriendState);
                     }
                     else {
@@ -580,19 +580,19 @@ public sealed partial class ProtoSerializer : TypeModel
                                         reader.ThrowEnumException(typeof(EFriendState), stateValue);
                                     }
                                     else {
-                                        eFriendState = EFriendState.BLOCK;
+                                        eFriendState = EFriendState.eMax;
                                     }
                                 }
                                 else {
-                                    eFriendState = EFriendState.YOU_ACCEPT;
+                                    eFriendState = EFriendState.eFriend;
                                 }
                             }
                             else {
-                                eFriendState = EFriendState.WAIT_REQUEST;
+                                eFriendState = EFriendState.eRecvRequest;
                             }
                         }
                         else {
-                            eFriendState = EFriendState.WAIT_ACCEPT;
+                            eFriendState = EFriendState.eSendRequest;
                         }
                         value.eFriendsState = eFriendState;
                     }

@@ -152,7 +152,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(val)
             {
-                case Def.EResourceType.RT_GP: ProtoWriter.WriteInt32((int) 0, dest); break;
+                case Def.EResourceType.ePrana: ProtoWriter.WriteInt32((int) 0, dest); break;
                 case Def.EResourceType.RT_SKILL_PT: ProtoWriter.WriteInt32((int) 1, dest); break;
                 case Def.EResourceType.RT_MY_COLLECTION_POINT: ProtoWriter.WriteInt32((int) 2, dest); break;
                 case Def.EResourceType.RT_LEAGUE_POINT: ProtoWriter.WriteInt32((int) 3, dest); break;
@@ -212,7 +212,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     int rawEnumValue = source.ReadInt32();
                     switch(rawEnumValue)
                     {
-                        case 0: eResourceTypeValue = Def.EResourceType.RT_GP; break;
+                        case 0: eResourceTypeValue = Def.EResourceType.ePrana; break;
                         case 1: eResourceTypeValue = Def.EResourceType.RT_SKILL_PT; break;
                         case 2: eResourceTypeValue = Def.EResourceType.RT_MY_COLLECTION_POINT; break;
                         case 3: eResourceTypeValue = Def.EResourceType.RT_LEAGUE_POINT; break;

@@ -228,187 +228,187 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, field1);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_NONE:
+		case global::Def.EMainBtnType.eNone:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_HOME:
+		case global::Def.EMainBtnType.ePVE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_CHANNEL:
+		case global::Def.EMainBtnType.ePVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_SHOP:
+		case global::Def.EMainBtnType.eGuild:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_BANK:
+		case global::Def.EMainBtnType.eParty:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_PRACTICE:
+		case global::Def.EMainBtnType.eHistory:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_PVP:
+		case global::Def.EMainBtnType.ePranaShop:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_NVN:
+		case global::Def.EMainBtnType.eCashShop:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_GUILDRAID:
+		case global::Def.EMainBtnType.eBoardQuest:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_HENIR:
+		case global::Def.EMainBtnType.eDailyMission:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_EPIC:
+		case global::Def.EMainBtnType.eEvent:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_RAID:
+		case global::Def.EMainBtnType.eMission:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_TRADE:
+		case global::Def.EMainBtnType.eStroy:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_QUEST:
+		case global::Def.EMainBtnType.eBook:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_UNIT_LIST:
+		case global::Def.EMainBtnType.eAttendance:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_DUNGEON_LIST:
+		case global::Def.EMainBtnType.eVIP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_MY_ROOM:
+		case global::Def.EMainBtnType.eNotice:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_SKILL_LIST:
+		case global::Def.EMainBtnType.eConnectReward:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_WARFIELD:
+		case global::Def.EMainBtnType.eHotTime:
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_GUILD:
+		case global::Def.EMainBtnType.eStoryDungeon:
 			global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_RIDE:
+		case global::Def.EMainBtnType.eDefenseDungeon:
 			global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_BARRACK:
+		case global::Def.EMainBtnType.eGiganticBoss:
 			global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_SOCKET:
+		case global::Def.EMainBtnType.eRaidDungeon:
 			global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_CHAT:
+		case global::Def.EMainBtnType.eLabyrinth:
 			global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_MAIL:
+		case global::Def.EMainBtnType.eOrdealTower:
 			global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_OPTION:
+		case global::Def.EMainBtnType.eExtermination:
 			global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_TUTORIAL:
+		case global::Def.EMainBtnType.eGuildWar:
 			global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_CALLING_SCROLL:
+		case global::Def.EMainBtnType.eRealtimeCompetition:
 			global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_COLLECTION_GATHER:
+		case global::Def.EMainBtnType.eQuest:
 			global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_DEVELOP_SUPPLY:
+		case global::Def.EMainBtnType.eLaboratory:
 			global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_PCBANG_SHOP:
+		case global::Def.EMainBtnType.eContentsList:
 			global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_NAVER_CAFE:
+		case global::Def.EMainBtnType.eFriend:
 			global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_SUBQUEST:
+		case global::Def.EMainBtnType.eKakaoEvent:
 			global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_EVENTQUEST:
+		case global::Def.EMainBtnType.eKakaoNotice:
 			global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_VIN_STORAGE:
+		case global::Def.EMainBtnType.eKakaoCommunity:
 			global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_CLASS:
+		case global::Def.EMainBtnType.eGuildExchange:
 			global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_INVENTORY:
+		case global::Def.EMainBtnType.eExpedition:
 			global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_SAMSARA:
+		case global::Def.EMainBtnType.eSummonShop:
 			global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_ITEM_EXPIRATION_PERIOD:
+		case global::Def.EMainBtnType.eMagicLottery:
 			global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_EXPERTISE:
+		case global::Def.EMainBtnType.eShop:
 			global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_EVENT:
+		case global::Def.EMainBtnType.eMarbleEvent:
 			global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_RANKING:
+		case global::Def.EMainBtnType.eGuildChat:
 			global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_BINGO_EVENT:
+		case global::Def.EMainBtnType.eRanking:
 			global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_ATTEND:
+		case global::Def.EMainBtnType.eGuildJoinRequest:
 			global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_TOP_MENU:
+		case global::Def.EMainBtnType.eGuildBoss:
 			global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
 			break;
 		
-		case global::Def.EMainBtnType.EMBT_FRIEND:
+		case global::Def.EMainBtnType.eCount:
 			global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
 			break;
 		
@@ -443,187 +443,187 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 					break;
 				
 				case 0:
-					converter1 = global::Def.EMainBtnType.EMBT_NONE;
+					converter1 = global::Def.EMainBtnType.eNone;
 					break;
 				
 				case 1:
-					converter1 = global::Def.EMainBtnType.EMBT_HOME;
+					converter1 = global::Def.EMainBtnType.ePVE;
 					break;
 				
 				case 2:
-					converter1 = global::Def.EMainBtnType.EMBT_CHANNEL;
+					converter1 = global::Def.EMainBtnType.ePVP;
 					break;
 				
 				case 3:
-					converter1 = global::Def.EMainBtnType.EMBT_SHOP;
+					converter1 = global::Def.EMainBtnType.eGuild;
 					break;
 				
 				case 4:
-					converter1 = global::Def.EMainBtnType.EMBT_BANK;
+					converter1 = global::Def.EMainBtnType.eParty;
 					break;
 				
 				case 5:
-					converter1 = global::Def.EMainBtnType.EMBT_PRACTICE;
+					converter1 = global::Def.EMainBtnType.eHistory;
 					break;
 				
 				case 6:
-					converter1 = global::Def.EMainBtnType.EMBT_PVP;
+					converter1 = global::Def.EMainBtnType.ePranaShop;
 					break;
 				
 				case 7:
-					converter1 = global::Def.EMainBtnType.EMBT_NVN;
+					converter1 = global::Def.EMainBtnType.eCashShop;
 					break;
 				
 				case 8:
-					converter1 = global::Def.EMainBtnType.EMBT_GUILDRAID;
+					converter1 = global::Def.EMainBtnType.eBoardQuest;
 					break;
 				
 				case 9:
-					converter1 = global::Def.EMainBtnType.EMBT_HENIR;
+					converter1 = global::Def.EMainBtnType.eDailyMission;
 					break;
 				
 				case 10:
-					converter1 = global::Def.EMainBtnType.EMBT_EPIC;
+					converter1 = global::Def.EMainBtnType.eEvent;
 					break;
 				
 				case 11:
-					converter1 = global::Def.EMainBtnType.EMBT_RAID;
+					converter1 = global::Def.EMainBtnType.eMission;
 					break;
 				
 				case 12:
-					converter1 = global::Def.EMainBtnType.EMBT_TRADE;
+					converter1 = global::Def.EMainBtnType.eStroy;
 					break;
 				
 				case 13:
-					converter1 = global::Def.EMainBtnType.EMBT_QUEST;
+					converter1 = global::Def.EMainBtnType.eBook;
 					break;
 				
 				case 14:
-					converter1 = global::Def.EMainBtnType.EMBT_UNIT_LIST;
+					converter1 = global::Def.EMainBtnType.eAttendance;
 					break;
 				
 				case 15:
-					converter1 = global::Def.EMainBtnType.EMBT_DUNGEON_LIST;
+					converter1 = global::Def.EMainBtnType.eVIP;
 					break;
 				
 				case 16:
-					converter1 = global::Def.EMainBtnType.EMBT_MY_ROOM;
+					converter1 = global::Def.EMainBtnType.eNotice;
 					break;
 				
 				case 17:
-					converter1 = global::Def.EMainBtnType.EMBT_SKILL_LIST;
+					converter1 = global::Def.EMainBtnType.eConnectReward;
 					break;
 				
 				case 18:
-					converter1 = global::Def.EMainBtnType.EMBT_WARFIELD;
+					converter1 = global::Def.EMainBtnType.eHotTime;
 					break;
 				
 				case 19:
-					converter1 = global::Def.EMainBtnType.EMBT_GUILD;
+					converter1 = global::Def.EMainBtnType.eStoryDungeon;
 					break;
 				
 				case 20:
-					converter1 = global::Def.EMainBtnType.EMBT_RIDE;
+					converter1 = global::Def.EMainBtnType.eDefenseDungeon;
 					break;
 				
 				case 21:
-					converter1 = global::Def.EMainBtnType.EMBT_BARRACK;
+					converter1 = global::Def.EMainBtnType.eGiganticBoss;
 					break;
 				
 				case 22:
-					converter1 = global::Def.EMainBtnType.EMBT_SOCKET;
+					converter1 = global::Def.EMainBtnType.eRaidDungeon;
 					break;
 				
 				case 23:
-					converter1 = global::Def.EMainBtnType.EMBT_CHAT;
+					converter1 = global::Def.EMainBtnType.eLabyrinth;
 					break;
 				
 				case 24:
-					converter1 = global::Def.EMainBtnType.EMBT_MAIL;
+					converter1 = global::Def.EMainBtnType.eOrdealTower;
 					break;
 				
 				case 25:
-					converter1 = global::Def.EMainBtnType.EMBT_OPTION;
+					converter1 = global::Def.EMainBtnType.eExtermination;
 					break;
 				
 				case 26:
-					converter1 = global::Def.EMainBtnType.EMBT_TUTORIAL;
+					converter1 = global::Def.EMainBtnType.eGuildWar;
 					break;
 				
 				case 27:
-					converter1 = global::Def.EMainBtnType.EMBT_CALLING_SCROLL;
+					converter1 = global::Def.EMainBtnType.eRealtimeCompetition;
 					break;
 				
 				case 28:
-					converter1 = global::Def.EMainBtnType.EMBT_COLLECTION_GATHER;
+					converter1 = global::Def.EMainBtnType.eQuest;
 					break;
 				
 				case 29:
-					converter1 = global::Def.EMainBtnType.EMBT_DEVELOP_SUPPLY;
+					converter1 = global::Def.EMainBtnType.eLaboratory;
 					break;
 				
 				case 30:
-					converter1 = global::Def.EMainBtnType.EMBT_PCBANG_SHOP;
+					converter1 = global::Def.EMainBtnType.eContentsList;
 					break;
 				
 				case 31:
-					converter1 = global::Def.EMainBtnType.EMBT_NAVER_CAFE;
+					converter1 = global::Def.EMainBtnType.eFriend;
 					break;
 				
 				case 32:
-					converter1 = global::Def.EMainBtnType.EMBT_SUBQUEST;
+					converter1 = global::Def.EMainBtnType.eKakaoEvent;
 					break;
 				
 				case 33:
-					converter1 = global::Def.EMainBtnType.EMBT_EVENTQUEST;
+					converter1 = global::Def.EMainBtnType.eKakaoNotice;
 					break;
 				
 				case 34:
-					converter1 = global::Def.EMainBtnType.EMBT_VIN_STORAGE;
+					converter1 = global::Def.EMainBtnType.eKakaoCommunity;
 					break;
 				
 				case 35:
-					converter1 = global::Def.EMainBtnType.EMBT_CLASS;
+					converter1 = global::Def.EMainBtnType.eGuildExchange;
 					break;
 				
 				case 36:
-					converter1 = global::Def.EMainBtnType.EMBT_INVENTORY;
+					converter1 = global::Def.EMainBtnType.eExpedition;
 					break;
 				
 				case 37:
-					converter1 = global::Def.EMainBtnType.EMBT_SAMSARA;
+					converter1 = global::Def.EMainBtnType.eSummonShop;
 					break;
 				
 				case 38:
-					converter1 = global::Def.EMainBtnType.EMBT_ITEM_EXPIRATION_PERIOD;
+					converter1 = global::Def.EMainBtnType.eMagicLottery;
 					break;
 				
 				case 39:
-					converter1 = global::Def.EMainBtnType.EMBT_EXPERTISE;
+					converter1 = global::Def.EMainBtnType.eShop;
 					break;
 				
 				case 40:
-					converter1 = global::Def.EMainBtnType.EMBT_EVENT;
+					converter1 = global::Def.EMainBtnType.eMarbleEvent;
 					break;
 				
 				case 41:
-					converter1 = global::Def.EMainBtnType.EMBT_RANKING;
+					converter1 = global::Def.EMainBtnType.eGuildChat;
 					break;
 				
 				case 42:
-					converter1 = global::Def.EMainBtnType.EMBT_BINGO_EVENT;
+					converter1 = global::Def.EMainBtnType.eRanking;
 					break;
 				
 				case 43:
-					converter1 = global::Def.EMainBtnType.EMBT_ATTEND;
+					converter1 = global::Def.EMainBtnType.eGuildJoinRequest;
 					break;
 				
 				case 44:
-					converter1 = global::Def.EMainBtnType.EMBT_TOP_MENU;
+					converter1 = global::Def.EMainBtnType.eGuildBoss;
 					break;
 				
 				case 45:
-					converter1 = global::Def.EMainBtnType.EMBT_FRIEND;
+					converter1 = global::Def.EMainBtnType.eCount;
 					break;
 				
 				}

@@ -43,73 +43,73 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		Def.ELimitedCountType key = (Def.ELimitedCountType)pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (key) {
-			case Def.ELimitedCountType.Daily:
+			case Def.ELimitedCountType.eNone:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case Def.ELimitedCountType.Weekly:
+			case Def.ELimitedCountType.eDaily_GuildExchangeSupport:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case Def.ELimitedCountType.Weekend:
+			case Def.ELimitedCountType.eCooltime_GuildExchangeRequest:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case Def.ELimitedCountType.Monthly:
+			case Def.ELimitedCountType.eDaily_Kakao_ShowingOff:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case Def.ELimitedCountType.QuestDaily:
+			case Def.ELimitedCountType.eDaily_Kakao_DailyInvite:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case Def.ELimitedCountType.MainStage:
+			case Def.ELimitedCountType.eKakao_InviteAcceptCount:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case Def.ELimitedCountType.EventStage:
+			case Def.ELimitedCountType.eHeroTower_ChangeOpponentParty:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case Def.ELimitedCountType.APC:
+			case Def.ELimitedCountType.eMission_DailyConnectProductBuy_Unused:
 				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case Def.ELimitedCountType.BOSS:
+			case Def.ELimitedCountType.eDaily_GBGoldRewardLimit:
 				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case Def.ELimitedCountType.EmblemEnchant:
+			case Def.ELimitedCountType.eMission_GiganticBossDamage:
 				ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case Def.ELimitedCountType.TimeReward:
+			case Def.ELimitedCountType.eDaily_DimensionCrackResuffle:
 				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case Def.ELimitedCountType.CostumeDaily:
+			case Def.ELimitedCountType.eDaily_DimensionCrackReset_NoUse:
 				ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case Def.ELimitedCountType.CostumeWeekend:
+			case Def.ELimitedCountType.eBoardQuest_TicketCount:
 				ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case Def.ELimitedCountType.DevCare:
+			case Def.ELimitedCountType.eBoardQuest_ReservedQuestCount:
 				ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case Def.ELimitedCountType.DevCare2:
+			case Def.ELimitedCountType.eBoardQuest_GemAddCount:
 				ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case Def.ELimitedCountType.ItemMall:
+			case Def.ELimitedCountType.eMission_DailyConnect_NewUser_Unused:
 				ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case Def.ELimitedCountType.DailyReward:
+			case Def.ELimitedCountType.ePVP_DailyHonorLimit:
 				ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case Def.ELimitedCountType.MailReward:
+			case Def.ELimitedCountType.ePVP_DailyGoldLimit:
 				ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case Def.ELimitedCountType.SurveyReward:
+			case Def.ELimitedCountType.eWeekly_DimensionCrackReset:
 				ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case Def.ELimitedCountType.SurveyEvent:
+			case Def.ELimitedCountType.eWeekly_GuildBossSummonCount:
 				ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case Def.ELimitedCountType.SupportReward:
+			case Def.ELimitedCountType.eWeekly_GuildBossJoinRewardCount:
 				ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
-			case Def.ELimitedCountType.ItemRandomBox:
+			case Def.ELimitedCountType.eWeekly_GuildBossClearRewardCount:
 				ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
-			case Def.ELimitedCountType.AttendReward:
+			case Def.ELimitedCountType.eCount_GuildExterminationClear:
 				ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
 			default:
@@ -133,74 +133,74 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					var raw = reader.ReadInt32();
 					switch (raw) {
-						case (int)Def.ELimitedCountType.Daily:
-							parsed = Def.ELimitedCountType.Daily;
+						case (int)Def.ELimitedCountType.eNone:
+							parsed = Def.ELimitedCountType.eNone;
 							break;
-						case (int)Def.ELimitedCountType.Weekly:
-							parsed = Def.ELimitedCountType.Weekly;
+						case (int)Def.ELimitedCountType.eDaily_GuildExchangeSupport:
+							parsed = Def.ELimitedCountType.eDaily_GuildExchangeSupport;
 							break;
-						case (int)Def.ELimitedCountType.Weekend:
-							parsed = Def.ELimitedCountType.Weekend;
+						case (int)Def.ELimitedCountType.eCooltime_GuildExchangeRequest:
+							parsed = Def.ELimitedCountType.eCooltime_GuildExchangeRequest;
 							break;
-						case (int)Def.ELimitedCountType.Monthly:
-							parsed = Def.ELimitedCountType.Monthly;
+						case (int)Def.ELimitedCountType.eDaily_Kakao_ShowingOff:
+							parsed = Def.ELimitedCountType.eDaily_Kakao_ShowingOff;
 							break;
-						case (int)Def.ELimitedCountType.QuestDaily:
-							parsed = Def.ELimitedCountType.QuestDaily;
+						case (int)Def.ELimitedCountType.eDaily_Kakao_DailyInvite:
+							parsed = Def.ELimitedCountType.eDaily_Kakao_DailyInvite;
 							break;
-						case (int)Def.ELimitedCountType.MainStage:
-							parsed = Def.ELimitedCountType.MainStage;
+						case (int)Def.ELimitedCountType.eKakao_InviteAcceptCount:
+							parsed = Def.ELimitedCountType.eKakao_InviteAcceptCount;
 							break;
-						case (int)Def.ELimitedCountType.EventStage:
-							parsed = Def.ELimitedCountType.EventStage;
+						case (int)Def.ELimitedCountType.eHeroTower_ChangeOpponentParty:
+							parsed = Def.ELimitedCountType.eHeroTower_ChangeOpponentParty;
 							break;
-						case (int)Def.ELimitedCountType.APC:
-							parsed = Def.ELimitedCountType.APC;
+						case (int)Def.ELimitedCountType.eMission_DailyConnectProductBuy_Unused:
+							parsed = Def.ELimitedCountType.eMission_DailyConnectProductBuy_Unused;
 							break;
-						case (int)Def.ELimitedCountType.BOSS:
-							parsed = Def.ELimitedCountType.BOSS;
+						case (int)Def.ELimitedCountType.eDaily_GBGoldRewardLimit:
+							parsed = Def.ELimitedCountType.eDaily_GBGoldRewardLimit;
 							break;
-						case (int)Def.ELimitedCountType.EmblemEnchant:
-							parsed = Def.ELimitedCountType.EmblemEnchant;
+						case (int)Def.ELimitedCountType.eMission_GiganticBossDamage:
+							parsed = Def.ELimitedCountType.eMission_GiganticBossDamage;
 							break;
-						case (int)Def.ELimitedCountType.TimeReward:
-							parsed = Def.ELimitedCountType.TimeReward;
+						case (int)Def.ELimitedCountType.eDaily_DimensionCrackResuffle:
+							parsed = Def.ELimitedCountType.eDaily_DimensionCrackResuffle;
 							break;
-						case (int)Def.ELimitedCountType.CostumeDaily:
-							parsed = Def.ELimitedCountType.CostumeDaily;
+						case (int)Def.ELimitedCountType.eDaily_DimensionCrackReset_NoUse:
+							parsed = Def.ELimitedCountType.eDaily_DimensionCrackReset_NoUse;
 							break;
-						case (int)Def.ELimitedCountType.CostumeWeekend:
-							parsed = Def.ELimitedCountType.CostumeWeekend;
+						case (int)Def.ELimitedCountType.eBoardQuest_TicketCount:
+							parsed = Def.ELimitedCountType.eBoardQuest_TicketCount;
 							break;
-						case (int)Def.ELimitedCountType.DevCare:
-							parsed = Def.ELimitedCountType.DevCare;
+						case (int)Def.ELimitedCountType.eBoardQuest_ReservedQuestCount:
+							parsed = Def.ELimitedCountType.eBoardQuest_ReservedQuestCount;
 							break;
-						case (int)Def.ELimitedCountType.DevCare2:
-							parsed = Def.ELimitedCountType.DevCare2;
+						case (int)Def.ELimitedCountType.eBoardQuest_GemAddCount:
+							parsed = Def.ELimitedCountType.eBoardQuest_GemAddCount;
 							break;
-						case (int)Def.ELimitedCountType.ItemMall:
-							parsed = Def.ELimitedCountType.ItemMall;
+						case (int)Def.ELimitedCountType.eMission_DailyConnect_NewUser_Unused:
+							parsed = Def.ELimitedCountType.eMission_DailyConnect_NewUser_Unused;
 							break;
-						case (int)Def.ELimitedCountType.DailyReward:
-							parsed = Def.ELimitedCountType.DailyReward;
+						case (int)Def.ELimitedCountType.ePVP_DailyHonorLimit:
+							parsed = Def.ELimitedCountType.ePVP_DailyHonorLimit;
 							break;
-						case (int)Def.ELimitedCountType.MailReward:
-							parsed = Def.ELimitedCountType.MailReward;
+						case (int)Def.ELimitedCountType.ePVP_DailyGoldLimit:
+							parsed = Def.ELimitedCountType.ePVP_DailyGoldLimit;
 							break;
-						case (int)Def.ELimitedCountType.SurveyReward:
-							parsed = Def.ELimitedCountType.SurveyReward;
+						case (int)Def.ELimitedCountType.eWeekly_DimensionCrackReset:
+							parsed = Def.ELimitedCountType.eWeekly_DimensionCrackReset;
 							break;
-						case (int)Def.ELimitedCountType.SurveyEvent:
-							parsed = Def.ELimitedCountType.SurveyEvent;
+						case (int)Def.ELimitedCountType.eWeekly_GuildBossSummonCount:
+							parsed = Def.ELimitedCountType.eWeekly_GuildBossSummonCount;
 							break;
-						case (int)Def.ELimitedCountType.SupportReward:
-							parsed = Def.ELimitedCountType.SupportReward;
+						case (int)Def.ELimitedCountType.eWeekly_GuildBossJoinRewardCount:
+							parsed = Def.ELimitedCountType.eWeekly_GuildBossJoinRewardCount;
 							break;
-						case (int)Def.ELimitedCountType.ItemRandomBox:
-							parsed = Def.ELimitedCountType.ItemRandomBox;
+						case (int)Def.ELimitedCountType.eWeekly_GuildBossClearRewardCount:
+							parsed = Def.ELimitedCountType.eWeekly_GuildBossClearRewardCount;
 							break;
-						case (int)Def.ELimitedCountType.AttendReward:
-							parsed = Def.ELimitedCountType.AttendReward;
+						case (int)Def.ELimitedCountType.eCount_GuildExterminationClear:
+							parsed = Def.ELimitedCountType.eCount_GuildExterminationClear;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(Def.ELimitedCountType), raw);
@@ -257,31 +257,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		Def.EGameEventCategory key = (Def.EGameEventCategory)pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (key) {
-			case Def.EGameEventCategory.Detail:
+			case Def.EGameEventCategory.eNone:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case Def.EGameEventCategory.Daily:
+			case Def.EGameEventCategory.eDailyEffect:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case Def.EGameEventCategory.Assiduity:
+			case Def.EGameEventCategory.eHotTime:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case Def.EGameEventCategory.FirstTimeCharge:
+			case Def.EGameEventCategory.eConnectionReward:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case Def.EGameEventCategory.CBT:
+			case Def.EGameEventCategory.eByUserAction:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case Def.EGameEventCategory.Event:
+			case Def.EGameEventCategory.eServiceUpdate:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case Def.EGameEventCategory.RentalEmblem:
+			case Def.EGameEventCategory.eWorldDrop:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case Def.EGameEventCategory.LevelUpReward:
+			case Def.EGameEventCategory.eProduct:
 				ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case Def.EGameEventCategory.OTCBenefit:
+			case Def.EGameEventCategory.eMax:
 				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
 			default:
@@ -305,32 +305,32 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					var raw = reader.ReadInt32();
 					switch (raw) {
-						case (int)Def.EGameEventCategory.Detail:
-							parsed = Def.EGameEventCategory.Detail;
+						case (int)Def.EGameEventCategory.eNone:
+							parsed = Def.EGameEventCategory.eNone;
 							break;
-						case (int)Def.EGameEventCategory.Daily:
-							parsed = Def.EGameEventCategory.Daily;
+						case (int)Def.EGameEventCategory.eDailyEffect:
+							parsed = Def.EGameEventCategory.eDailyEffect;
 							break;
-						case (int)Def.EGameEventCategory.Assiduity:
-							parsed = Def.EGameEventCategory.Assiduity;
+						case (int)Def.EGameEventCategory.eHotTime:
+							parsed = Def.EGameEventCategory.eHotTime;
 							break;
-						case (int)Def.EGameEventCategory.FirstTimeCharge:
-							parsed = Def.EGameEventCategory.FirstTimeCharge;
+						case (int)Def.EGameEventCategory.eConnectionReward:
+							parsed = Def.EGameEventCategory.eConnectionReward;
 							break;
-						case (int)Def.EGameEventCategory.CBT:
-							parsed = Def.EGameEventCategory.CBT;
+						case (int)Def.EGameEventCategory.eByUserAction:
+							parsed = Def.EGameEventCategory.eByUserAction;
 							break;
-						case (int)Def.EGameEventCategory.Event:
-							parsed = Def.EGameEventCategory.Event;
+						case (int)Def.EGameEventCategory.eServiceUpdate:
+							parsed = Def.EGameEventCategory.eServiceUpdate;
 							break;
-						case (int)Def.EGameEventCategory.RentalEmblem:
-							parsed = Def.EGameEventCategory.RentalEmblem;
+						case (int)Def.EGameEventCategory.eWorldDrop:
+							parsed = Def.EGameEventCategory.eWorldDrop;
 							break;
-						case (int)Def.EGameEventCategory.LevelUpReward:
-							parsed = Def.EGameEventCategory.LevelUpReward;
+						case (int)Def.EGameEventCategory.eProduct:
+							parsed = Def.EGameEventCategory.eProduct;
 							break;
-						case (int)Def.EGameEventCategory.OTCBenefit:
-							parsed = Def.EGameEventCategory.OTCBenefit;
+						case (int)Def.EGameEventCategory.eMax:
+							parsed = Def.EGameEventCategory.eMax;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(Def.EGameEventCategory), raw);
@@ -356,76 +356,76 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(Def.EPVPLeagueType value, ProtoBuf.ProtoWriter writer) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value) {
-			case Def.EPVPLeagueType.Bronze:
+			case Def.EPVPLeagueType.eNone:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case Def.EPVPLeagueType.Silver:
+			case Def.EPVPLeagueType.eChallenger:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case Def.EPVPLeagueType.Gold:
+			case Def.EPVPLeagueType.eDiamond_I:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case Def.EPVPLeagueType.Platinum:
+			case Def.EPVPLeagueType.eDiamond_II:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case Def.EPVPLeagueType.Diamond:
+			case Def.EPVPLeagueType.eDiamond_III:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case Def.EPVPLeagueType.Master:
+			case Def.EPVPLeagueType.ePlatinum_I:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case Def.EPVPLeagueType.Challenger:
+			case Def.EPVPLeagueType.ePlatinum_II:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case Def.EPVPLeagueType.GrandChallenger:
+			case Def.EPVPLeagueType.ePlatinum_III:
 				ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case Def.EPVPLeagueType.Meister:
+			case Def.EPVPLeagueType.ePlatinum_IV:
 				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case Def.EPVPLeagueType.MasterMeister:
+			case Def.EPVPLeagueType.ePlatinum_V:
 				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case Def.EPVPLeagueType.GrandMeister:
+			case Def.EPVPLeagueType.ePlatinum_VI:
 				ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case Def.EPVPLeagueType.God:
+			case Def.EPVPLeagueType.ePlatinum_VII:
 				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case Def.EPVPLeagueType.GodOfgod:
+			case Def.EPVPLeagueType.ePlatinum_VIII:
 				ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case Def.EPVPLeagueType.LegendOfgod:
+			case Def.EPVPLeagueType.ePlatinum_IX:
 				ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case Def.EPVPLeagueType.MasterOfgod:
+			case Def.EPVPLeagueType.ePlatinum_X:
 				ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case Def.EPVPLeagueType.GrandMasterOfgod:
+			case Def.EPVPLeagueType.eGold_I:
 				ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case Def.EPVPLeagueType.Top100:
+			case Def.EPVPLeagueType.eGold_II:
 				ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case Def.EPVPLeagueType.Top10:
+			case Def.EPVPLeagueType.eGold_III:
 				ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case Def.EPVPLeagueType.Top3:
+			case Def.EPVPLeagueType.eSilver_I:
 				ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case Def.EPVPLeagueType.Top1:
+			case Def.EPVPLeagueType.eSilver_II:
 				ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case Def.EPVPLeagueType.MasterOfTop1:
+			case Def.EPVPLeagueType.eSilver_III:
 				ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case Def.EPVPLeagueType.GrandMasterOfTop1:
+			case Def.EPVPLeagueType.eBronze_I:
 				ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
-			case Def.EPVPLeagueType.HeavenTop1:
+			case Def.EPVPLeagueType.eBronze_II:
 				ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
-			case Def.EPVPLeagueType.HeavenTop3:
+			case Def.EPVPLeagueType.eBronze_III:
 				ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
 			default:
@@ -438,77 +438,77 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		Def.EPVPLeagueType result = default (Def.EPVPLeagueType);
 		var raw = reader.ReadInt32();
 		switch (raw) {
-			case (int)Def.EPVPLeagueType.Bronze:
-				result = Def.EPVPLeagueType.Bronze;
+			case (int)Def.EPVPLeagueType.eNone:
+				result = Def.EPVPLeagueType.eNone;
 				break;
-			case (int)Def.EPVPLeagueType.Silver:
-				result = Def.EPVPLeagueType.Silver;
+			case (int)Def.EPVPLeagueType.eChallenger:
+				result = Def.EPVPLeagueType.eChallenger;
 				break;
-			case (int)Def.EPVPLeagueType.Gold:
-				result = Def.EPVPLeagueType.Gold;
+			case (int)Def.EPVPLeagueType.eDiamond_I:
+				result = Def.EPVPLeagueType.eDiamond_I;
 				break;
-			case (int)Def.EPVPLeagueType.Platinum:
-				result = Def.EPVPLeagueType.Platinum;
+			case (int)Def.EPVPLeagueType.eDiamond_II:
+				result = Def.EPVPLeagueType.eDiamond_II;
 				break;
-			case (int)Def.EPVPLeagueType.Diamond:
-				result = Def.EPVPLeagueType.Diamond;
+			case (int)Def.EPVPLeagueType.eDiamond_III:
+				result = Def.EPVPLeagueType.eDiamond_III;
 				break;
-			case (int)Def.EPVPLeagueType.Master:
-				result = Def.EPVPLeagueType.Master;
+			case (int)Def.EPVPLeagueType.ePlatinum_I:
+				result = Def.EPVPLeagueType.ePlatinum_I;
 				break;
-			case (int)Def.EPVPLeagueType.Challenger:
-				result = Def.EPVPLeagueType.Challenger;
+			case (int)Def.EPVPLeagueType.ePlatinum_II:
+				result = Def.EPVPLeagueType.ePlatinum_II;
 				break;
-			case (int)Def.EPVPLeagueType.GrandChallenger:
-				result = Def.EPVPLeagueType.GrandChallenger;
+			case (int)Def.EPVPLeagueType.ePlatinum_III:
+				result = Def.EPVPLeagueType.ePlatinum_III;
 				break;
-			case (int)Def.EPVPLeagueType.Meister:
-				result = Def.EPVPLeagueType.Meister;
+			case (int)Def.EPVPLeagueType.ePlatinum_IV:
+				result = Def.EPVPLeagueType.ePlatinum_IV;
 				break;
-			case (int)Def.EPVPLeagueType.MasterMeister:
-				result = Def.EPVPLeagueType.MasterMeister;
+			case (int)Def.EPVPLeagueType.ePlatinum_V:
+				result = Def.EPVPLeagueType.ePlatinum_V;
 				break;
-			case (int)Def.EPVPLeagueType.GrandMeister:
-				result = Def.EPVPLeagueType.GrandMeister;
+			case (int)Def.EPVPLeagueType.ePlatinum_VI:
+				result = Def.EPVPLeagueType.ePlatinum_VI;
 				break;
-			case (int)Def.EPVPLeagueType.God:
-				result = Def.EPVPLeagueType.God;
+			case (int)Def.EPVPLeagueType.ePlatinum_VII:
+				result = Def.EPVPLeagueType.ePlatinum_VII;
 				break;
-			case (int)Def.EPVPLeagueType.GodOfgod:
-				result = Def.EPVPLeagueType.GodOfgod;
+			case (int)Def.EPVPLeagueType.ePlatinum_VIII:
+				result = Def.EPVPLeagueType.ePlatinum_VIII;
 				break;
-			case (int)Def.EPVPLeagueType.LegendOfgod:
-				result = Def.EPVPLeagueType.LegendOfgod;
+			case (int)Def.EPVPLeagueType.ePlatinum_IX:
+				result = Def.EPVPLeagueType.ePlatinum_IX;
 				break;
-			case (int)Def.EPVPLeagueType.MasterOfgod:
-				result = Def.EPVPLeagueType.MasterOfgod;
+			case (int)Def.EPVPLeagueType.ePlatinum_X:
+				result = Def.EPVPLeagueType.ePlatinum_X;
 				break;
-			case (int)Def.EPVPLeagueType.GrandMasterOfgod:
-				result = Def.EPVPLeagueType.GrandMasterOfgod;
+			case (int)Def.EPVPLeagueType.eGold_I:
+				result = Def.EPVPLeagueType.eGold_I;
 				break;
-			case (int)Def.EPVPLeagueType.Top100:
-				result = Def.EPVPLeagueType.Top100;
+			case (int)Def.EPVPLeagueType.eGold_II:
+				result = Def.EPVPLeagueType.eGold_II;
 				break;
-			case (int)Def.EPVPLeagueType.Top10:
-				result = Def.EPVPLeagueType.Top10;
+			case (int)Def.EPVPLeagueType.eGold_III:
+				result = Def.EPVPLeagueType.eGold_III;
 				break;
-			case (int)Def.EPVPLeagueType.Top3:
-				result = Def.EPVPLeagueType.Top3;
+			case (int)Def.EPVPLeagueType.eSilver_I:
+				result = Def.EPVPLeagueType.eSilver_I;
 				break;
-			case (int)Def.EPVPLeagueType.Top1:
-				result = Def.EPVPLeagueType.Top1;
+			case (int)Def.EPVPLeagueType.eSilver_II:
+				result = Def.EPVPLeagueType.eSilver_II;
 				break;
-			case (int)Def.EPVPLeagueType.MasterOfTop1:
-				result = Def.EPVPLeagueType.MasterOfTop1;
+			case (int)Def.EPVPLeagueType.eSilver_III:
+				result = Def.EPVPLeagueType.eSilver_III;
 				break;
-			case (int)Def.EPVPLeagueType.GrandMasterOfTop1:
-				result = Def.EPVPLeagueType.GrandMasterOfTop1;
+			case (int)Def.EPVPLeagueType.eBronze_I:
+				result = Def.EPVPLeagueType.eBronze_I;
 				break;
-			case (int)Def.EPVPLeagueType.HeavenTop1:
-				result = Def.EPVPLeagueType.HeavenTop1;
+			case (int)Def.EPVPLeagueType.eBronze_II:
+				result = Def.EPVPLeagueType.eBronze_II;
 				break;
-			case (int)Def.EPVPLeagueType.HeavenTop3:
-				result = Def.EPVPLeagueType.HeavenTop3;
+			case (int)Def.EPVPLeagueType.eBronze_III:
+				result = Def.EPVPLeagueType.eBronze_III;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(Def.EPVPLeagueType), raw);
@@ -520,37 +520,37 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(Def.EEquipSlotIDX value, ProtoBuf.ProtoWriter writer) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value) {
-			case Def.EEquipSlotIDX.Weapon:
+			case Def.EEquipSlotIDX.eSlot1:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case Def.EEquipSlotIDX.Top:
+			case Def.EEquipSlotIDX.eSlot2:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case Def.EEquipSlotIDX.Bottom:
+			case Def.EEquipSlotIDX.eSlot3:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case Def.EEquipSlotIDX.TopBottom:
+			case Def.EEquipSlotIDX.eSlot4:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case Def.EEquipSlotIDX.Gloves:
+			case Def.EEquipSlotIDX.eSlot5:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case Def.EEquipSlotIDX.Shoes:
+			case Def.EEquipSlotIDX.eSlot6:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case Def.EEquipSlotIDX.Head:
+			case Def.EEquipSlotIDX.eSlot7:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case Def.EEquipSlotIDX.Face:
+			case Def.EEquipSlotIDX.eSlot8:
 				ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case Def.EEquipSlotIDX.DeckGloves:
+			case Def.EEquipSlotIDX.eSlot9:
 				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case Def.EEquipSlotIDX.DeckTop:
+			case Def.EEquipSlotIDX.eSlot10:
 				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case Def.EEquipSlotIDX.DeckBottom:
+			case Def.EEquipSlotIDX.eMax:
 				ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
 			default:
@@ -563,38 +563,38 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		Def.EEquipSlotIDX result = default (Def.EEquipSlotIDX);
 		var raw = reader.ReadInt32();
 		switch (raw) {
-			case (int)Def.EEquipSlotIDX.Weapon:
-				result = Def.EEquipSlotIDX.Weapon;
+			case (int)Def.EEquipSlotIDX.eSlot1:
+				result = Def.EEquipSlotIDX.eSlot1;
 				break;
-			case (int)Def.EEquipSlotIDX.Top:
-				result = Def.EEquipSlotIDX.Top;
+			case (int)Def.EEquipSlotIDX.eSlot2:
+				result = Def.EEquipSlotIDX.eSlot2;
 				break;
-			case (int)Def.EEquipSlotIDX.Bottom:
-				result = Def.EEquipSlotIDX.Bottom;
+			case (int)Def.EEquipSlotIDX.eSlot3:
+				result = Def.EEquipSlotIDX.eSlot3;
 				break;
-			case (int)Def.EEquipSlotIDX.TopBottom:
-				result = Def.EEquipSlotIDX.TopBottom;
+			case (int)Def.EEquipSlotIDX.eSlot4:
+				result = Def.EEquipSlotIDX.eSlot4;
 				break;
-			case (int)Def.EEquipSlotIDX.Gloves:
-				result = Def.EEquipSlotIDX.Gloves;
+			case (int)Def.EEquipSlotIDX.eSlot5:
+				result = Def.EEquipSlotIDX.eSlot5;
 				break;
-			case (int)Def.EEquipSlotIDX.Shoes:
-				result = Def.EEquipSlotIDX.Shoes;
+			case (int)Def.EEquipSlotIDX.eSlot6:
+				result = Def.EEquipSlotIDX.eSlot6;
 				break;
-			case (int)Def.EEquipSlotIDX.Head:
-				result = Def.EEquipSlotIDX.Head;
+			case (int)Def.EEquipSlotIDX.eSlot7:
+				result = Def.EEquipSlotIDX.eSlot7;
 				break;
-			case (int)Def.EEquipSlotIDX.Face:
-				result = Def.EEquipSlotIDX.Face;
+			case (int)Def.EEquipSlotIDX.eSlot8:
+				result = Def.EEquipSlotIDX.eSlot8;
 				break;
-			case (int)Def.EEquipSlotIDX.DeckGloves:
-				result = Def.EEquipSlotIDX.DeckGloves;
+			case (int)Def.EEquipSlotIDX.eSlot9:
+				result = Def.EEquipSlotIDX.eSlot9;
 				break;
-			case (int)Def.EEquipSlotIDX.DeckTop:
-				result = Def.EEquipSlotIDX.DeckTop;
+			case (int)Def.EEquipSlotIDX.eSlot10:
+				result = Def.EEquipSlotIDX.eSlot10;
 				break;
-			case (int)Def.EEquipSlotIDX.DeckBottom:
-				result = Def.EEquipSlotIDX.DeckBottom;
+			case (int)Def.EEquipSlotIDX.eMax:
+				result = Def.EEquipSlotIDX.eMax;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(Def.EEquipSlotIDX), raw);
@@ -676,19 +676,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(Def.EEnchantTryResult value, ProtoBuf.ProtoWriter writer) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value) {
-			case Def.EEnchantTryResult.EEntr_NONE:
+			case Def.EEnchantTryResult.eNone:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case Def.EEnchantTryResult.EEntr_Success:
+			case Def.EEnchantTryResult.eSuccess:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case Def.EEnchantTryResult.EEntr_Fail:
+			case Def.EEnchantTryResult.eFail:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case Def.EEnchantTryResult.EEntr_Destruction:
+			case Def.EEnchantTryResult.eBigFail:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case Def.EEnchantTryResult.EEntr_DestructionByBreak:
+			case Def.EEnchantTryResult.eReturn:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
 			default:
@@ -701,20 +701,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		Def.EEnchantTryResult result = default (Def.EEnchantTryResult);
 		var raw = reader.ReadInt32();
 		switch (raw) {
-			case (int)Def.EEnchantTryResult.EEntr_NONE:
-				result = Def.EEnchantTryResult.EEntr_NONE;
+			case (int)Def.EEnchantTryResult.eNone:
+				result = Def.EEnchantTryResult.eNone;
 				break;
-			case (int)Def.EEnchantTryResult.EEntr_Success:
-				result = Def.EEnchantTryResult.EEntr_Success;
+			case (int)Def.EEnchantTryResult.eSuccess:
+				result = Def.EEnchantTryResult.eSuccess;
 				break;
-			case (int)Def.EEnchantTryResult.EEntr_Fail:
-				result = Def.EEnchantTryResult.EEntr_Fail;
+			case (int)Def.EEnchantTryResult.eFail:
+				result = Def.EEnchantTryResult.eFail;
 				break;
-			case (int)Def.EEnchantTryResult.EEntr_Destruction:
-				result = Def.EEnchantTryResult.EEntr_Destruction;
+			case (int)Def.EEnchantTryResult.eBigFail:
+				result = Def.EEnchantTryResult.eBigFail;
 				break;
-			case (int)Def.EEnchantTryResult.EEntr_DestructionByBreak:
-				result = Def.EEnchantTryResult.EEntr_DestructionByBreak;
+			case (int)Def.EEnchantTryResult.eReturn:
+				result = Def.EEnchantTryResult.eReturn;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(Def.EEnchantTryResult), raw);

@@ -57,73 +57,73 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(tmp0_get)
         {
-            case Def.EContentsType.CT_DUNGEON_NORMAL:
+            case Def.EContentsType.eNone:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case Def.EContentsType.CT_DUNGEON_HARD:
+            case Def.EContentsType.eDungeon:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case Def.EContentsType.CT_DUNGEON_NIGHTMARE:
+            case Def.EContentsType.eLabyrinth:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case Def.EContentsType.CT_DUNGEON_SQUARD:
+            case Def.EContentsType.eGiganticBoss:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case Def.EContentsType.CT_ID:
+            case Def.EContentsType.ePVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case Def.EContentsType.CT_MANASTATUE_FREE:
+            case Def.EContentsType.eGuildWar:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case Def.EContentsType.CT_SKILLTRAINING:
+            case Def.EContentsType.eDefense:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case Def.EContentsType.CT_MANASTATUE_SECRET:
+            case Def.EContentsType.eRaid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case Def.EContentsType.CT_BSCOR:
+            case Def.EContentsType.eOrdealTower:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case Def.EContentsType.CT_DUNGEON_CHAOS:
+            case Def.EContentsType.eGuildExtermination:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case Def.EContentsType.CT_DUNGEON_NORMAL_5MIN:
+            case Def.EContentsType.eRealtimeCompetition:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case Def.EContentsType.CT_DUNGEON_SCENARIO:
+            case Def.EContentsType.eTeam_PVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-            case Def.EContentsType.CT_DUNGEON_RAID:
+            case Def.EContentsType.eRealtimePVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
-            case Def.EContentsType.CT_CUBE:
+            case Def.EContentsType.eHeroTower:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
-            case Def.EContentsType.CT_PLACE:
+            case Def.EContentsType.eStoryReview:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
-            case Def.EContentsType.CT_SEAL:
+            case Def.EContentsType.eDevelopment:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
-            case Def.EContentsType.CT_SKILL:
+            case Def.EContentsType.eHeroExperience:
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
-            case Def.EContentsType.CT_COLLECTION:
+            case Def.EContentsType.ePrologue:
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
-            case Def.EContentsType.CT_CHARGING:
+            case Def.EContentsType.eDimensionCrack:
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
-            case Def.EContentsType.CT_BOSS_RAID:
+            case Def.EContentsType.eDraftPVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
-            case Def.EContentsType.CT_PING_TIME:
+            case Def.EContentsType.eWorldBoss:
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
-            case Def.EContentsType.CT_JOY_RIDE:
+            case Def.EContentsType.eGuildBoss:
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
-            case Def.EContentsType.CT_CREATE_JOY_RIDE:
+            case Def.EContentsType.eEnd:
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
             default:
@@ -137,25 +137,25 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         switch(tmp1_get)
         {
-            case Def.EContentFinishReason.CFR_NOT_YET:
+            case Def.EContentFinishReason.eNone:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case Def.EContentFinishReason.CFR_SUCCESS:
+            case Def.EContentFinishReason.eWin:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case Def.EContentFinishReason.CFR_FAILED_PENALTY:
+            case Def.EContentFinishReason.eFail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case Def.EContentFinishReason.CFR_FAILED_WIPEOUT:
+            case Def.EContentFinishReason.eAbort:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case Def.EContentFinishReason.CFR_FAILED_GIVEUP:
+            case Def.EContentFinishReason.eJoin:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case Def.EContentFinishReason.CFR_FAILED_USERQUIT:
+            case Def.EContentFinishReason.eTimeOver:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case Def.EContentFinishReason.CFR_FAILED_NPCTERMINATE:
+            case Def.EContentFinishReason.eMax:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -177,73 +177,73 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     switch(tmp0)
                     {
                         case 0:
-                            instance.eContentsType = Def.EContentsType.CT_DUNGEON_NORMAL;
+                            instance.eContentsType = Def.EContentsType.eNone;
                             break;
                         case 1:
-                            instance.eContentsType = Def.EContentsType.CT_DUNGEON_HARD;
+                            instance.eContentsType = Def.EContentsType.eDungeon;
                             break;
                         case 2:
-                            instance.eContentsType = Def.EContentsType.CT_DUNGEON_NIGHTMARE;
+                            instance.eContentsType = Def.EContentsType.eLabyrinth;
                             break;
                         case 3:
-                            instance.eContentsType = Def.EContentsType.CT_DUNGEON_SQUARD;
+                            instance.eContentsType = Def.EContentsType.eGiganticBoss;
                             break;
                         case 4:
-                            instance.eContentsType = Def.EContentsType.CT_ID;
+                            instance.eContentsType = Def.EContentsType.ePVP;
                             break;
                         case 5:
-                            instance.eContentsType = Def.EContentsType.CT_MANASTATUE_FREE;
+                            instance.eContentsType = Def.EContentsType.eGuildWar;
                             break;
                         case 6:
-                            instance.eContentsType = Def.EContentsType.CT_SKILLTRAINING;
+                            instance.eContentsType = Def.EContentsType.eDefense;
                             break;
                         case 7:
-                            instance.eContentsType = Def.EContentsType.CT_MANASTATUE_SECRET;
+                            instance.eContentsType = Def.EContentsType.eRaid;
                             break;
                         case 8:
-                            instance.eContentsType = Def.EContentsType.CT_BSCOR;
+                            instance.eContentsType = Def.EContentsType.eOrdealTower;
                             break;
                         case 9:
-                            instance.eContentsType = Def.EContentsType.CT_DUNGEON_CHAOS;
+                            instance.eContentsType = Def.EContentsType.eGuildExtermination;
                             break;
                         case 10:
-                            instance.eContentsType = Def.EContentsType.CT_DUNGEON_NORMAL_5MIN;
+                            instance.eContentsType = Def.EContentsType.eRealtimeCompetition;
                             break;
                         case 11:
-                            instance.eContentsType = Def.EContentsType.CT_DUNGEON_SCENARIO;
+                            instance.eContentsType = Def.EContentsType.eTeam_PVP;
                             break;
                         case 12:
-                            instance.eContentsType = Def.EContentsType.CT_DUNGEON_RAID;
+                            instance.eContentsType = Def.EContentsType.eRealtimePVP;
                             break;
                         case 13:
-                            instance.eContentsType = Def.EContentsType.CT_CUBE;
+                            instance.eContentsType = Def.EContentsType.eHeroTower;
                             break;
                         case 14:
-                            instance.eContentsType = Def.EContentsType.CT_PLACE;
+                            instance.eContentsType = Def.EContentsType.eStoryReview;
                             break;
                         case 15:
-                            instance.eContentsType = Def.EContentsType.CT_SEAL;
+                            instance.eContentsType = Def.EContentsType.eDevelopment;
                             break;
                         case 16:
-                            instance.eContentsType = Def.EContentsType.CT_SKILL;
+                            instance.eContentsType = Def.EContentsType.eHeroExperience;
                             break;
                         case 17:
-                            instance.eContentsType = Def.EContentsType.CT_COLLECTION;
+                            instance.eContentsType = Def.EContentsType.ePrologue;
                             break;
                         case 18:
-                            instance.eContentsType = Def.EContentsType.CT_CHARGING;
+                            instance.eContentsType = Def.EContentsType.eDimensionCrack;
                             break;
                         case 19:
-                            instance.eContentsType = Def.EContentsType.CT_BOSS_RAID;
+                            instance.eContentsType = Def.EContentsType.eDraftPVP;
                             break;
                         case 20:
-                            instance.eContentsType = Def.EContentsType.CT_PING_TIME;
+                            instance.eContentsType = Def.EContentsType.eWorldBoss;
                             break;
                         case 21:
-                            instance.eContentsType = Def.EContentsType.CT_JOY_RIDE;
+                            instance.eContentsType = Def.EContentsType.eGuildBoss;
                             break;
                         case 22:
-                            instance.eContentsType = Def.EContentsType.CT_CREATE_JOY_RIDE;
+                            instance.eContentsType = Def.EContentsType.eEnd;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EContentsType), tmp0);
@@ -264,25 +264,25 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     switch(tmp0)
                     {
                         case 0:
-                            instance.eContentsResult = Def.EContentFinishReason.CFR_NOT_YET;
+                            instance.eContentsResult = Def.EContentFinishReason.eNone;
                             break;
                         case 1:
-                            instance.eContentsResult = Def.EContentFinishReason.CFR_SUCCESS;
+                            instance.eContentsResult = Def.EContentFinishReason.eWin;
                             break;
                         case 2:
-                            instance.eContentsResult = Def.EContentFinishReason.CFR_FAILED_PENALTY;
+                            instance.eContentsResult = Def.EContentFinishReason.eFail;
                             break;
                         case 3:
-                            instance.eContentsResult = Def.EContentFinishReason.CFR_FAILED_WIPEOUT;
+                            instance.eContentsResult = Def.EContentFinishReason.eAbort;
                             break;
                         case 4:
-                            instance.eContentsResult = Def.EContentFinishReason.CFR_FAILED_GIVEUP;
+                            instance.eContentsResult = Def.EContentFinishReason.eJoin;
                             break;
                         case 5:
-                            instance.eContentsResult = Def.EContentFinishReason.CFR_FAILED_USERQUIT;
+                            instance.eContentsResult = Def.EContentFinishReason.eTimeOver;
                             break;
                         case 6:
-                            instance.eContentsResult = Def.EContentFinishReason.CFR_FAILED_NPCTERMINATE;
+                            instance.eContentsResult = Def.EContentFinishReason.eMax;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EContentFinishReason), tmp0);

@@ -342,9 +342,9 @@ using System.Collections.Generic;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             if (eTargetOS != 0)
             {
-                if (eTargetOS != Def.EClientOS.ECOS_AOS)
+                if (eTargetOS != Def.EClientOS.eAndroid)
                 {
-                    if (eTargetOS != Def.EClientOS.ECOS_IOS)
+                    if (eTargetOS != Def.EClientOS.eIOS)
                     {
                         ProtoWriter.ThrowEnumException(writer, (object)eTargetOS);
                     }
@@ -410,11 +410,11 @@ using System.Collections.Generic;
                                     break;
 
                                 case 1:
-                                    eTargetOS = Def.EClientOS.ECOS_AOS;
+                                    eTargetOS = Def.EClientOS.eAndroid;
                                     break;
 
                                 case 2:
-                                    eTargetOS = Def.EClientOS.ECOS_IOS;
+                                    eTargetOS = Def.EClientOS.eIOS;
                                     break;
 
                                 default:
@@ -604,17 +604,17 @@ using System.Collections.Generic;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (eReason != 0)
             {
-                if (eReason != Def.EDisconnectReason.ECDR_DUPLICATED)
+                if (eReason != Def.EDisconnectReason.eNormal)
                 {
-                    if (eReason != Def.EDisconnectReason.ECDR_TIMEOUT)
+                    if (eReason != Def.EDisconnectReason.eByDuplicatedSession)
                     {
-                        if (eReason != Def.EDisconnectReason.ECDR_DATABUG)
+                        if (eReason != Def.EDisconnectReason.eByGMTool)
                         {
-                            if (eReason != Def.EDisconnectReason.ECDR_CLIENT_REQ)
+                            if (eReason != Def.EDisconnectReason.eOffLine)
                             {
-                                if (eReason != Def.EDisconnectReason.ECDR_REVOCATION)
+                                if (eReason != Def.EDisconnectReason.eKickAll)
                                 {
-                                    if (eReason != Def.EDisconnectReason.ECDR_KICK_USER)
+                                    if (eReason != Def.EDisconnectReason.eMax)
                                     {
                                         ProtoWriter.ThrowEnumException(writer, (object)eReason);
                                     }
@@ -672,22 +672,22 @@ using System.Collections.Generic;
                                     eReason = default(Def.EDisconnectReason);
                                     break;
                                 case 1:
-                                    eReason = Def.EDisconnectReason.ECDR_DUPLICATED;
+                                    eReason = Def.EDisconnectReason.eNormal;
                                     break;
                                 case 2:
-                                    eReason = Def.EDisconnectReason.ECDR_TIMEOUT;
+                                    eReason = Def.EDisconnectReason.eByDuplicatedSession;
                                     break;
                                 case 3:
-                                    eReason = Def.EDisconnectReason.ECDR_DATABUG;
+                                    eReason = Def.EDisconnectReason.eByGMTool;
                                     break;
                                 case 4:
-                                    eReason = Def.EDisconnectReason.ECDR_CLIENT_REQ;
+                                    eReason = Def.EDisconnectReason.eOffLine;
                                     break;
                                 case 5:
-                                    eReason = Def.EDisconnectReason.ECDR_REVOCATION;
+                                    eReason = Def.EDisconnectReason.eKickAll;
                                     break;
                                 case 6:
-                                    eReason = Def.EDisconnectReason.ECDR_KICK_USER;
+                                    eReason = Def.EDisconnectReason.eMax;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(Def.EDisconnectReason), num);

@@ -427,13 +427,13 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         switch (ePlatformType)
         {
-            case Def.EClientOS.ANDROID:
+            case Def.EClientOS.eUnknown:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case Def.EClientOS.IOS:
+            case Def.EClientOS.eAndroid:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case Def.EClientOS.PC:
+            case Def.EClientOS.eIOS:
                 ProtoWriter.WriteInt32(2, b);
                 break;
             default:
@@ -444,16 +444,16 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         switch (eserviceProvider)
         {
-            case Def.EServiceProvider.ESP_GOOGLE:
+            case Def.EServiceProvider.SP_K1_NORMAL:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case Def.EServiceProvider.ESP_AMAZON:
+            case Def.EServiceProvider.SP_GOOGLE:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case Def.EServiceProvider.ESP_STEAM:
+            case Def.EServiceProvider.SP_APPLE:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case Def.EServiceProvider.ESP_ONESTORE:
+            case Def.EServiceProvider.eMax:
                 ProtoWriter.WriteInt32(3, b);
                 break;
             default:
@@ -509,25 +509,25 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
         switch (eidprovider)
         {
-            case Def.EIDProvider.eIDProvider_Undefined:
+            case Def.EIDProvider.eNone:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case Def.EIDProvider.eIDProvider_Facebook:
+            case Def.EIDProvider.eGoogle:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case Def.EIDProvider.eIDProvider_Google:
+            case Def.EIDProvider.eApple:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case Def.EIDProvider.eIDProvider_Line:
+            case Def.EIDProvider.eFacebook:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case Def.EIDProvider.eIDProvider_Amazon:
+            case Def.EIDProvider.eTwitter:
                 ProtoWriter.WriteInt32(4, b);
                 break;
-            case Def.EIDProvider.eIDProvider_Naver:
+            case Def.EIDProvider.eGuest:
                 ProtoWriter.WriteInt32(5, b);
                 break;
-            case Def.EIDProvider.eIDProvider_Twitter:
+            case Def.EIDProvider.eKakao:
                 ProtoWriter.WriteInt32(6, b);
                 break;
             default:

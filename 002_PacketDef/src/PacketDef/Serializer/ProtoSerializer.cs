@@ -101,7 +101,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (eReplayType)
         {
-            case EReplayType.REPLAY_TYPE_PVP_RANK:
+            case EReplayType.RPT_NONE:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             case EReplayType.REPLAY_TYPE_WORLDMAP_RAID:
@@ -156,7 +156,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            eReplayType = EReplayType.REPLAY_TYPE_PVP_RANK;
+                            eReplayType = EReplayType.RPT_NONE;
                             break;
                         case 1:
                             eReplayType = EReplayType.REPLAY_TYPE_WORLDMAP_RAID;
@@ -223,7 +223,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (eReplayType)
         {
-            case EReplayType.REPLAY_TYPE_PVP_RANK:
+            case EReplayType.RPT_NONE:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             case EReplayType.REPLAY_TYPE_WORLDMAP_RAID:
@@ -273,7 +273,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                eReplayType = EReplayType.REPLAY_TYPE_PVP_RANK;
+                                eReplayType = EReplayType.RPT_NONE;
                                 break;
                             case 1:
                                 eReplayType = EReplayType.REPLAY_TYPE_WORLDMAP_RAID;
@@ -475,19 +475,19 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (ePartySkillType)
         {
-            case EPartyHeroSkillType.PHST_BASIC:
+            case EPartyHeroSkillType.eNone:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case EPartyHeroSkillType.PHST_PASSIVE:
+            case EPartyHeroSkillType.eActiveSkill:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case EPartyHeroSkillType.PHST_ACTIVE_TIMED:
+            case EPartyHeroSkillType.ePassiveSkill:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case EPartyHeroSkillType.PHST_ACTIVE_MANUAL:
+            case EPartyHeroSkillType.eClassSkill:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case EPartyHeroSkillType.PHST_ACTIVE_COMMANDER:
+            case EPartyHeroSkillType.eDefensePartyPassiveSkill:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -516,19 +516,19 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                ePartySkillType = EPartyHeroSkillType.PHST_BASIC;
+                                ePartySkillType = EPartyHeroSkillType.eNone;
                                 break;
                             case 1:
-                                ePartySkillType = EPartyHeroSkillType.PHST_PASSIVE;
+                                ePartySkillType = EPartyHeroSkillType.eActiveSkill;
                                 break;
                             case 2:
-                                ePartySkillType = EPartyHeroSkillType.PHST_ACTIVE_TIMED;
+                                ePartySkillType = EPartyHeroSkillType.ePassiveSkill;
                                 break;
                             case 3:
-                                ePartySkillType = EPartyHeroSkillType.PHST_ACTIVE_MANUAL;
+                                ePartySkillType = EPartyHeroSkillType.eClassSkill;
                                 break;
                             case 4:
-                                ePartySkillType = EPartyHeroSkillType.PHST_ACTIVE_COMMANDER;
+                                ePartySkillType = EPartyHeroSkillType.eDefensePartyPassiveSkill;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(EPartyHeroSkillType), num2);

@@ -9,25 +9,25 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         Def.EGameSeason season = obj.eGameSeason;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         Def.EGameSeason seasonValue = season;
-        if(seasonValue == Def.EGameSeason.DRAFT_PVP_PRE)
+        if(seasonValue == Def.EGameSeason.eNone)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
         }
         else
         {
-            if(seasonValue == Def.EGameSeason.DRAFT_PVP_NEW)
+            if(seasonValue == Def.EGameSeason.eSeason01)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
             }
             else
             {
-                if(seasonValue == Def.EGameSeason.DRAFT_PVP_EVEN)
+                if(seasonValue == Def.EGameSeason.eSeason02)
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
                 }
                 else
                 {
-                    if(seasonValue == Def.EGameSeason.DRAFT_PVP_BALANCE)
+                    if(seasonValue == Def.EGameSeason.eSeason03)
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
                     }
@@ -88,25 +88,25 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 value = reader.ReadInt32();
                 if(value == 0)
                 {
-                    season = Def.EGameSeason.DRAFT_PVP_PRE;
+                    season = Def.EGameSeason.eNone;
                 }
                 else
                 {
                     if(value == 1)
                     {
-                        season = Def.EGameSeason.DRAFT_PVP_NEW;
+                        season = Def.EGameSeason.eSeason01;
                     }
                     else
                     {
                         if(value == 2)
                         {
-                            season = Def.EGameSeason.DRAFT_PVP_EVEN;
+                            season = Def.EGameSeason.eSeason02;
                         }
                         else
                         {
                             if(value == 3)
                             {
-                                season = Def.EGameSeason.DRAFT_PVP_BALANCE;
+                                season = Def.EGameSeason.eSeason03;
                             }
                             else
                             {

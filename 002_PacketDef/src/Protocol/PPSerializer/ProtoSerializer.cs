@@ -188,15 +188,15 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             var val = obj.eState;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (val) {
-                case Def.EMissionState.Done: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case Def.EMissionState.InReward: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case Def.EMissionState.Reward: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case Def.EMissionState.MAX: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                case Def.EMissionState.Ready: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                case Def.EMissionState.Ing: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                case Def.EMissionState.MAIN_MAX: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                case Def.EMissionState.DAY_MAX: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                case Def.EMissionState.WEEK_MAX: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                case Def.EMissionState.eNone: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case Def.EMissionState.eUpcoming: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case Def.EMissionState.eOngoing: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case Def.EMissionState.eConditionsSatisfied: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case Def.EMissionState.eFailed: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case Def.EMissionState.eRewardFinished: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                case Def.EMissionState.eRewardFailed: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                case Def.EMissionState.ePlayGuideStarted: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                case Def.EMissionState.eEnd: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
             }
         }
@@ -223,15 +223,15 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     {
                         var val = source.ReadInt32();
                         switch (val) {
-                            case 0: obj.eState = Def.EMissionState.Done; break;
-                            case 1: obj.eState = Def.EMissionState.InReward; break;
-                            case 2: obj.eState = Def.EMissionState.Reward; break;
-                            case 3: obj.eState = Def.EMissionState.MAX; break;
-                            case 4: obj.eState = Def.EMissionState.Ready; break;
-                            case 5: obj.eState = Def.EMissionState.Ing; break;
-                            case 6: obj.eState = Def.EMissionState.MAIN_MAX; break;
-                            case 7: obj.eState = Def.EMissionState.DAY_MAX; break;
-                            case 8: obj.eState = Def.EMissionState.WEEK_MAX; break;
+                            case 0: obj.eState = Def.EMissionState.eNone; break;
+                            case 1: obj.eState = Def.EMissionState.eUpcoming; break;
+                            case 2: obj.eState = Def.EMissionState.eOngoing; break;
+                            case 3: obj.eState = Def.EMissionState.eConditionsSatisfied; break;
+                            case 4: obj.eState = Def.EMissionState.eFailed; break;
+                            case 5: obj.eState = Def.EMissionState.eRewardFinished; break;
+                            case 6: obj.eState = Def.EMissionState.eRewardFailed; break;
+                            case 7: obj.eState = Def.EMissionState.ePlayGuideStarted; break;
+                            case 8: obj.eState = Def.EMissionState.eEnd; break;
                             default: source.ThrowEnumException(typeof(global::Def.EMissionState), val); break;
                         }
                     }

@@ -777,13 +777,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (eDefencePartyType)
 		{
-		case Def.EDefencePartyType.DPT_RANDOM:
+		case Def.EDefencePartyType.eNone:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case Def.EDefencePartyType.DPT_UPTODATE:
+		case Def.EDefencePartyType.ePVP:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case Def.EDefencePartyType.DPT_BACKUP:
+		case Def.EDefencePartyType.eGuild:
 			ProtoWriter.WriteInt32(2, b);
 			break;
 		default:

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class ProtoSerializer : TypeModel {
   private static global::PacketDef.BS_PVP_FRIENDLY_MATCH_REQ Read(global::PacketDef.BS_PVP_FRIENDLY_MATCH_REQ instance, ProtoReader source) {
-    global::Def.EDefencePartyType eDefencePartyType = global::Def.EDefencePartyType.DPT_ATTACK;
+    global::Def.EDefencePartyType eDefencePartyType = global::Def.EDefencePartyType.eNone;
     int fieldNumber;
     while ((fieldNumber = source.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
@@ -12,9 +12,9 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (instance == null) { instance = new global::PacketDef.BS_PVP_FRIENDLY_MATCH_REQ(); ProtoReader.NoteObject(instance, source); }
         int eDefencePartyTypeValue = source.ReadInt32();
         switch (eDefencePartyTypeValue) {
-        case 0: eDefencePartyType = global::Def.EDefencePartyType.DPT_ATTACK; break;
-        case 1: eDefencePartyType = global::Def.EDefencePartyType.DPT_DEFENCE; break;
-        case 2: eDefencePartyType = global::Def.EDefencePartyType.DPT_DUNGEON; break;
+        case 0: eDefencePartyType = global::Def.EDefencePartyType.eNone; break;
+        case 1: eDefencePartyType = global::Def.EDefencePartyType.ePVP; break;
+        case 2: eDefencePartyType = global::Def.EDefencePartyType.eGuild; break;
         default: source.ThrowEnumException(typeof(global::Def.EDefencePartyType), eDefencePartyTypeValue); break;
         }
         instance.eDefencePartyType = eDefencePartyType;

@@ -20,34 +20,34 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (eSlotID)
 		{
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_LEGEND:
+		case EBoardQuestSlotID.eNone:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_0:
+		case EBoardQuestSlotID.eSlot_1:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_1:
+		case EBoardQuestSlotID.eSlot_2:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_2:
+		case EBoardQuestSlotID.eSlot_3:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_3:
+		case EBoardQuestSlotID.eSlot_4:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_4:
+		case EBoardQuestSlotID.eSlot_5:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_5:
+		case EBoardQuestSlotID.eSlot_6:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_6:
+		case EBoardQuestSlotID.eSlot_7:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_7:
+		case EBoardQuestSlotID.eSlot_8:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_8:
+		case EBoardQuestSlotID.eMax:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
 		default:
@@ -137,34 +137,34 @@ public sealed partial class ProtoSerializer : TypeModel
 						switch (rawSlotID)
 						{
 						case 0:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_LEGEND;
+							eBoardQuestSlotID = EBoardQuestSlotID.eNone;
 							break;
 						case 1:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_0;
+							eBoardQuestSlotID = EBoardQuestSlotID.eSlot_1;
 							break;
 						case 2:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_1;
+							eBoardQuestSlotID = EBoardQuestSlotID.eSlot_2;
 							break;
 						case 3:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_2;
+							eBoardQuestSlotID = EBoardQuestSlotID.eSlot_3;
 							break;
 						case 4:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_3;
+							eBoardQuestSlotID = EBoardQuestSlotID.eSlot_4;
 							break;
 						case 5:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_4;
+							eBoardQuestSlotID = EBoardQuestSlotID.eSlot_5;
 							break;
 						case 6:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_5;
+							eBoardQuestSlotID = EBoardQuestSlotID.eSlot_6;
 							break;
 						case 7:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_6;
+							eBoardQuestSlotID = EBoardQuestSlotID.eSlot_7;
 							break;
 						case 8:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_7;
+							eBoardQuestSlotID = EBoardQuestSlotID.eSlot_8;
 							break;
 						case 9:
-							eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_8;
+							eBoardQuestSlotID = EBoardQuestSlotID.eMax;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(EBoardQuestSlotID), rawSlotID);
@@ -291,34 +291,34 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eSlotID)
 		{
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_LEGEND:
+		case EBoardQuestSlotID.eNone:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_0:
+		case EBoardQuestSlotID.eSlot_1:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_1:
+		case EBoardQuestSlotID.eSlot_2:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_2:
+		case EBoardQuestSlotID.eSlot_3:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_3:
+		case EBoardQuestSlotID.eSlot_4:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_4:
+		case EBoardQuestSlotID.eSlot_5:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_5:
+		case EBoardQuestSlotID.eSlot_6:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_6:
+		case EBoardQuestSlotID.eSlot_7:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_7:
+		case EBoardQuestSlotID.eSlot_8:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case EBoardQuestSlotID.BOARD_QUEST_SLOT_8:
+		case EBoardQuestSlotID.eMax:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
 		default:
@@ -358,34 +358,34 @@ public sealed partial class ProtoSerializer : TypeModel
 					switch (rawSlotID)
 					{
 					case 0:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_LEGEND;
+						eBoardQuestSlotID = EBoardQuestSlotID.eNone;
 						break;
 					case 1:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_0;
+						eBoardQuestSlotID = EBoardQuestSlotID.eSlot_1;
 						break;
 					case 2:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_1;
+						eBoardQuestSlotID = EBoardQuestSlotID.eSlot_2;
 						break;
 					case 3:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_2;
+						eBoardQuestSlotID = EBoardQuestSlotID.eSlot_3;
 						break;
 					case 4:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_3;
+						eBoardQuestSlotID = EBoardQuestSlotID.eSlot_4;
 						break;
 					case 5:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_4;
+						eBoardQuestSlotID = EBoardQuestSlotID.eSlot_5;
 						break;
 					case 6:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_5;
+						eBoardQuestSlotID = EBoardQuestSlotID.eSlot_6;
 						break;
 					case 7:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_6;
+						eBoardQuestSlotID = EBoardQuestSlotID.eSlot_7;
 						break;
 					case 8:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_7;
+						eBoardQuestSlotID = EBoardQuestSlotID.eSlot_8;
 						break;
 					case 9:
-						eBoardQuestSlotID = EBoardQuestSlotID.BOARD_QUEST_SLOT_8;
+						eBoardQuestSlotID = EBoardQuestSlotID.eMax;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(EBoardQuestSlotID), rawSlotID);

@@ -176,34 +176,34 @@ public sealed partial class ProtoSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (eboardQuestSlotId)
     {
-      case EBoardQuestSlotID.BQSlot0:
+      case EBoardQuestSlotID.eNone:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case EBoardQuestSlotID.BQSlot1:
+      case EBoardQuestSlotID.eSlot_1:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case EBoardQuestSlotID.BQSlot2:
+      case EBoardQuestSlotID.eSlot_2:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case EBoardQuestSlotID.BQSlot3:
+      case EBoardQuestSlotID.eSlot_3:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case EBoardQuestSlotID.BQSlot4:
+      case EBoardQuestSlotID.eSlot_4:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case EBoardQuestSlotID.BQSlot5:
+      case EBoardQuestSlotID.eSlot_5:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case EBoardQuestSlotID.BQSlot6:
+      case EBoardQuestSlotID.eSlot_6:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case EBoardQuestSlotID.BQSlot7:
+      case EBoardQuestSlotID.eSlot_7:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case EBoardQuestSlotID.BQSlot8:
+      case EBoardQuestSlotID.eSlot_8:
         ProtoWriter.WriteInt32(8, writer);
         break;
-      case EBoardQuestSlotID.BQSlot9:
+      case EBoardQuestSlotID.eMax:
         ProtoWriter.WriteInt32(9, writer);
         break;
       default:
@@ -237,16 +237,16 @@ public sealed partial class ProtoSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     switch (eboardQuestSlotType)
     {
-      case EBoardQuestSlotType.BestMercenaryStage:
+      case EBoardQuestSlotType.eNone:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case EBoardQuestSlotType.BestFatigability:
+      case EBoardQuestSlotType.eNormal:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case EBoardQuestSlotType.BestConsumption:
+      case EBoardQuestSlotType.eSpecial:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case EBoardQuestSlotType.Stage:
+      case EBoardQuestSlotType.eMax:
         ProtoWriter.WriteInt32(3, writer);
         break;
       default:
@@ -257,22 +257,22 @@ public sealed partial class ProtoSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     switch (eboardQuestState)
     {
-      case EBoardQuestState.START:
+      case EBoardQuestState.eNone:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case EBoardQuestState.RUNNING:
+      case EBoardQuestState.eWaiting:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case EBoardQuestState.CLEAR:
+      case EBoardQuestState.eActive:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case EBoardQuestState.FAIL:
+      case EBoardQuestState.eComplete:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case EBoardQuestState.CLEAR_REWARDED:
+      case EBoardQuestState.eEmpty:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case EBoardQuestState.FAIL_REWARDED:
+      case EBoardQuestState.eMax:
         ProtoWriter.WriteInt32(5, writer);
         break;
       default:
@@ -289,9 +289,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
   private static KBoardQuestSlot Read(KBoardQuestSlot obj, ProtoReader reader)
   {
-    EBoardQuestSlotID eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot0;
-    EBoardQuestSlotType eboardQuestSlotType1 = EBoardQuestSlotType.BestMercenaryStage;
-    EBoardQuestState eboardQuestState1 = EBoardQuestState.START;
+    EBoardQuestSlotID eboardQuestSlotId1 = EBoardQuestSlotID.eNone;
+    EBoardQuestSlotType eboardQuestSlotType1 = EBoardQuestSlotType.eNone;
+    EBoardQuestState eboardQuestState1 = EBoardQuestState.eNone;
     int num1;
     while ((num1 = reader.ReadFieldHeader()) > 0)
     {
@@ -304,34 +304,34 @@ public sealed partial class ProtoSerializer : TypeModel
           switch (num2)
           {
             case 0:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot0;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eNone;
               break;
             case 1:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot1;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eSlot_1;
               break;
             case 2:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot2;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eSlot_2;
               break;
             case 3:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot3;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eSlot_3;
               break;
             case 4:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot4;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eSlot_4;
               break;
             case 5:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot5;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eSlot_5;
               break;
             case 6:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot6;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eSlot_6;
               break;
             case 7:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot7;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eSlot_7;
               break;
             case 8:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot8;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eSlot_8;
               break;
             case 9:
-              eboardQuestSlotId1 = EBoardQuestSlotID.BQSlot9;
+              eboardQuestSlotId1 = EBoardQuestSlotID.eMax;
               break;
             default:
               reader.ThrowEnumException(typeof (EBoardQuestSlotID), num2);
@@ -403,16 +403,16 @@ public sealed partial class ProtoSerializer : TypeModel
           switch (num5)
           {
             case 0:
-              eboardQuestSlotType1 = EBoardQuestSlotType.BestMercenaryStage;
+              eboardQuestSlotType1 = EBoardQuestSlotType.eNone;
               break;
             case 1:
-              eboardQuestSlotType1 = EBoardQuestSlotType.BestFatigability;
+              eboardQuestSlotType1 = EBoardQuestSlotType.eNormal;
               break;
             case 2:
-              eboardQuestSlotType1 = EBoardQuestSlotType.BestConsumption;
+              eboardQuestSlotType1 = EBoardQuestSlotType.eSpecial;
               break;
             case 3:
-              eboardQuestSlotType1 = EBoardQuestSlotType.Stage;
+              eboardQuestSlotType1 = EBoardQuestSlotType.eMax;
               break;
             default:
               reader.ThrowEnumException(typeof (EBoardQuestSlotType), num5);
@@ -428,22 +428,22 @@ public sealed partial class ProtoSerializer : TypeModel
           switch (num6)
           {
             case 0:
-              eboardQuestState1 = EBoardQuestState.START;
+              eboardQuestState1 = EBoardQuestState.eNone;
               break;
             case 1:
-              eboardQuestState1 = EBoardQuestState.RUNNING;
+              eboardQuestState1 = EBoardQuestState.eWaiting;
               break;
             case 2:
-              eboardQuestState1 = EBoardQuestState.CLEAR;
+              eboardQuestState1 = EBoardQuestState.eActive;
               break;
             case 3:
-              eboardQuestState1 = EBoardQuestState.FAIL;
+              eboardQuestState1 = EBoardQuestState.eComplete;
               break;
             case 4:
-              eboardQuestState1 = EBoardQuestState.CLEAR_REWARDED;
+              eboardQuestState1 = EBoardQuestState.eEmpty;
               break;
             case 5:
-              eboardQuestState1 = EBoardQuestState.FAIL_REWARDED;
+              eboardQuestState1 = EBoardQuestState.eMax;
               break;
             default:
               reader.ThrowEnumException(typeof (EBoardQuestState), num6);

@@ -133,19 +133,19 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			switch (stageType)
 			{
-				case Def.ELabyrinthStageType.ELST_Normal:
+				case Def.ELabyrinthStageType.eNone:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Def.ELabyrinthStageType.ELST_Boss:
+				case Def.ELabyrinthStageType.eNormal:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Def.ELabyrinthStageType.ELST_Open:
+				case Def.ELabyrinthStageType.eSpecial:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Def.ELabyrinthStageType.ELST_Shop:
+				case Def.ELabyrinthStageType.eBoss:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case Def.ELabyrinthStageType.ELST_Special:
+				case Def.ELabyrinthStageType.eEnd:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
 				default:
@@ -158,22 +158,22 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			switch (specialStageType)
 			{
-				case Def.ELabyrinthSpecialStageType.ELSST_NONE:
+				case Def.ELabyrinthSpecialStageType.eNone:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Def.ELabyrinthSpecialStageType.ELSST_Rest:
+				case Def.ELabyrinthSpecialStageType.eTreasureRoom:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Def.ELabyrinthSpecialStageType.ELSST_Select:
+				case Def.ELabyrinthSpecialStageType.eGolemRoom:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Def.ELabyrinthSpecialStageType.ELSST_Revisit:
+				case Def.ELabyrinthSpecialStageType.eHiddenRoom:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case Def.ELabyrinthSpecialStageType.ELSST_Maze:
+				case Def.ELabyrinthSpecialStageType.eHeroRoom:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case Def.ELabyrinthSpecialStageType.ELSST_SelectRare:
+				case Def.ELabyrinthSpecialStageType.eEnd:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
 				default:
@@ -262,73 +262,73 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (limitedCountType)
 			{
-				case Def.ELimitedCountType.ELCT_Test:
+				case Def.ELimitedCountType.eNone:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_GuildCostume:
+				case Def.ELimitedCountType.eDaily_GuildExchangeSupport:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_GuildCostumePiece:
+				case Def.ELimitedCountType.eCooltime_GuildExchangeRequest:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_AstrologyReceipt:
+				case Def.ELimitedCountType.eDaily_Kakao_ShowingOff:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_ED:
+				case Def.ELimitedCountType.eDaily_Kakao_DailyInvite:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_RefreshStoneNormal:
+				case Def.ELimitedCountType.eKakao_InviteAcceptCount:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_RefreshStoneHigh:
+				case Def.ELimitedCountType.eHeroTower_ChangeOpponentParty:
 					ProtoWriter.WriteInt32(6, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_10InitialCubeKey:
+				case Def.ELimitedCountType.eMission_DailyConnectProductBuy_Unused:
 					ProtoWriter.WriteInt32(8, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_EXP:
+				case Def.ELimitedCountType.eDaily_GBGoldRewardLimit:
 					ProtoWriter.WriteInt32(9, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_Social:
+				case Def.ELimitedCountType.eMission_GiganticBossDamage:
 					ProtoWriter.WriteInt32(10, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_Max_level_cube_key_reward_count:
+				case Def.ELimitedCountType.eDaily_DimensionCrackResuffle:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_Max_level_cube_key_reward_ED:
+				case Def.ELimitedCountType.eDaily_DimensionCrackReset_NoUse:
 					ProtoWriter.WriteInt32(12, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_Max_level_cube_key_reward_bingo_count:
+				case Def.ELimitedCountType.eBoardQuest_TicketCount:
 					ProtoWriter.WriteInt32(13, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_United_Armor_01:
+				case Def.ELimitedCountType.eBoardQuest_ReservedQuestCount:
 					ProtoWriter.WriteInt32(14, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_United_Armor_02:
+				case Def.ELimitedCountType.eBoardQuest_GemAddCount:
 					ProtoWriter.WriteInt32(15, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_Event_Stamp:
+				case Def.ELimitedCountType.eMission_DailyConnect_NewUser_Unused:
 					ProtoWriter.WriteInt32(16, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_NOADZSokusenryoku:
+				case Def.ELimitedCountType.ePVP_DailyHonorLimit:
 					ProtoWriter.WriteInt32(17, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_NOADZMysteryShop:
+				case Def.ELimitedCountType.ePVP_DailyGoldLimit:
 					ProtoWriter.WriteInt32(18, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_NOADZMysteryShopTicket:
+				case Def.ELimitedCountType.eWeekly_DimensionCrackReset:
 					ProtoWriter.WriteInt32(19, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_NOADZEmergencyMissionOpen:
+				case Def.ELimitedCountType.eWeekly_GuildBossSummonCount:
 					ProtoWriter.WriteInt32(20, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_NOADZShopCoin:
+				case Def.ELimitedCountType.eWeekly_GuildBossJoinRewardCount:
 					ProtoWriter.WriteInt32(21, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_BadGuys:
+				case Def.ELimitedCountType.eWeekly_GuildBossClearRewardCount:
 					ProtoWriter.WriteInt32(22, dest);
 					break;
-				case Def.ELimitedCountType.ELCT_BadGuysItem:
+				case Def.ELimitedCountType.eCount_GuildExterminationClear:
 					ProtoWriter.WriteInt32(23, dest);
 					break;
 				default:

@@ -161,23 +161,23 @@ using System.Collections.Generic;
             Def.EGuildMemberGrade grade = obj.eAfterGrade;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             switch (grade) {
-                case Def.EGuildMemberGrade.MemberGrade_Member: {
+                case Def.EGuildMemberGrade.eNone: {
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-                case Def.EGuildMemberGrade.MemberGrade_Patron: {
+                case Def.EGuildMemberGrade.eCommoner: {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case Def.EGuildMemberGrade.MemberGrade_DeputyMaster: {
+                case Def.EGuildMemberGrade.eElder: {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case Def.EGuildMemberGrade.MemberGrade_Master: {
+                case Def.EGuildMemberGrade.eCoowner: {
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-                case Def.EGuildMemberGrade.MemberGrade_Kicked: {
+                case Def.EGuildMemberGrade.eOwner: {
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
@@ -209,23 +209,23 @@ using System.Collections.Generic;
                     int rawGrade = reader.ReadInt32();
                     switch (rawGrade) {
                         case 0: {
-                            grade = Def.EGuildMemberGrade.MemberGrade_Member;
+                            grade = Def.EGuildMemberGrade.eNone;
                             break;
                         }
                         case 1: {
-                            grade = Def.EGuildMemberGrade.MemberGrade_Patron;
+                            grade = Def.EGuildMemberGrade.eCommoner;
                             break;
                         }
                         case 2: {
-                            grade = Def.EGuildMemberGrade.MemberGrade_DeputyMaster;
+                            grade = Def.EGuildMemberGrade.eElder;
                             break;
                         }
                         case 3: {
-                            grade = Def.EGuildMemberGrade.MemberGrade_Master;
+                            grade = Def.EGuildMemberGrade.eCoowner;
                             break;
                         }
                         case 4: {
-                            grade = Def.EGuildMemberGrade.MemberGrade_Kicked;
+                            grade = Def.EGuildMemberGrade.eOwner;
                             break;
                         }
                         default: {

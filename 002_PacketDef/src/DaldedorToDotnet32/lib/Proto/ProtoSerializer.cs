@@ -152,43 +152,43 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (val)
 		{
-		case Def.EServerType.SERVER_CENTER:
+		case Def.EServerType.ST_NONE:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case Def.EServerType.SERVER_TRADE:
+		case Def.EServerType.ST_LOGIN:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case Def.EServerType.SERVER_GAME:
+		case Def.EServerType.ST_BATTLE:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case Def.EServerType.SERVER_GUILD:
+		case Def.EServerType.ST_PATCH:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case Def.EServerType.SERVER_UTIL:
+		case Def.EServerType.ST_BATTLE_SERVER:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case Def.EServerType.SERVER_ZONE:
+		case Def.EServerType.ST_CENTER:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case Def.EServerType.SERVER_MASTERDATA:
+		case Def.EServerType.ST_GACHA:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case Def.EServerType.SERVER_PACKET_RECORDER:
+		case Def.EServerType.ST_GAME_TOOL:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case Def.EServerType.SERVER_CCU:
+		case Def.EServerType.ST_HENIR:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case Def.EServerType.SERVER_GATE:
+		case Def.EServerType.ST_REDIS:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case Def.EServerType.SERVER_BATTLE_MASTER:
+		case Def.EServerType.ST_REDIS_CLUSTER:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
-		case Def.EServerType.SERVER_BATTLE_WORKER:
+		case Def.EServerType.ST_FRIEND_GAMEEDIT:
 			ProtoWriter.WriteInt32(11, writer);
 			break;
-		case Def.EServerType.SERVER_GVG:
+		case Def.EServerType.ST_HENIR_WORLD_RAID:
 			ProtoWriter.WriteInt32(12, writer);
 			break;
 		default:
@@ -230,7 +230,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 		case 1:
 			if(obj==null){obj=new PacketDef.CN_LOGIN_REQ();ProtoReader.NoteObject(obj, reader);}
-			value2 = Def.EServerType.SERVER_CENTER;
+			value2 = Def.EServerType.ST_NONE;
 			int rawValue = reader.ReadInt32();
 			switch (rawValue)
 			{
@@ -238,43 +238,43 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				reader.ThrowEnumException(typeof(Def.EServerType), rawValue);
 				break;
 			case 0:
-				value2 = Def.EServerType.SERVER_CENTER;
+				value2 = Def.EServerType.ST_NONE;
 				break;
 			case 1:
-				value2 = Def.EServerType.SERVER_TRADE;
+				value2 = Def.EServerType.ST_LOGIN;
 				break;
 			case 2:
-				value2 = Def.EServerType.SERVER_GAME;
+				value2 = Def.EServerType.ST_BATTLE;
 				break;
 			case 3:
-				value2 = Def.EServerType.SERVER_GUILD;
+				value2 = Def.EServerType.ST_PATCH;
 				break;
 			case 4:
-				value2 = Def.EServerType.SERVER_UTIL;
+				value2 = Def.EServerType.ST_BATTLE_SERVER;
 				break;
 			case 5:
-				value2 = Def.EServerType.SERVER_ZONE;
+				value2 = Def.EServerType.ST_CENTER;
 				break;
 			case 6:
-				value2 = Def.EServerType.SERVER_MASTERDATA;
+				value2 = Def.EServerType.ST_GACHA;
 				break;
 			case 7:
-				value2 = Def.EServerType.SERVER_PACKET_RECORDER;
+				value2 = Def.EServerType.ST_GAME_TOOL;
 				break;
 			case 8:
-				value2 = Def.EServerType.SERVER_CCU;
+				value2 = Def.EServerType.ST_HENIR;
 				break;
 			case 9:
-				value2 = Def.EServerType.SERVER_GATE;
+				value2 = Def.EServerType.ST_REDIS;
 				break;
 			case 10:
-				value2 = Def.EServerType.SERVER_BATTLE_MASTER;
+				value2 = Def.EServerType.ST_REDIS_CLUSTER;
 				break;
 			case 11:
-				value2 = Def.EServerType.SERVER_BATTLE_WORKER;
+				value2 = Def.EServerType.ST_FRIEND_GAMEEDIT;
 				break;
 			case 12:
-				value2 = Def.EServerType.SERVER_GVG;
+				value2 = Def.EServerType.ST_HENIR_WORLD_RAID;
 				break;
 			}
 			obj.eServerType = value2;

@@ -347,19 +347,19 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (tmp1)
         {
-            case Def.EEnchantTryResult.NONE:
+            case Def.EEnchantTryResult.eNone:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case Def.EEnchantTryResult.SUCCESS:
+            case Def.EEnchantTryResult.eSuccess:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case Def.EEnchantTryResult.SUCCESS_RETURN:
+            case Def.EEnchantTryResult.eFail:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case Def.EEnchantTryResult.SUCCESS_UPGRADE_MAIN_ATTRIB:
+            case Def.EEnchantTryResult.eBigFail:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case Def.EEnchantTryResult.FAIL:
+            case Def.EEnchantTryResult.eReturn:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
             default:
@@ -401,19 +401,19 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (tmp1)
                     {
                         case (int)0:
-                            obj.eEnchantTryResult = Def.EEnchantTryResult.NONE;
+                            obj.eEnchantTryResult = Def.EEnchantTryResult.eNone;
                             break;
                         case (int)1:
-                            obj.eEnchantTryResult = Def.EEnchantTryResult.SUCCESS;
+                            obj.eEnchantTryResult = Def.EEnchantTryResult.eSuccess;
                             break;
                         case (int)2:
-                            obj.eEnchantTryResult = Def.EEnchantTryResult.SUCCESS_RETURN;
+                            obj.eEnchantTryResult = Def.EEnchantTryResult.eFail;
                             break;
                         case (int)3:
-                            obj.eEnchantTryResult = Def.EEnchantTryResult.SUCCESS_UPGRADE_MAIN_ATTRIB;
+                            obj.eEnchantTryResult = Def.EEnchantTryResult.eBigFail;
                             break;
                         case (int)4:
-                            obj.eEnchantTryResult = Def.EEnchantTryResult.FAIL;
+                            obj.eEnchantTryResult = Def.EEnchantTryResult.eReturn;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Def.EEnchantTryResult), tmp1);

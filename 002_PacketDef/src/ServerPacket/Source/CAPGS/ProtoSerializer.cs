@@ -57,31 +57,31 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (tmp0)
         {
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_ORDINARY:
+            case Def.EDungeonTheme.eNone:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_FORGOTTEN:
+            case Def.EDungeonTheme.eChurch:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_WITCH:
+            case Def.EDungeonTheme.eMine:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_DRAGON:
+            case Def.EDungeonTheme.eVeroia:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_SLAVE:
+            case Def.EDungeonTheme.eSea:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_ARCA:
+            case Def.EDungeonTheme.eDesert:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_WEND_EXIT:
+            case Def.EDungeonTheme.eFairyForest:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_RAID:
+            case Def.EDungeonTheme.eCastle:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_UNITY_OF_DISASTER:
+            case Def.EDungeonTheme.eMax:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                 break;
             default:
@@ -113,31 +113,31 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch ((int)tmp1)
                     {
                         case 0:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_ORDINARY;
+                            tmp2 = Def.EDungeonTheme.eNone;
                             break;
                         case 1:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_FORGOTTEN;
+                            tmp2 = Def.EDungeonTheme.eChurch;
                             break;
                         case 2:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_WITCH;
+                            tmp2 = Def.EDungeonTheme.eMine;
                             break;
                         case 3:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_DRAGON;
+                            tmp2 = Def.EDungeonTheme.eVeroia;
                             break;
                         case 4:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_SLAVE;
+                            tmp2 = Def.EDungeonTheme.eSea;
                             break;
                         case 5:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_ARCA;
+                            tmp2 = Def.EDungeonTheme.eDesert;
                             break;
                         case 6:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_WEND_EXIT;
+                            tmp2 = Def.EDungeonTheme.eFairyForest;
                             break;
                         case 7:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_RAID;
+                            tmp2 = Def.EDungeonTheme.eCastle;
                             break;
                         case 8:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_UNITY_OF_DISASTER;
+                            tmp2 = Def.EDungeonTheme.eMax;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EDungeonTheme), tmp1);
@@ -178,31 +178,31 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (tmp0)
         {
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_ORDINARY:
+            case Def.EDungeonTheme.eNone:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_FORGOTTEN:
+            case Def.EDungeonTheme.eChurch:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_WITCH:
+            case Def.EDungeonTheme.eMine:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_DRAGON:
+            case Def.EDungeonTheme.eVeroia:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_SLAVE:
+            case Def.EDungeonTheme.eSea:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_ARCA:
+            case Def.EDungeonTheme.eDesert:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_WEND_EXIT:
+            case Def.EDungeonTheme.eFairyForest:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_RAID:
+            case Def.EDungeonTheme.eCastle:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_UNITY_OF_DISASTER:
+            case Def.EDungeonTheme.eMax:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                 break;
             default:
@@ -257,31 +257,31 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch ((int)tmp1)
                     {
                         case 0:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_ORDINARY;
+                            tmp2 = Def.EDungeonTheme.eNone;
                             break;
                         case 1:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_FORGOTTEN;
+                            tmp2 = Def.EDungeonTheme.eChurch;
                             break;
                         case 2:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_WITCH;
+                            tmp2 = Def.EDungeonTheme.eMine;
                             break;
                         case 3:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_DRAGON;
+                            tmp2 = Def.EDungeonTheme.eVeroia;
                             break;
                         case 4:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_SLAVE;
+                            tmp2 = Def.EDungeonTheme.eSea;
                             break;
                         case 5:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_ARCA;
+                            tmp2 = Def.EDungeonTheme.eDesert;
                             break;
                         case 6:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_WEND_EXIT;
+                            tmp2 = Def.EDungeonTheme.eFairyForest;
                             break;
                         case 7:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_RAID;
+                            tmp2 = Def.EDungeonTheme.eCastle;
                             break;
                         case 8:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_UNITY_OF_DISASTER;
+                            tmp2 = Def.EDungeonTheme.eMax;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EDungeonTheme), tmp1);
@@ -361,31 +361,31 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (tmp0)
         {
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_ORDINARY:
+            case Def.EDungeonTheme.eNone:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_FORGOTTEN:
+            case Def.EDungeonTheme.eChurch:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_WITCH:
+            case Def.EDungeonTheme.eMine:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_DRAGON:
+            case Def.EDungeonTheme.eVeroia:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_SLAVE:
+            case Def.EDungeonTheme.eSea:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_ARCA:
+            case Def.EDungeonTheme.eDesert:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_WEND_EXIT:
+            case Def.EDungeonTheme.eFairyForest:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_RAID:
+            case Def.EDungeonTheme.eCastle:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case Def.EDungeonTheme.ENUM_DUNGEON_THEME_UNITY_OF_DISASTER:
+            case Def.EDungeonTheme.eMax:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                 break;
             default:
@@ -440,31 +440,31 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch ((int)tmp1)
                     {
                         case 0:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_ORDINARY;
+                            tmp2 = Def.EDungeonTheme.eNone;
                             break;
                         case 1:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_FORGOTTEN;
+                            tmp2 = Def.EDungeonTheme.eChurch;
                             break;
                         case 2:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_WITCH;
+                            tmp2 = Def.EDungeonTheme.eMine;
                             break;
                         case 3:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_DRAGON;
+                            tmp2 = Def.EDungeonTheme.eVeroia;
                             break;
                         case 4:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_SLAVE;
+                            tmp2 = Def.EDungeonTheme.eSea;
                             break;
                         case 5:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_ARCA;
+                            tmp2 = Def.EDungeonTheme.eDesert;
                             break;
                         case 6:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_WEND_EXIT;
+                            tmp2 = Def.EDungeonTheme.eFairyForest;
                             break;
                         case 7:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_RAID;
+                            tmp2 = Def.EDungeonTheme.eCastle;
                             break;
                         case 8:
-                            tmp2 = Def.EDungeonTheme.ENUM_DUNGEON_THEME_UNITY_OF_DISASTER;
+                            tmp2 = Def.EDungeonTheme.eMax;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Def.EDungeonTheme), tmp1);

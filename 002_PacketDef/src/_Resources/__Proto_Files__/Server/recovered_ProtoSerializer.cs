@@ -147,12 +147,12 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (val)
         {
-            case Def.EAttendanceType.EAT_EVENT: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_EVENT, b); break;
-            case Def.EAttendanceType.EAT_COMPENSATION: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_COMPENSATION, b); break;
-            case Def.EAttendanceType.EAT_BUYIN: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_BUYIN, b); break;
-            case Def.EAttendanceType.EAT_PET_3RD: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_PET_3RD, b); break;
-            case Def.EAttendanceType.EAT_PET_8TH: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_PET_8TH, b); break;
-            case Def.EAttendanceType.EAT_CORPS_BUFF: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_CORPS_BUFF, b); break;
+            case Def.EAttendanceType.eNone: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eNone, b); break;
+            case Def.EAttendanceType.eActive: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eActive, b); break;
+            case Def.EAttendanceType.eNew: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eNew, b); break;
+            case Def.EAttendanceType.eReturned: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eReturned, b); break;
+            case Def.EAttendanceType.eEvent: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eEvent, b); break;
+            case Def.EAttendanceType.eEnd: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eEnd, b); break;
             default: ProtoWriter.ThrowEnumException(b, val); break;
         }
         var val2 = a.iDayNo;
@@ -178,22 +178,22 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            eAttendanceType = Def.EAttendanceType.EAT_EVENT;
+                            eAttendanceType = Def.EAttendanceType.eNone;
                             break;
                         case 1:
-                            eAttendanceType = Def.EAttendanceType.EAT_COMPENSATION;
+                            eAttendanceType = Def.EAttendanceType.eActive;
                             break;
                         case 2:
-                            eAttendanceType = Def.EAttendanceType.EAT_BUYIN;
+                            eAttendanceType = Def.EAttendanceType.eNew;
                             break;
                         case 3:
-                            eAttendanceType = Def.EAttendanceType.EAT_PET_3RD;
+                            eAttendanceType = Def.EAttendanceType.eReturned;
                             break;
                         case 4:
-                            eAttendanceType = Def.EAttendanceType.EAT_PET_8TH;
+                            eAttendanceType = Def.EAttendanceType.eEvent;
                             break;
                         case 5:
-                            eAttendanceType = Def.EAttendanceType.EAT_CORPS_BUFF;
+                            eAttendanceType = Def.EAttendanceType.eEnd;
                             break;
                         default:
                             b.ThrowEnumException(typeof(Def.EAttendanceType), num2);
@@ -231,12 +231,12 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (val)
         {
-            case Def.EAttendanceType.EAT_EVENT: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_EVENT, b); break;
-            case Def.EAttendanceType.EAT_COMPENSATION: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_COMPENSATION, b); break;
-            case Def.EAttendanceType.EAT_BUYIN: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_BUYIN, b); break;
-            case Def.EAttendanceType.EAT_PET_3RD: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_PET_3RD, b); break;
-            case Def.EAttendanceType.EAT_PET_8TH: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_PET_8TH, b); break;
-            case Def.EAttendanceType.EAT_CORPS_BUFF: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_CORPS_BUFF, b); break;
+            case Def.EAttendanceType.eNone: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eNone, b); break;
+            case Def.EAttendanceType.eActive: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eActive, b); break;
+            case Def.EAttendanceType.eNew: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eNew, b); break;
+            case Def.EAttendanceType.eReturned: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eReturned, b); break;
+            case Def.EAttendanceType.eEvent: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eEvent, b); break;
+            case Def.EAttendanceType.eEnd: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eEnd, b); break;
             default: ProtoWriter.ThrowEnumException(b, val); break;
         }
         var val2 = a.iAttendanceID;
@@ -262,22 +262,22 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            eAttendanceType = Def.EAttendanceType.EAT_EVENT;
+                            eAttendanceType = Def.EAttendanceType.eNone;
                             break;
                         case 1:
-                            eAttendanceType = Def.EAttendanceType.EAT_COMPENSATION;
+                            eAttendanceType = Def.EAttendanceType.eActive;
                             break;
                         case 2:
-                            eAttendanceType = Def.EAttendanceType.EAT_BUYIN;
+                            eAttendanceType = Def.EAttendanceType.eNew;
                             break;
                         case 3:
-                            eAttendanceType = Def.EAttendanceType.EAT_PET_3RD;
+                            eAttendanceType = Def.EAttendanceType.eReturned;
                             break;
                         case 4:
-                            eAttendanceType = Def.EAttendanceType.EAT_PET_8TH;
+                            eAttendanceType = Def.EAttendanceType.eEvent;
                             break;
                         case 5:
-                            eAttendanceType = Def.EAttendanceType.EAT_CORPS_BUFF;
+                            eAttendanceType = Def.EAttendanceType.eEnd;
                             break;
                         default:
                             b.ThrowEnumException(typeof(Def.EAttendanceType), num2);
@@ -315,12 +315,12 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (val)
         {
-            case Def.EAttendanceType.EAT_EVENT: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_EVENT, b); break;
-            case Def.EAttendanceType.EAT_COMPENSATION: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_COMPENSATION, b); break;
-            case Def.EAttendanceType.EAT_BUYIN: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_BUYIN, b); break;
-            case Def.EAttendanceType.EAT_PET_3RD: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_PET_3RD, b); break;
-            case Def.EAttendanceType.EAT_PET_8TH: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_PET_8TH, b); break;
-            case Def.EAttendanceType.EAT_CORPS_BUFF: ProtoWriter.WriteInt32((int)Def.EAttendanceType.EAT_CORPS_BUFF, b); break;
+            case Def.EAttendanceType.eNone: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eNone, b); break;
+            case Def.EAttendanceType.eActive: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eActive, b); break;
+            case Def.EAttendanceType.eNew: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eNew, b); break;
+            case Def.EAttendanceType.eReturned: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eReturned, b); break;
+            case Def.EAttendanceType.eEvent: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eEvent, b); break;
+            case Def.EAttendanceType.eEnd: ProtoWriter.WriteInt32((int)Def.EAttendanceType.eEnd, b); break;
             default: ProtoWriter.ThrowEnumException(b, val); break;
         }
         var val2 = a.iAttendanceID;
@@ -349,22 +349,22 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            eAttendanceType = Def.EAttendanceType.EAT_EVENT;
+                            eAttendanceType = Def.EAttendanceType.eNone;
                             break;
                         case 1:
-                            eAttendanceType = Def.EAttendanceType.EAT_COMPENSATION;
+                            eAttendanceType = Def.EAttendanceType.eActive;
                             break;
                         case 2:
-                            eAttendanceType = Def.EAttendanceType.EAT_BUYIN;
+                            eAttendanceType = Def.EAttendanceType.eNew;
                             break;
                         case 3:
-                            eAttendanceType = Def.EAttendanceType.EAT_PET_3RD;
+                            eAttendanceType = Def.EAttendanceType.eReturned;
                             break;
                         case 4:
-                            eAttendanceType = Def.EAttendanceType.EAT_PET_8TH;
+                            eAttendanceType = Def.EAttendanceType.eEvent;
                             break;
                         case 5:
-                            eAttendanceType = Def.EAttendanceType.EAT_CORPS_BUFF;
+                            eAttendanceType = Def.EAttendanceType.eEnd;
                             break;
                         default:
                             b.ThrowEnumException(typeof(Def.EAttendanceType), num2);

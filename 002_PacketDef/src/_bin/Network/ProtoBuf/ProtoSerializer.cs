@@ -88,31 +88,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		ELabyrinthState eLabyrinthState = a.eLabyrinthState;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ELabyrinthState eLabyrinthState2 = eLabyrinthState;
-		if (eLabyrinthState2 != ELabyrinthState.START)
+		if (eLabyrinthState2 != ELabyrinthState.eNone)
 		{
-			if (eLabyrinthState2 != ELabyrinthState.NORMAL)
+			if (eLabyrinthState2 != ELabyrinthState.eReady)
 			{
-				if (eLabyrinthState2 != ELabyrinthState.ILLUSION_COMPASS)
+				if (eLabyrinthState2 != ELabyrinthState.ePlayingNormalStage)
 				{
-					if (eLabyrinthState2 != ELabyrinthState.ILLUSION_COMPASS_NEXT)
+					if (eLabyrinthState2 != ELabyrinthState.ePlayingSpecialStage)
 					{
-						if (eLabyrinthState2 != ELabyrinthState.ILLUSION_CARD)
+						if (eLabyrinthState2 != ELabyrinthState.ePlayingBossStage)
 						{
-							if (eLabyrinthState2 != ELabyrinthState.RESULT)
+							if (eLabyrinthState2 != ELabyrinthState.eCardSelecting)
 							{
-								if (eLabyrinthState2 != ELabyrinthState.GIVE_UP)
+								if (eLabyrinthState2 != ELabyrinthState.eReadySpecialStage)
 								{
-									if (eLabyrinthState2 != ELabyrinthState.END)
+									if (eLabyrinthState2 != ELabyrinthState.eSpecialStageSelecting)
 									{
-										if (eLabyrinthState2 != ELabyrinthState.RESTART)
+										if (eLabyrinthState2 != ELabyrinthState.eRewarding)
 										{
-											if (eLabyrinthState2 != ELabyrinthState.RESUME_FOCUS)
+											if (eLabyrinthState2 != ELabyrinthState.eUnused_Paused)
 											{
-												if (eLabyrinthState2 != ELabyrinthState.RESUME_RETURN)
+												if (eLabyrinthState2 != ELabyrinthState.eCleared)
 												{
-													if (eLabyrinthState2 != ELabyrinthState.BOSS_STAGE)
+													if (eLabyrinthState2 != ELabyrinthState.eFailed)
 													{
-														if (eLabyrinthState2 == ELabyrinthState.SPECIAL_STAGE)
+														if (eLabyrinthState2 == ELabyrinthState.eEnd)
 														{
 															ProtoWriter.WriteInt32(12, b);
 														}
@@ -240,71 +240,71 @@ public sealed partial class ProtoSerializer : TypeModel
 																if (num4 != 12)
 																{
 																	b.ThrowEnumException(typeof(ELabyrinthState), num3);
-																	eLabyrinthState = ELabyrinthState.START;
+																	eLabyrinthState = ELabyrinthState.eNone;
 																}
 																else
 																{
-																	eLabyrinthState = ELabyrinthState.SPECIAL_STAGE;
+																	eLabyrinthState = ELabyrinthState.eEnd;
 																}
 															}
 															else
 															{
-																eLabyrinthState = ELabyrinthState.BOSS_STAGE;
+																eLabyrinthState = ELabyrinthState.eFailed;
 															}
 														}
 														else
 														{
-															eLabyrinthState = ELabyrinthState.RESUME_RETURN;
+															eLabyrinthState = ELabyrinthState.eCleared;
 														}
 													}
 													else
 													{
-														eLabyrinthState = ELabyrinthState.RESUME_FOCUS;
+														eLabyrinthState = ELabyrinthState.eUnused_Paused;
 													}
 												}
 												else
 												{
-													eLabyrinthState = ELabyrinthState.RESTART;
+													eLabyrinthState = ELabyrinthState.eRewarding;
 												}
 											}
 											else
 											{
-												eLabyrinthState = ELabyrinthState.END;
+												eLabyrinthState = ELabyrinthState.eSpecialStageSelecting;
 											}
 										}
 										else
 										{
-											eLabyrinthState = ELabyrinthState.GIVE_UP;
+											eLabyrinthState = ELabyrinthState.eReadySpecialStage;
 										}
 									}
 									else
 									{
-										eLabyrinthState = ELabyrinthState.RESULT;
+										eLabyrinthState = ELabyrinthState.eCardSelecting;
 									}
 								}
 								else
 								{
-									eLabyrinthState = ELabyrinthState.ILLUSION_CARD;
+									eLabyrinthState = ELabyrinthState.ePlayingBossStage;
 								}
 							}
 							else
 							{
-								eLabyrinthState = ELabyrinthState.ILLUSION_COMPASS_NEXT;
+								eLabyrinthState = ELabyrinthState.ePlayingSpecialStage;
 							}
 						}
 						else
 						{
-							eLabyrinthState = ELabyrinthState.ILLUSION_COMPASS;
+							eLabyrinthState = ELabyrinthState.ePlayingNormalStage;
 						}
 					}
 					else
 					{
-						eLabyrinthState = ELabyrinthState.NORMAL;
+						eLabyrinthState = ELabyrinthState.eReady;
 					}
 				}
 				else
 				{
-					eLabyrinthState = ELabyrinthState.START;
+					eLabyrinthState = ELabyrinthState.eNone;
 				}
 				a.eLabyrinthState = eLabyrinthState;
 			}

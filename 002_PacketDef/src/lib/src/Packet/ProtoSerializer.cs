@@ -42,37 +42,37 @@ public sealed partial class ProtoSerializer : TypeModel
 					source.ThrowEnumException(typeof(Def.EEquipSlotIDX), num);
 					break;
 				case 0:
-					eSlotID = Def.EEquipSlotIDX.Weapon;
+					eSlotID = Def.EEquipSlotIDX.eSlot1;
 					break;
 				case 1:
-					eSlotID = Def.EEquipSlotIDX.BodyArmor;
+					eSlotID = Def.EEquipSlotIDX.eSlot2;
 					break;
 				case 2:
-					eSlotID = Def.EEquipSlotIDX.Helmet;
+					eSlotID = Def.EEquipSlotIDX.eSlot3;
 					break;
 				case 3:
-					eSlotID = Def.EEquipSlotIDX.Shield;
+					eSlotID = Def.EEquipSlotIDX.eSlot4;
 					break;
 				case 4:
-					eSlotID = Def.EEquipSlotIDX.Shoes;
+					eSlotID = Def.EEquipSlotIDX.eSlot5;
 					break;
 				case 5:
-					eSlotID = Def.EEquipSlotIDX.Ring1;
+					eSlotID = Def.EEquipSlotIDX.eSlot6;
 					break;
 				case 6:
-					eSlotID = Def.EEquipSlotIDX.Necklace1;
+					eSlotID = Def.EEquipSlotIDX.eSlot7;
 					break;
 				case 7:
-					eSlotID = Def.EEquipSlotIDX.Bracelet;
+					eSlotID = Def.EEquipSlotIDX.eSlot8;
 					break;
 				case 8:
-					eSlotID = Def.EEquipSlotIDX.Amulet;
+					eSlotID = Def.EEquipSlotIDX.eSlot9;
 					break;
 				case 9:
-					eSlotID = Def.EEquipSlotIDX.Glove;
+					eSlotID = Def.EEquipSlotIDX.eSlot10;
 					break;
 				case 10:
-					eSlotID = Def.EEquipSlotIDX.Cloak;
+					eSlotID = Def.EEquipSlotIDX.eMax;
 					break;
 				}
 				value.eSlotID = eSlotID;
@@ -240,13 +240,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(dest, eEventState);
 			break;
-		case Def.EEventState.PLAYING:
+		case Def.EEventState.eReady:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case Def.EEventState.REWARD_READY:
+		case Def.EEventState.eActive:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Def.EEventState.ENDED:
+		case Def.EEventState.eExpired:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		}
@@ -505,13 +505,13 @@ public sealed partial class ProtoSerializer : TypeModel
 					source.ThrowEnumException(typeof(Def.EEventState), num);
 					break;
 				case 0:
-					eEventState = Def.EEventState.PLAYING;
+					eEventState = Def.EEventState.eReady;
 					break;
 				case 1:
-					eEventState = Def.EEventState.REWARD_READY;
+					eEventState = Def.EEventState.eActive;
 					break;
 				case 2:
-					eEventState = Def.EEventState.ENDED;
+					eEventState = Def.EEventState.eExpired;
 					break;
 				}
 				value.eEventState = eEventState;

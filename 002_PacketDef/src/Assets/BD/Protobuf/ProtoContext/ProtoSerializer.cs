@@ -14,61 +14,61 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = EGuildHistoryType.GUILD_CREATED;
+			result = EGuildHistoryType.eNone;
 			break;
 		case 1:
-			result = EGuildHistoryType.GUILD_MEMBER_JOINED;
+			result = EGuildHistoryType.eMemberJoined;
 			break;
 		case 2:
-			result = EGuildHistoryType.GUILD_MEMBER_LEFT;
+			result = EGuildHistoryType.eMemberLeaved;
 			break;
 		case 3:
-			result = EGuildHistoryType.GUILD_MEMBER_KICKED;
+			result = EGuildHistoryType.eMemberPromoted;
 			break;
 		case 4:
-			result = EGuildHistoryType.GUILD_MEMBER_WITHDRAW;
+			result = EGuildHistoryType.eMemberDemoted;
 			break;
 		case 5:
-			result = EGuildHistoryType.GUILD_MEMBER_GRADE_DEVELOP;
+			result = EGuildHistoryType.eGuildOwnerTransferred;
 			break;
 		case 6:
-			result = EGuildHistoryType.GUILD_MEMBER_GRADE_ADJUTANT;
+			result = EGuildHistoryType.eGuildBattleReady;
 			break;
 		case 7:
-			result = EGuildHistoryType.GUILD_MEMBER_GRADE_GRADE_DEMOTE;
+			result = EGuildHistoryType.eGuildBattleStarted;
 			break;
 		case 8:
-			result = EGuildHistoryType.GUILD_MEMBER_GRADE_LEADER_HANDOVER;
+			result = EGuildHistoryType.eGuildBattleWon;
 			break;
 		case 9:
-			result = EGuildHistoryType.GUILD_INAUGURATION_OF_AUDIENCE;
+			result = EGuildHistoryType.eGuildBattleDrew;
 			break;
 		case 10:
-			result = EGuildHistoryType.SUCCESSION_TO_THE_THRONE;
+			result = EGuildHistoryType.eGuildBattleLost;
 			break;
 		case 11:
-			result = EGuildHistoryType.GUILD_DEVELOP_APPROVAL;
+			result = EGuildHistoryType.eHeroObtainedByRandomPick;
 			break;
 		case 12:
-			result = EGuildHistoryType.GUILD_DEVELOP_REFUSE;
+			result = EGuildHistoryType.eHeroObtainedByComposition;
 			break;
 		case 13:
-			result = EGuildHistoryType.GUILD_DEVELOP_LEVEL;
+			result = EGuildHistoryType.eHeroObtainedByContents;
 			break;
 		case 14:
-			result = EGuildHistoryType.GUILD_DEVELOP_BENEFIT;
+			result = EGuildHistoryType.eHeroObtainedByEtc;
 			break;
 		case 15:
-			result = EGuildHistoryType.GUILD_DEVELOP_BUILDING;
+			result = EGuildHistoryType.eItemObtainedByRandomPick;
 			break;
 		case 16:
-			result = EGuildHistoryType.GUILD_POINT_SWITCH;
+			result = EGuildHistoryType.eItemObtainedByComposition;
 			break;
 		case 17:
-			result = EGuildHistoryType.GUILD_POINT_INVEST_LEADER;
+			result = EGuildHistoryType.eItemObtainedByContents;
 			break;
 		case 18:
-			result = EGuildHistoryType.GUILD_CHANGE_TYPE;
+			result = EGuildHistoryType.eItemObtainedByEtc;
 			break;
 		default:
 			source.ThrowEnumException(typeof(EGuildHistoryType), num);
@@ -82,25 +82,25 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-		case EHeroGrade.EGRD_NONE:
+		case EHeroGrade.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EHeroGrade.EGRD_NORMAL:
+		case EHeroGrade.eGradeC:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EHeroGrade.EGRD_ELITE:
+		case EHeroGrade.eGradeB:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EHeroGrade.EGRD_EPIC:
+		case EHeroGrade.eGradeA:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EHeroGrade.EGRD_REPIC:
+		case EHeroGrade.eGradeS:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EHeroGrade.EGRD_COUNT_OLD:
+		case EHeroGrade.eGradeSS:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EHeroGrade.EGRD_UNIQUE:
+		case EHeroGrade.eMax:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
 		default:
@@ -116,25 +116,25 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = EHeroGrade.EGRD_NONE;
+			result = EHeroGrade.eNone;
 			break;
 		case 1:
-			result = EHeroGrade.EGRD_NORMAL;
+			result = EHeroGrade.eGradeC;
 			break;
 		case 2:
-			result = EHeroGrade.EGRD_ELITE;
+			result = EHeroGrade.eGradeB;
 			break;
 		case 3:
-			result = EHeroGrade.EGRD_EPIC;
+			result = EHeroGrade.eGradeA;
 			break;
 		case 4:
-			result = EHeroGrade.EGRD_REPIC;
+			result = EHeroGrade.eGradeS;
 			break;
 		case 5:
-			result = EHeroGrade.EGRD_COUNT_OLD;
+			result = EHeroGrade.eGradeSS;
 			break;
 		case 6:
-			result = EHeroGrade.EGRD_UNIQUE;
+			result = EHeroGrade.eMax;
 			break;
 		default:
 			source.ThrowEnumException(typeof(EHeroGrade), num);
@@ -148,28 +148,28 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-		case ERateExpectation.EGRD_LOW:
+		case ERateExpectation.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case ERateExpectation.EGRD_MEDIUM:
+		case ERateExpectation.eImpossible:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case ERateExpectation.EGRD_HIGH:
+		case ERateExpectation.eVeryLow:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case ERateExpectation.EGRD_EXELLENT:
+		case ERateExpectation.eLow:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case ERateExpectation.EGRD_PERFECT:
+		case ERateExpectation.eMedium:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case ERateExpectation.EGRD_GODDESS:
+		case ERateExpectation.eHigh:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case ERateExpectation.EGRD_GODDESSBLESSING:
+		case ERateExpectation.eVeryHigh:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case ERateExpectation.EGRD_STARGEM:
+		case ERateExpectation.eDefinite:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
 		default:
@@ -185,28 +185,28 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = ERateExpectation.EGRD_LOW;
+			result = ERateExpectation.eNone;
 			break;
 		case 1:
-			result = ERateExpectation.EGRD_MEDIUM;
+			result = ERateExpectation.eImpossible;
 			break;
 		case 2:
-			result = ERateExpectation.EGRD_HIGH;
+			result = ERateExpectation.eVeryLow;
 			break;
 		case 3:
-			result = ERateExpectation.EGRD_EXELLENT;
+			result = ERateExpectation.eLow;
 			break;
 		case 4:
-			result = ERateExpectation.EGRD_PERFECT;
+			result = ERateExpectation.eMedium;
 			break;
 		case 5:
-			result = ERateExpectation.EGRD_GODDESS;
+			result = ERateExpectation.eHigh;
 			break;
 		case 6:
-			result = ERateExpectation.EGRD_GODDESSBLESSING;
+			result = ERateExpectation.eVeryHigh;
 			break;
 		case 7:
-			result = ERateExpectation.EGRD_STARGEM;
+			result = ERateExpectation.eDefinite;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ERateExpectation), num);
@@ -222,31 +222,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		EInventoryCategory eInventoryCategory = key;
 		switch (eInventoryCategory)
 		{
-		case EInventoryCategory.EIVC_ALL:
+		case EInventoryCategory.eHero:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case EInventoryCategory.EIVC_PRODUCTION:
+		case EInventoryCategory.eMonsterCard:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case EInventoryCategory.EIVC_SYNTHESIS:
+		case EInventoryCategory.eEquip:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case EInventoryCategory.EIVC_ENCHANT:
+		case EInventoryCategory.eMaterial:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case EInventoryCategory.EIVC_PREVILEGE:
+		case EInventoryCategory.ePartySkill:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case EInventoryCategory.EIVC_EVENT:
+		case EInventoryCategory.eGBCard:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case EInventoryCategory.EIVC_INGREDIENTS:
+		case EInventoryCategory.eAccessory:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case EInventoryCategory.EIVC_INGREDIENTS_ITEM_SELECT:
+		case EInventoryCategory.eTreasureBox:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case EInventoryCategory.EIVC_COSTUME:
+		case EInventoryCategory.eMax:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
 		default:
@@ -276,31 +276,31 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					key = EInventoryCategory.EIVC_ALL;
+					key = EInventoryCategory.eHero;
 					break;
 				case 1:
-					key = EInventoryCategory.EIVC_PRODUCTION;
+					key = EInventoryCategory.eMonsterCard;
 					break;
 				case 2:
-					key = EInventoryCategory.EIVC_SYNTHESIS;
+					key = EInventoryCategory.eEquip;
 					break;
 				case 3:
-					key = EInventoryCategory.EIVC_ENCHANT;
+					key = EInventoryCategory.eMaterial;
 					break;
 				case 4:
-					key = EInventoryCategory.EIVC_PREVILEGE;
+					key = EInventoryCategory.ePartySkill;
 					break;
 				case 5:
-					key = EInventoryCategory.EIVC_EVENT;
+					key = EInventoryCategory.eGBCard;
 					break;
 				case 6:
-					key = EInventoryCategory.EIVC_INGREDIENTS;
+					key = EInventoryCategory.eAccessory;
 					break;
 				case 7:
-					key = EInventoryCategory.EIVC_INGREDIENTS_ITEM_SELECT;
+					key = EInventoryCategory.eTreasureBox;
 					break;
 				case 8:
-					key = EInventoryCategory.EIVC_COSTUME;
+					key = EInventoryCategory.eMax;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EInventoryCategory), num2);
@@ -321,22 +321,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-		case ELabyrinthEntryType.ELABET_NONE:
+		case ELabyrinthEntryType.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case ELabyrinthEntryType.ELABET_FREE:
+		case ELabyrinthEntryType.eEvent:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case ELabyrinthEntryType.ELABET_FREE_PLAY_COUNT_EVENT:
+		case ELabyrinthEntryType.eNormal:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case ELabyrinthEntryType.ELABET_DDAY:
+		case ELabyrinthEntryType.eVIP:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case ELabyrinthEntryType.ELABET_REGULAR:
+		case ELabyrinthEntryType.eDev:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case ELabyrinthEntryType.ELABET_COUNT:
+		case ELabyrinthEntryType.eEnd:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
 		default:
@@ -347,27 +347,27 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static ELabyrinthEntryType Read(ELabyrinthEntryType x, ProtoReader source)
 	{
-		ELabyrinthEntryType result = ELabyrinthEntryType.ELABET_NONE;
+		ELabyrinthEntryType result = ELabyrinthEntryType.eNone;
 		int num = source.ReadInt32();
 		switch (num)
 		{
 		case 0:
-			result = ELabyrinthEntryType.ELABET_NONE;
+			result = ELabyrinthEntryType.eNone;
 			break;
 		case 1:
-			result = ELabyrinthEntryType.ELABET_FREE;
+			result = ELabyrinthEntryType.eEvent;
 			break;
 		case 2:
-			result = ELabyrinthEntryType.ELABET_FREE_PLAY_COUNT_EVENT;
+			result = ELabyrinthEntryType.eNormal;
 			break;
 		case 3:
-			result = ELabyrinthEntryType.ELABET_DDAY;
+			result = ELabyrinthEntryType.eVIP;
 			break;
 		case 4:
-			result = ELabyrinthEntryType.ELABET_REGULAR;
+			result = ELabyrinthEntryType.eDev;
 			break;
 		case 5:
-			result = ELabyrinthEntryType.ELABET_COUNT;
+			result = ELabyrinthEntryType.eEnd;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ELabyrinthEntryType), num);
@@ -381,19 +381,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-		case ELabyrinthStageType.ELABST_NONE:
+		case ELabyrinthStageType.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case ELabyrinthStageType.ELABST_NORMAL:
+		case ELabyrinthStageType.eNormal:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case ELabyrinthStageType.ELABST_EVENT:
+		case ELabyrinthStageType.eSpecial:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case ELabyrinthStageType.ELABST_DDAY:
+		case ELabyrinthStageType.eBoss:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case ELabyrinthStageType.ELABST_COUNT:
+		case ELabyrinthStageType.eEnd:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		default:
@@ -404,24 +404,24 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static ELabyrinthStageType Read(ELabyrinthStageType x, ProtoReader source)
 	{
-		ELabyrinthStageType result = ELabyrinthStageType.ELABST_NONE;
+		ELabyrinthStageType result = ELabyrinthStageType.eNone;
 		int num = source.ReadInt32();
 		switch (num)
 		{
 		case 0:
-			result = ELabyrinthStageType.ELABST_NONE;
+			result = ELabyrinthStageType.eNone;
 			break;
 		case 1:
-			result = ELabyrinthStageType.ELABST_NORMAL;
+			result = ELabyrinthStageType.eNormal;
 			break;
 		case 2:
-			result = ELabyrinthStageType.ELABST_EVENT;
+			result = ELabyrinthStageType.eSpecial;
 			break;
 		case 3:
-			result = ELabyrinthStageType.ELABST_DDAY;
+			result = ELabyrinthStageType.eBoss;
 			break;
 		case 4:
-			result = ELabyrinthStageType.ELABST_COUNT;
+			result = ELabyrinthStageType.eEnd;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ELabyrinthStageType), num);
@@ -435,73 +435,73 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-		case ELimitedCountType.ELMT_MESSENGER_PICK:
+		case ELimitedCountType.eNone:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_GIVE_PLUS:
+		case ELimitedCountType.eDaily_GuildExchangeSupport:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_GIVE_ARROW:
+		case ELimitedCountType.eCooltime_GuildExchangeRequest:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_GIVE_CROSS:
+		case ELimitedCountType.eDaily_Kakao_ShowingOff:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_SHOP_PLUS:
+		case ELimitedCountType.eDaily_Kakao_DailyInvite:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_SHOP_ARROW:
+		case ELimitedCountType.eKakao_InviteAcceptCount:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_SHOP_CROSS:
+		case ELimitedCountType.eHeroTower_ChangeOpponentParty:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case ELimitedCountType.ELMT_DAILY_FREE_SUMMON:
+		case ELimitedCountType.eMission_DailyConnectProductBuy_Unused:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case ELimitedCountType.ELMT_DAILY_FREE_SUMMON_COUNT:
+		case ELimitedCountType.eDaily_GBGoldRewardLimit:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_SHOP_EXTRA_PLUS:
+		case ELimitedCountType.eMission_GiganticBossDamage:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_SHOP_EXTRA_ARROW:
+		case ELimitedCountType.eDaily_DimensionCrackResuffle:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_SHOP_EXTRA_CROSS:
+		case ELimitedCountType.eDaily_DimensionCrackReset_NoUse:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case ELimitedCountType.ELMT_FREE_SET_ATTACK:
+		case ELimitedCountType.eBoardQuest_TicketCount:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case ELimitedCountType.ELMT_FREE_SET_DEFENCE:
+		case ELimitedCountType.eBoardQuest_ReservedQuestCount:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case ELimitedCountType.ELMT_FREE_SET_SUPPORT:
+		case ELimitedCountType.eBoardQuest_GemAddCount:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case ELimitedCountType.ELMT_GUIDE_MISSION_REWARD:
+		case ELimitedCountType.eMission_DailyConnect_NewUser_Unused:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case ELimitedCountType.ELMT_DAILY_FREE_JEWERLY_GACHA:
+		case ELimitedCountType.ePVP_DailyHonorLimit:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case ELimitedCountType.ELMT_DAILY_FREE_JEWERLY_GACHA_COUNT:
+		case ELimitedCountType.ePVP_DailyGoldLimit:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case ELimitedCountType.ELMT_REWARD_HERO_ENCHANT:
+		case ELimitedCountType.eWeekly_DimensionCrackReset:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case ELimitedCountType.ELMT_REWARD_HERO_TRANSCEND:
+		case ELimitedCountType.eWeekly_GuildBossSummonCount:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case ELimitedCountType.ELMT_MESSENGER_SHOP_CROSS_POINT:
+		case ELimitedCountType.eWeekly_GuildBossJoinRewardCount:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case ELimitedCountType.ELMT_PURCHASE_FREE_COUNT:
+		case ELimitedCountType.eWeekly_GuildBossClearRewardCount:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case ELimitedCountType.ELMT_SEASON_ENHANCE_PURCHASE_COUNT:
+		case ELimitedCountType.eCount_GuildExterminationClear:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
 		default:
@@ -517,73 +517,73 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = ELimitedCountType.ELMT_MESSENGER_PICK;
+			result = ELimitedCountType.eNone;
 			break;
 		case 1:
-			result = ELimitedCountType.ELMT_MESSENGER_GIVE_PLUS;
+			result = ELimitedCountType.eDaily_GuildExchangeSupport;
 			break;
 		case 2:
-			result = ELimitedCountType.ELMT_MESSENGER_GIVE_ARROW;
+			result = ELimitedCountType.eCooltime_GuildExchangeRequest;
 			break;
 		case 3:
-			result = ELimitedCountType.ELMT_MESSENGER_GIVE_CROSS;
+			result = ELimitedCountType.eDaily_Kakao_ShowingOff;
 			break;
 		case 4:
-			result = ELimitedCountType.ELMT_MESSENGER_SHOP_PLUS;
+			result = ELimitedCountType.eDaily_Kakao_DailyInvite;
 			break;
 		case 5:
-			result = ELimitedCountType.ELMT_MESSENGER_SHOP_ARROW;
+			result = ELimitedCountType.eKakao_InviteAcceptCount;
 			break;
 		case 6:
-			result = ELimitedCountType.ELMT_MESSENGER_SHOP_CROSS;
+			result = ELimitedCountType.eHeroTower_ChangeOpponentParty;
 			break;
 		case 8:
-			result = ELimitedCountType.ELMT_DAILY_FREE_SUMMON;
+			result = ELimitedCountType.eMission_DailyConnectProductBuy_Unused;
 			break;
 		case 9:
-			result = ELimitedCountType.ELMT_DAILY_FREE_SUMMON_COUNT;
+			result = ELimitedCountType.eDaily_GBGoldRewardLimit;
 			break;
 		case 10:
-			result = ELimitedCountType.ELMT_MESSENGER_SHOP_EXTRA_PLUS;
+			result = ELimitedCountType.eMission_GiganticBossDamage;
 			break;
 		case 11:
-			result = ELimitedCountType.ELMT_MESSENGER_SHOP_EXTRA_ARROW;
+			result = ELimitedCountType.eDaily_DimensionCrackResuffle;
 			break;
 		case 12:
-			result = ELimitedCountType.ELMT_MESSENGER_SHOP_EXTRA_CROSS;
+			result = ELimitedCountType.eDaily_DimensionCrackReset_NoUse;
 			break;
 		case 13:
-			result = ELimitedCountType.ELMT_FREE_SET_ATTACK;
+			result = ELimitedCountType.eBoardQuest_TicketCount;
 			break;
 		case 14:
-			result = ELimitedCountType.ELMT_FREE_SET_DEFENCE;
+			result = ELimitedCountType.eBoardQuest_ReservedQuestCount;
 			break;
 		case 15:
-			result = ELimitedCountType.ELMT_FREE_SET_SUPPORT;
+			result = ELimitedCountType.eBoardQuest_GemAddCount;
 			break;
 		case 16:
-			result = ELimitedCountType.ELMT_GUIDE_MISSION_REWARD;
+			result = ELimitedCountType.eMission_DailyConnect_NewUser_Unused;
 			break;
 		case 17:
-			result = ELimitedCountType.ELMT_DAILY_FREE_JEWERLY_GACHA;
+			result = ELimitedCountType.ePVP_DailyHonorLimit;
 			break;
 		case 18:
-			result = ELimitedCountType.ELMT_DAILY_FREE_JEWERLY_GACHA_COUNT;
+			result = ELimitedCountType.ePVP_DailyGoldLimit;
 			break;
 		case 19:
-			result = ELimitedCountType.ELMT_REWARD_HERO_ENCHANT;
+			result = ELimitedCountType.eWeekly_DimensionCrackReset;
 			break;
 		case 20:
-			result = ELimitedCountType.ELMT_REWARD_HERO_TRANSCEND;
+			result = ELimitedCountType.eWeekly_GuildBossSummonCount;
 			break;
 		case 21:
-			result = ELimitedCountType.ELMT_MESSENGER_SHOP_CROSS_POINT;
+			result = ELimitedCountType.eWeekly_GuildBossJoinRewardCount;
 			break;
 		case 22:
-			result = ELimitedCountType.ELMT_PURCHASE_FREE_COUNT;
+			result = ELimitedCountType.eWeekly_GuildBossClearRewardCount;
 			break;
 		case 23:
-			result = ELimitedCountType.ELMT_SEASON_ENHANCE_PURCHASE_COUNT;
+			result = ELimitedCountType.eCount_GuildExterminationClear;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ELimitedCountType), num);

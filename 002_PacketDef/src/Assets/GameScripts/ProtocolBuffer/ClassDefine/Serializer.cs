@@ -13,34 +13,34 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (ebBoardQuestSlotId)
         {
-            case Def.EBoardQuestSlotID.BQSI_BASIC_01:
+            case Def.EBoardQuestSlotID.eNone:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case Def.EBoardQuestSlotID.BQSI_BASIC_02:
+            case Def.EBoardQuestSlotID.eSlot_1:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case Def.EBoardQuestSlotID.BQSI_BASIC_03:
+            case Def.EBoardQuestSlotID.eSlot_2:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case Def.EBoardQuestSlotID.BQSI_BASIC_04:
+            case Def.EBoardQuestSlotID.eSlot_3:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case Def.EBoardQuestSlotID.BQSI_BASIC_05:
+            case Def.EBoardQuestSlotID.eSlot_4:
                 ProtoWriter.WriteInt32(4, b);
                 break;
-            case Def.EBoardQuestSlotID.BQSI_DAILY_01:
+            case Def.EBoardQuestSlotID.eSlot_5:
                 ProtoWriter.WriteInt32(5, b);
                 break;
-            case Def.EBoardQuestSlotID.BQSI_DAILY_02:
+            case Def.EBoardQuestSlotID.eSlot_6:
                 ProtoWriter.WriteInt32(6, b);
                 break;
-            case Def.EBoardQuestSlotID.BQSI_DAILY_03:
+            case Def.EBoardQuestSlotID.eSlot_7:
                 ProtoWriter.WriteInt32(7, b);
                 break;
-            case Def.EBoardQuestSlotID.BQSI_DAILY_04:
+            case Def.EBoardQuestSlotID.eSlot_8:
                 ProtoWriter.WriteInt32(8, b);
                 break;
-            case Def.EBoardQuestSlotID.BQSI_DAILY_05:
+            case Def.EBoardQuestSlotID.eMax:
                 ProtoWriter.WriteInt32(9, b);
                 break;
             default:
@@ -51,7 +51,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
     private static PacketDef.GS_BOARD_QUEST_DROP_REQ Read(PacketDef.GS_BOARD_QUEST_DROP_REQ a, ProtoReader b)
     {
-        Def.EBoardQuestSlotID boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_BASIC_01;
+        Def.EBoardQuestSlotID boardQuestSlotId = Def.EBoardQuestSlotID.eNone;
         int fieldHeader;
         while ((fieldHeader = b.ReadFieldHeader()) > 0)
         {
@@ -67,34 +67,34 @@ public sealed partial class ProtoSerializer : TypeModel
                 switch (value)
                 {
                     case 0:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_BASIC_01;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eNone;
                         break;
                     case 1:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_BASIC_02;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eSlot_1;
                         break;
                     case 2:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_BASIC_03;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eSlot_2;
                         break;
                     case 3:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_BASIC_04;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eSlot_3;
                         break;
                     case 4:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_BASIC_05;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eSlot_4;
                         break;
                     case 5:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_DAILY_01;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eSlot_5;
                         break;
                     case 6:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_DAILY_02;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eSlot_6;
                         break;
                     case 7:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_DAILY_03;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eSlot_7;
                         break;
                     case 8:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_DAILY_04;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eSlot_8;
                         break;
                     case 9:
-                        boardQuestSlotId = Def.EBoardQuestSlotID.BQSI_DAILY_05;
+                        boardQuestSlotId = Def.EBoardQuestSlotID.eMax;
                         break;
                     default:
                         b.ThrowEnumException(typeof (Def.EBoardQuestSlotID), value);
@@ -133,19 +133,19 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         switch (eContentsDifficulty)
         {
-            case Def.EContentsDifficulty.NORMAL:
+            case Def.EContentsDifficulty.eScenario:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case Def.EContentsDifficulty.HARD:
+            case Def.EContentsDifficulty.eChaos:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case Def.EContentsDifficulty.VERY_HARD:
+            case Def.EContentsDifficulty.eHellNormal:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case Def.EContentsDifficulty.HELL:
+            case Def.EContentsDifficulty.eHellHard:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case Def.EContentsDifficulty.MAX:
+            case Def.EContentsDifficulty.eCount:
                 ProtoWriter.WriteInt32(4, b);
                 break;
             default:
@@ -159,7 +159,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
     private static PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ Read(PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ a, ProtoReader b)
     {
-        Def.EContentsDifficulty contentsDifficulty = Def.EContentsDifficulty.NORMAL;
+        Def.EContentsDifficulty contentsDifficulty = Def.EContentsDifficulty.eScenario;
         int fieldHeader;
         while ((fieldHeader = b.ReadFieldHeader()) > 0)
         {
@@ -185,22 +185,22 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (value)
                     {
                         case 0:
-                            contentsDifficulty = Def.EContentsDifficulty.NORMAL;
+                            contentsDifficulty = Def.EContentsDifficulty.eScenario;
                             break;
                         case 1:
-                            contentsDifficulty = Def.EContentsDifficulty.HARD;
+                            contentsDifficulty = Def.EContentsDifficulty.eChaos;
                             break;
                         case 2:
-                            contentsDifficulty = Def.EContentsDifficulty.VERY_HARD;
+                            contentsDifficulty = Def.EContentsDifficulty.eHellNormal;
                             break;
                         case 3:
-                            contentsDifficulty = Def.EContentsDifficulty.HELL;
+                            contentsDifficulty = Def.EContentsDifficulty.eHellHard;
                             break;
                         case 4:
-                            contentsDifficulty = Def.EContentsDifficulty.MAX;
+                            contentsDifficulty = Def.EContentsDifficulty.eCount;
                             break;
                         case 5:
-                            contentsDifficulty = Def.EContentsDifficulty.MAX;
+                            contentsDifficulty = Def.EContentsDifficulty.eCount;
                             break;
                         default:
                             b.ThrowEnumException(typeof (Def.EContentsDifficulty), value);
@@ -248,19 +248,19 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         switch (eContentsDifficulty)
         {
-            case Def.EContentsDifficulty.NORMAL:
+            case Def.EContentsDifficulty.eScenario:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case Def.EContentsDifficulty.HARD:
+            case Def.EContentsDifficulty.eChaos:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case Def.EContentsDifficulty.VERY_HARD:
+            case Def.EContentsDifficulty.eHellNormal:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case Def.EContentsDifficulty.HELL:
+            case Def.EContentsDifficulty.eHellHard:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case Def.EContentsDifficulty.MAX:
+            case Def.EContentsDifficulty.eCount:
                 ProtoWriter.WriteInt32(4, b);
                 break;
             default:
@@ -271,7 +271,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
     private static PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ Read(PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ a, ProtoReader b)
     {
-        Def.EContentsDifficulty contentsDifficulty = Def.EContentsDifficulty.NORMAL;
+        Def.EContentsDifficulty contentsDifficulty = Def.EContentsDifficulty.eScenario;
         int fieldHeader;
         while ((fieldHeader = b.ReadFieldHeader()) > 0)
         {
@@ -297,22 +297,22 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (value)
                     {
                         case 0:
-                            contentsDifficulty = Def.EContentsDifficulty.NORMAL;
+                            contentsDifficulty = Def.EContentsDifficulty.eScenario;
                             break;
                         case 1:
-                            contentsDifficulty = Def.EContentsDifficulty.HARD;
+                            contentsDifficulty = Def.EContentsDifficulty.eChaos;
                             break;
                         case 2:
-                            contentsDifficulty = Def.EContentsDifficulty.VERY_HARD;
+                            contentsDifficulty = Def.EContentsDifficulty.eHellNormal;
                             break;
                         case 3:
-                            contentsDifficulty = Def.EContentsDifficulty.HELL;
+                            contentsDifficulty = Def.EContentsDifficulty.eHellHard;
                             break;
                         case 4:
-                            contentsDifficulty = Def.EContentsDifficulty.MAX;
+                            contentsDifficulty = Def.EContentsDifficulty.eCount;
                             break;
                         case 5:
-                            contentsDifficulty = Def.EContentsDifficulty.MAX;
+                            contentsDifficulty = Def.EContentsDifficulty.eCount;
                             break;
                         default:
                             b.ThrowEnumException(typeof (Def.EContentsDifficulty), value);

@@ -607,37 +607,37 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         switch (eEquipSlotIDX)
         {
-            case Def.EEquipSlotIDX.ESI_WEAPON:
+            case Def.EEquipSlotIDX.eSlot1:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_ARMOR:
+            case Def.EEquipSlotIDX.eSlot2:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_AMULET:
+            case Def.EEquipSlotIDX.eSlot3:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_RIGHT_RING:
+            case Def.EEquipSlotIDX.eSlot4:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_LEFT_RING:
+            case Def.EEquipSlotIDX.eSlot5:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_BRACELET:
+            case Def.EEquipSlotIDX.eSlot6:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_GLOVES:
+            case Def.EEquipSlotIDX.eSlot7:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_BELT:
+            case Def.EEquipSlotIDX.eSlot8:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_BOOTS:
+            case Def.EEquipSlotIDX.eSlot9:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_ARTIFACT:
+            case Def.EEquipSlotIDX.eSlot10:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case Def.EEquipSlotIDX.ESI_PET:
+            case Def.EEquipSlotIDX.eMax:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             default:

@@ -368,13 +368,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		switch (tmp3)
 		{
-			case Def.EClientOS.OS_AOS:
+			case Def.EClientOS.eUnknown:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case Def.EClientOS.OS_IOS:
+			case Def.EClientOS.eAndroid:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case Def.EClientOS.OS_WINDOWS:
+			case Def.EClientOS.eIOS:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -410,13 +410,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 				switch (tmp0)
 				{
 					case 0:
-						enumVal = Def.EClientOS.OS_AOS;
+						enumVal = Def.EClientOS.eUnknown;
 						break;
 					case 1:
-						enumVal = Def.EClientOS.OS_IOS;
+						enumVal = Def.EClientOS.eAndroid;
 						break;
 					case 2:
-						enumVal = Def.EClientOS.OS_WINDOWS;
+						enumVal = Def.EClientOS.eIOS;
 						break;
 					default:
 						source.ThrowEnumException(typeof(Def.EClientOS), tmp0);

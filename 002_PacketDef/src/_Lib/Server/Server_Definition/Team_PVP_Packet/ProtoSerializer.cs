@@ -63,7 +63,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         }
                         else
                         {
-                            eReason = Def.ETeamPVPLeaveReason.None;
+                            eReason = Def.ETeamPVPLeaveReason.NONE;
                         }
                         instance.eReason = eReason;
                         break;

@@ -30,43 +30,43 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             switch (enumNumber)
             {
               case 0:
-                serverType = Def.EServerType.ST_UNKNOWN;
+                serverType = Def.EServerType.ST_NONE;
                 break;
               case 1:
-                serverType = Def.EServerType.ST_APP_CENTER;
+                serverType = Def.EServerType.ST_LOGIN;
                 break;
               case 2:
-                serverType = Def.EServerType.ST_APP_SOCIAL;
+                serverType = Def.EServerType.ST_BATTLE;
                 break;
               case 3:
-                serverType = Def.EServerType.ST_APP_FIELD;
+                serverType = Def.EServerType.ST_PATCH;
                 break;
               case 4:
-                serverType = Def.EServerType.ST_DB_CENTER;
+                serverType = Def.EServerType.ST_BATTLE_SERVER;
                 break;
               case 5:
-                serverType = Def.EServerType.ST_MISSING;
+                serverType = Def.EServerType.ST_CENTER;
                 break;
               case 6:
-                serverType = Def.EServerType.ST_VILLAGE;
+                serverType = Def.EServerType.ST_GACHA;
                 break;
               case 7:
-                serverType = Def.EServerType.ST_ALL;
+                serverType = Def.EServerType.ST_GAME_TOOL;
                 break;
               case 8:
-                serverType = Def.EServerType.ST_APP_BATTLE;
+                serverType = Def.EServerType.ST_HENIR;
                 break;
               case 9:
-                serverType = Def.EServerType.ST_APP_WEDDING;
+                serverType = Def.EServerType.ST_REDIS;
                 break;
               case 10:
-                serverType = Def.EServerType.ST_APP_GMTOOL;
+                serverType = Def.EServerType.ST_REDIS_CLUSTER;
                 break;
               case 11:
-                serverType = Def.EServerType.ST_APP_MPROBE;
+                serverType = Def.EServerType.ST_FRIEND_GAMEEDIT;
                 break;
               case 12:
-                serverType = Def.EServerType.ST_APP_VILLAGE;
+                serverType = Def.EServerType.ST_HENIR_WORLD_RAID;
                 break;
               default:
                 reader.ThrowEnumException(typeof(Def.EServerType), enumNumber);
@@ -263,16 +263,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (categoryType)
     {
-      case Def.EShopCategoryType.SCT_NORMAL:
+      case Def.EShopCategoryType.eNone:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
-      case Def.EShopCategoryType.SCT_SELL:
+      case Def.EShopCategoryType.DAILY:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case Def.EShopCategoryType.SCT_GUIDE_PLAN:
+      case Def.EShopCategoryType.INSTANT:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-      case Def.EShopCategoryType.SCT_INDICATE:
+      case Def.EShopCategoryType.SUPPORT:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       default:
@@ -319,19 +319,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
     switch (eventType)
     {
-      case Def.EShopProductEventType.SPET_NONE:
+      case Def.EShopProductEventType.eNone:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
-      case Def.EShopProductEventType.SPET_EVENT_1:
+      case Def.EShopProductEventType.REMOVE:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case Def.EShopProductEventType.SPET_EVENT_2:
+      case Def.EShopProductEventType.DDAY:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-      case Def.EShopProductEventType.SPET_EVENT_3:
+      case Def.EShopProductEventType.SELECTABLE_ITEM:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-      case Def.EShopProductEventType.SPET_EVENT_4:
+      case Def.EShopProductEventType.RANDOM_ITEM:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
       default:
@@ -342,55 +342,55 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
     switch (displayType)
     {
-      case Def.EShopDisplayType.SDT_NONE:
+      case Def.EShopDisplayType.eNone:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
-      case Def.EShopDisplayType.SDT_BUY_ITEM_1:
+      case Def.EShopDisplayType.ITEM:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case Def.EShopDisplayType.SDT_BUY_ITEM_2:
+      case Def.EShopDisplayType.ITEM_RANDOM:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-      case Def.EShopDisplayType.SDT_BUY_ITEM_3:
+      case Def.EShopDisplayType.ITEM_SELECT_GIFT:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-      case Def.EShopDisplayType.SDT_BUY_ITEM_4:
+      case Def.EShopDisplayType.ITEM_LIMIT:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
-      case Def.EShopDisplayType.SDT_BUY_ITEM_5:
+      case Def.EShopDisplayType.ITEM_LIMIT_RANDOM:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
-      case Def.EShopDisplayType.SDT_BUY_ITEM_6:
+      case Def.EShopDisplayType.ITEM_LIMIT_SELECT_GIFT:
         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
-      case Def.EShopDisplayType.SDT_HERO_1:
+      case Def.EShopDisplayType.HERO:
         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
-      case Def.EShopDisplayType.SDT_HERO_2:
+      case Def.EShopDisplayType.HERO_LIMIT:
         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
-      case Def.EShopDisplayType.SDT_HERO_3:
+      case Def.EShopDisplayType.ATTEND_SPECIAL:
         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         break;
-      case Def.EShopDisplayType.SDT_HERO_4:
+      case Def.EShopDisplayType.FOR_STARTER:
         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         break;
-      case Def.EShopDisplayType.SDT_HERO_5:
+      case Def.EShopDisplayType.MONTH_CARD:
         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         break;
-      case Def.EShopDisplayType.SDT_HERO_6:
+      case Def.EShopDisplayType.FOR_TIME_LIMIT:
         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         break;
-      case Def.EShopDisplayType.SDT_SKIN_1:
+      case Def.EShopDisplayType.FOR_BATTLE_PASS:
         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         break;
-      case Def.EShopDisplayType.SDT_SKIN_2:
+      case Def.EShopDisplayType.PRIVATE_ROOM:
         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         break;
-      case Def.EShopDisplayType.SDT_SKIN_3:
+      case Def.EShopDisplayType.MAP_RE_DROP:
         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         break;
-      case Def.EShopDisplayType.SDT_CUBE_OPEN_SPECIAL:
+      case Def.EShopDisplayType.STATIC:
         global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
         break;
       default:
@@ -453,16 +453,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             switch (enumNumber)
             {
               case 0:
-                categoryType = Def.EShopCategoryType.SCT_NORMAL;
+                categoryType = Def.EShopCategoryType.eNone;
                 break;
               case 1:
-                categoryType = Def.EShopCategoryType.SCT_SELL;
+                categoryType = Def.EShopCategoryType.DAILY;
                 break;
               case 2:
-                categoryType = Def.EShopCategoryType.SCT_GUIDE_PLAN;
+                categoryType = Def.EShopCategoryType.INSTANT;
                 break;
               case 3:
-                categoryType = Def.EShopCategoryType.SCT_INDICATE;
+                categoryType = Def.EShopCategoryType.SUPPORT;
                 break;
               default:
                 reader.ThrowEnumException(typeof(Def.EShopCategoryType), enumNumber);
@@ -575,19 +575,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             switch (enumNumber)
             {
               case 0:
-                eventType = Def.EShopProductEventType.SPET_NONE;
+                eventType = Def.EShopProductEventType.eNone;
                 break;
               case 1:
-                eventType = Def.EShopProductEventType.SPET_EVENT_1;
+                eventType = Def.EShopProductEventType.REMOVE;
                 break;
               case 2:
-                eventType = Def.EShopProductEventType.SPET_EVENT_2;
+                eventType = Def.EShopProductEventType.DDAY;
                 break;
               case 3:
-                eventType = Def.EShopProductEventType.SPET_EVENT_3;
+                eventType = Def.EShopProductEventType.SELECTABLE_ITEM;
                 break;
               case 4:
-                eventType = Def.EShopProductEventType.SPET_EVENT_4;
+                eventType = Def.EShopProductEventType.RANDOM_ITEM;
                 break;
               default:
                 reader.ThrowEnumException(typeof(Def.EShopProductEventType), enumNumber);
@@ -608,55 +608,55 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             switch (enumNumber)
             {
               case 0:
-                displayType = Def.EShopDisplayType.SDT_NONE;
+                displayType = Def.EShopDisplayType.eNone;
                 break;
               case 1:
-                displayType = Def.EShopDisplayType.SDT_BUY_ITEM_1;
+                displayType = Def.EShopDisplayType.ITEM;
                 break;
               case 2:
-                displayType = Def.EShopDisplayType.SDT_BUY_ITEM_2;
+                displayType = Def.EShopDisplayType.ITEM_RANDOM;
                 break;
               case 3:
-                displayType = Def.EShopDisplayType.SDT_BUY_ITEM_3;
+                displayType = Def.EShopDisplayType.ITEM_SELECT_GIFT;
                 break;
               case 4:
-                displayType = Def.EShopDisplayType.SDT_BUY_ITEM_4;
+                displayType = Def.EShopDisplayType.ITEM_LIMIT;
                 break;
               case 5:
-                displayType = Def.EShopDisplayType.SDT_BUY_ITEM_5;
+                displayType = Def.EShopDisplayType.ITEM_LIMIT_RANDOM;
                 break;
               case 6:
-                displayType = Def.EShopDisplayType.SDT_BUY_ITEM_6;
+                displayType = Def.EShopDisplayType.ITEM_LIMIT_SELECT_GIFT;
                 break;
               case 7:
-                displayType = Def.EShopDisplayType.SDT_HERO_1;
+                displayType = Def.EShopDisplayType.HERO;
                 break;
               case 8:
-                displayType = Def.EShopDisplayType.SDT_HERO_2;
+                displayType = Def.EShopDisplayType.HERO_LIMIT;
                 break;
               case 9:
-                displayType = Def.EShopDisplayType.SDT_HERO_3;
+                displayType = Def.EShopDisplayType.ATTEND_SPECIAL;
                 break;
               case 10:
-                displayType = Def.EShopDisplayType.SDT_HERO_4;
+                displayType = Def.EShopDisplayType.FOR_STARTER;
                 break;
               case 11:
-                displayType = Def.EShopDisplayType.SDT_HERO_5;
+                displayType = Def.EShopDisplayType.MONTH_CARD;
                 break;
               case 12:
-                displayType = Def.EShopDisplayType.SDT_HERO_6;
+                displayType = Def.EShopDisplayType.FOR_TIME_LIMIT;
                 break;
               case 13:
-                displayType = Def.EShopDisplayType.SDT_SKIN_1;
+                displayType = Def.EShopDisplayType.FOR_BATTLE_PASS;
                 break;
               case 14:
-                displayType = Def.EShopDisplayType.SDT_SKIN_2;
+                displayType = Def.EShopDisplayType.PRIVATE_ROOM;
                 break;
               case 15:
-                displayType = Def.EShopDisplayType.SDT_SKIN_3;
+                displayType = Def.EShopDisplayType.MAP_RE_DROP;
                 break;
               case 16:
-                displayType = Def.EShopDisplayType.SDT_CUBE_OPEN_SPECIAL;
+                displayType = Def.EShopDisplayType.STATIC;
                 break;
               default:
                 reader.ThrowEnumException(typeof(Def.EShopDisplayType), enumNumber);

@@ -39,19 +39,19 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					b2 = Def.TeamPVPDecision.TEAM_PVP_DECISION_UNKONWN;
+					b2 = Def.TeamPVPDecision.NONE;
 					break;
 				case 1:
-					b2 = Def.TeamPVPDecision.TEAM_PVP_DECISION_ACCEPT;
+					b2 = Def.TeamPVPDecision.ATTACK;
 					break;
 				case 2:
-					b2 = Def.TeamPVPDecision.TEAM_PVP_DECISION_REFUSE;
+					b2 = Def.TeamPVPDecision.DEFENCE;
 					break;
 				case 3:
-					b2 = Def.TeamPVPDecision.TEAM_PVP_DECISION_CANCEL;
+					b2 = Def.TeamPVPDecision.SURRENDER;
 					break;
 				case 4:
-					b2 = Def.TeamPVPDecision.TEAM_PVP_DECISION_IMPLEMENT_EXCEPTION;
+					b2 = Def.TeamPVPDecision.RECOVER;
 					break;
 				default:
 					b.ThrowEnumException(typeof(Def.TeamPVPDecision), num2);
@@ -757,13 +757,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		Def.ETeamPVPLeaveReason eReason = a.eReason;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		Def.ETeamPVPLeaveReason eTeamPVPLeaveReason = eReason;
-		if (eTeamPVPLeaveReason != Def.ETeamPVPLeaveReason.TEAM_PVP_LEAVE_REASON_UNKONWN)
+		if (eTeamPVPLeaveReason != Def.ETeamPVPLeaveReason.NONE)
 		{
-			if (eTeamPVPLeaveReason != Def.ETeamPVPLeaveReason.TEAM_PVP_LEAVE_REASON_FLEE)
+			if (eTeamPVPLeaveReason != Def.ETeamPVPLeaveReason.GiveUp)
 			{
-				if (eTeamPVPLeaveReason != Def.ETeamPVPLeaveReason.TEAM_PVP_LEAVE_REASON_LOBBY)
+				if (eTeamPVPLeaveReason != Def.ETeamPVPLeaveReason.Disconnect)
 				{
-					if (eTeamPVPLeaveReason != Def.ETeamPVPLeaveReason.TEAM_PVP_LEAVE_REASON_FINISH)
+					if (eTeamPVPLeaveReason != Def.ETeamPVPLeaveReason.Kick)
 					{
 						ProtoWriter.ThrowEnumException(b, eTeamPVPLeaveReason);
 					}

@@ -631,15 +631,15 @@ public sealed partial class ProtoSerializer : TypeModel
 		EPartyHeroSkillType ePartyHeroSkillType = obj.eType;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		EPartyHeroSkillType eType = ePartyHeroSkillType;
-		if (eType != EPartyHeroSkillType.None)
+		if (eType != EPartyHeroSkillType.eNone)
 		{
-			if (eType != EPartyHeroSkillType.GuildSkill)
+			if (eType != EPartyHeroSkillType.eActiveSkill)
 			{
-				if (eType != EPartyHeroSkillType.PartyLv1Skill)
+				if (eType != EPartyHeroSkillType.ePassiveSkill)
 				{
-					if (eType != EPartyHeroSkillType.DungeonSkill)
+					if (eType != EPartyHeroSkillType.eClassSkill)
 					{
-						if (eType != EPartyHeroSkillType.GuildWarBuff)
+						if (eType != EPartyHeroSkillType.eDefensePartyPassiveSkill)
 						{
 							ProtoWriter.ThrowEnumException(dest, eType);
 						}
@@ -694,19 +694,19 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					key = EPartyHeroSkillType.None;
+					key = EPartyHeroSkillType.eNone;
 					break;
 				case 1:
-					key = EPartyHeroSkillType.GuildSkill;
+					key = EPartyHeroSkillType.eActiveSkill;
 					break;
 				case 2:
-					key = EPartyHeroSkillType.PartyLv1Skill;
+					key = EPartyHeroSkillType.ePassiveSkill;
 					break;
 				case 3:
-					key = EPartyHeroSkillType.DungeonSkill;
+					key = EPartyHeroSkillType.eClassSkill;
 					break;
 				case 4:
-					key = EPartyHeroSkillType.GuildWarBuff;
+					key = EPartyHeroSkillType.eDefensePartyPassiveSkill;
 					break;
 				default:
 					source.ThrowEnumException(typeof(EPartyHeroSkillType), value);
@@ -831,15 +831,15 @@ public sealed partial class ProtoSerializer : TypeModel
 		EPartyHeroSkillType ePartySkillType = obj.ePartySkillType;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		EPartyHeroSkillType ePartyHeroSkillType = ePartySkillType;
-		if (ePartyHeroSkillType != EPartyHeroSkillType.None)
+		if (ePartyHeroSkillType != EPartyHeroSkillType.eNone)
 		{
-			if (ePartyHeroSkillType != EPartyHeroSkillType.GuildSkill)
+			if (ePartyHeroSkillType != EPartyHeroSkillType.eActiveSkill)
 			{
-				if (ePartyHeroSkillType != EPartyHeroSkillType.PartyLv1Skill)
+				if (ePartyHeroSkillType != EPartyHeroSkillType.ePassiveSkill)
 				{
-					if (ePartyHeroSkillType != EPartyHeroSkillType.DungeonSkill)
+					if (ePartyHeroSkillType != EPartyHeroSkillType.eClassSkill)
 					{
-						if (ePartyHeroSkillType != EPartyHeroSkillType.GuildWarBuff)
+						if (ePartyHeroSkillType != EPartyHeroSkillType.eDefensePartyPassiveSkill)
 						{
 							ProtoWriter.ThrowEnumException(dest, ePartyHeroSkillType);
 						}
