@@ -132,7 +132,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					List<KGBData> list2 = lstGBData;
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					KGBData kgbdata = Read(null, b);
+					KGBData kgbdata = Read((KGBData)null, b);
 					ProtoReader.EndSubItem(token, b);
 					list2.Add(kgbdata);
 				}
@@ -619,7 +619,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						{
 							List<KLimitedCountData> list2 = lstLimitedCountData;
 							SubItemToken token3 = ProtoReader.StartSubItem(b);
-							KLimitedCountData klimitedCountData = Read(null, b);
+							KLimitedCountData klimitedCountData = Read((KLimitedCountData)null, b);
 							ProtoReader.EndSubItem(token3, b);
 							list2.Add(klimitedCountData);
 						}
@@ -651,7 +651,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							{
 								List<KGameEventEffectApplied> list4 = lstGameEventEffectApplied;
 								SubItemToken token4 = ProtoReader.StartSubItem(b);
-								KGameEventEffectApplied kgameEventEffectApplied = Read(null, b);
+								KGameEventEffectApplied kgameEventEffectApplied = Read((KGameEventEffectApplied)null, b);
 								ProtoReader.EndSubItem(token4, b);
 								list4.Add(kgameEventEffectApplied);
 							}

@@ -234,7 +234,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{ int fieldNumber = source.FieldNumber;
 						do {
 							SubItemToken monsterToken = ProtoReader.StartSubItem(source);
-							PacketDef.KLabyrinthPlayData.KSpecialMonsterData monster = Read(null, source);
+							PacketDef.KLabyrinthPlayData.KSpecialMonsterData monster = Read((PacketDef.KLabyrinthPlayData.KSpecialMonsterData)null, source);
 							ProtoReader.EndSubItem(monsterToken, source);
 							monsters.Add(monster);
 						} while (source.TryReadFieldHeader(fieldNumber));
