@@ -11,7 +11,7 @@ using Xunit;
 public class RoundTripTests
 {
     [Fact]
-    public void EveryClassOfTheModelComesBackWithEqualFields()
+    public void EveryClassOfTheModelComesBackWithEqualFieldsForEveryEnumMember()
     {
         var model = new ProtoSerializer();
         var classes = typeof(OKInfo).Assembly.GetTypes()
@@ -21,28 +21,63 @@ public class RoundTripTests
         var failures = new List<string>();
         foreach (Type type in classes)
         {
-            try
+            // one pass per member of the widest enum that the type holds, each enum taking its next member
+            string failure = null;
+            widest = 1;
+            for (round = 0; round < widest && failure == null; round++)
             {
-                object original = Fill(type, 0);
-                object copy;
-                using (var stream = new MemoryStream())
+                try
                 {
-                    model.Serialize(stream, original);
-                    stream.Position = 0;
-                    copy = model.Deserialize(stream, null, type);
+                    object original = Fill(type, 0);
+                    object copy;
+                    using (var stream = new MemoryStream())
+                    {
+                        model.Serialize(stream, original);
+                        stream.Position = 0;
+                        copy = model.Deserialize(stream, null, type);
+                    }
+                    failure = Difference(original, copy, type.Name);
                 }
-                string difference = Difference(original, copy, type.Name);
-                if (difference != null) failures.Add(difference);
+                catch (Exception e)
+                {
+                    failure = type.FullName + " (pass " + round + "): " + e.GetType().Name + ": " + e.Message;
+                }
             }
-            catch (Exception e)
-            {
-                failures.Add(type.FullName + ": " + e.GetType().Name + ": " + e.Message);
-            }
+            if (failure != null) failures.Add(failure);
         }
         Assert.True(failures.Count == 0, failures.Count + " of " + classes.Count + " types fail:\n" + string.Join("\n", failures));
     }
 
-    static int counter;
+    [Fact]
+    public void EveryEnumOfTheModelComesBackAsTheSameMember()
+    {
+        var model = new ProtoSerializer();
+        var enums = typeof(OKInfo).Assembly.GetTypes().Where(t => t.IsEnum && model.IsDefined(t)).ToList();
+        Assert.True(enums.Count > 60, enums.Count + " enums");
+
+        var failures = new List<string>();
+        foreach (Type type in enums)
+            foreach (object member in Enum.GetValues(type))
+            {
+                try
+                {
+                    using (var stream = new MemoryStream())
+                    {
+                        model.Serialize(stream, member);
+                        stream.Position = 0;
+                        object copy = model.Deserialize(stream, null, type);
+                        if (!member.Equals(copy)) failures.Add(type.Name + "." + member + " came back as " + copy);
+                    }
+                }
+                catch (Exception e)
+                {
+                    failures.Add(type.Name + "." + member + ": " + e.GetType().Name + ": " + e.Message);
+                }
+            }
+        Assert.True(failures.Count == 0, failures.Count + " members fail:\n" + string.Join("\n", failures));
+    }
+
+    static int counter, round, widest;
 
     static IEnumerable<FieldInfo> Members(Type type) =>
         type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
@@ -72,7 +107,8 @@ public class RoundTripTests
         if (type.IsEnum)
         {
             var members = Enum.GetValues(type).Cast<object>().Where(v => Convert.ToInt64(v) != 0).ToList();
-            return members.Count == 0 ? null : members[n % members.Count];
+            widest = Math.Max(widest, members.Count);
+            return members.Count == 0 ? null : members[round % members.Count];
         }
         if (type.IsPrimitive || type == typeof(decimal)) return Convert.ChangeType(n, type);
         if (depth > 4) return null;
