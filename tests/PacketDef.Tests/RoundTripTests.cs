@@ -110,6 +110,7 @@ public class RoundTripTests
             widest = Math.Max(widest, members.Count);
             return members.Count == 0 ? null : members[round % members.Count];
         }
+        if (type == typeof(long) || type == typeof(ulong)) return Convert.ChangeType(n + (1L << 40), type);
         if (type.IsPrimitive || type == typeof(decimal)) return Convert.ChangeType(n, type);
         if (depth > 4) return null;
         if (type.IsArray)
