@@ -5,65 +5,65 @@ using ProtoBuf.Meta;
 
 public sealed partial class ProtoSerializer : TypeModel
 {
-    private static void Write(PacketDef.GS_BOARD_QUEST_DROP_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.GS_BOARD_QUEST_DROP_REQ obj, ProtoWriter writer)
     {
-        if ((object) a.GetType() != typeof (PacketDef.GS_BOARD_QUEST_DROP_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.GS_BOARD_QUEST_DROP_REQ), a.GetType());
-        Def.EBoardQuestSlotID ebBoardQuestSlotId = a.eSlotID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        if ((object) obj.GetType() != typeof (PacketDef.GS_BOARD_QUEST_DROP_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.GS_BOARD_QUEST_DROP_REQ), obj.GetType());
+        Def.EBoardQuestSlotID ebBoardQuestSlotId = obj.eSlotID;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (ebBoardQuestSlotId)
         {
             case Def.EBoardQuestSlotID.eNone:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case Def.EBoardQuestSlotID.eSlot_1:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Def.EBoardQuestSlotID.eSlot_2:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case Def.EBoardQuestSlotID.eSlot_3:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case Def.EBoardQuestSlotID.eSlot_4:
-                ProtoWriter.WriteInt32(4, b);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case Def.EBoardQuestSlotID.eSlot_5:
-                ProtoWriter.WriteInt32(5, b);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             case Def.EBoardQuestSlotID.eSlot_6:
-                ProtoWriter.WriteInt32(6, b);
+                ProtoWriter.WriteInt32(6, writer);
                 break;
             case Def.EBoardQuestSlotID.eSlot_7:
-                ProtoWriter.WriteInt32(7, b);
+                ProtoWriter.WriteInt32(7, writer);
                 break;
             case Def.EBoardQuestSlotID.eSlot_8:
-                ProtoWriter.WriteInt32(8, b);
+                ProtoWriter.WriteInt32(8, writer);
                 break;
             case Def.EBoardQuestSlotID.eMax:
-                ProtoWriter.WriteInt32(9, b);
+                ProtoWriter.WriteInt32(9, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, ebBoardQuestSlotId);
+                ProtoWriter.ThrowEnumException(writer, ebBoardQuestSlotId);
                 break;
         }
     }
 
-    private static PacketDef.GS_BOARD_QUEST_DROP_REQ Read(PacketDef.GS_BOARD_QUEST_DROP_REQ a, ProtoReader b)
+    private static PacketDef.GS_BOARD_QUEST_DROP_REQ Read(PacketDef.GS_BOARD_QUEST_DROP_REQ obj, ProtoReader reader)
     {
         Def.EBoardQuestSlotID boardQuestSlotId = Def.EBoardQuestSlotID.eNone;
         int fieldHeader;
-        while ((fieldHeader = b.ReadFieldHeader()) > 0)
+        while ((fieldHeader = reader.ReadFieldHeader()) > 0)
         {
             if (fieldHeader == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.GS_BOARD_QUEST_DROP_REQ instance = new PacketDef.GS_BOARD_QUEST_DROP_REQ();
-                    ProtoReader.NoteObject(instance, b);
-                    a = instance;
+                    ProtoReader.NoteObject(instance, reader);
+                    obj = instance;
                 }
-                int value = b.ReadInt32();
+                int value = reader.ReadInt32();
                 switch (value)
                 {
                     case 0:
@@ -97,91 +97,91 @@ public sealed partial class ProtoSerializer : TypeModel
                         boardQuestSlotId = Def.EBoardQuestSlotID.eMax;
                         break;
                     default:
-                        b.ThrowEnumException(typeof (Def.EBoardQuestSlotID), value);
+                        reader.ThrowEnumException(typeof (Def.EBoardQuestSlotID), value);
                         break;
                 }
-                a.eSlotID = boardQuestSlotId;
+                obj.eSlotID = boardQuestSlotId;
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.GS_BOARD_QUEST_DROP_REQ instance = new PacketDef.GS_BOARD_QUEST_DROP_REQ();
-                    ProtoReader.NoteObject(instance, b);
-                    a = instance;
+                    ProtoReader.NoteObject(instance, reader);
+                    obj = instance;
                 }
-                b.SkipField();
+                reader.SkipField();
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.GS_BOARD_QUEST_DROP_REQ instance = new PacketDef.GS_BOARD_QUEST_DROP_REQ();
-            ProtoReader.NoteObject(instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            obj = instance;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ obj, ProtoWriter writer)
     {
-        if ((object) a.GetType() != typeof (PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ), a.GetType());
-        int iWorldId = a.iWorldID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iWorldId, b);
-        Def.EContentsDifficulty eContentsDifficulty = a.eDifficulty;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        if ((object) obj.GetType() != typeof (PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ), obj.GetType());
+        int iWorldId = obj.iWorldID;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iWorldId, writer);
+        Def.EContentsDifficulty eContentsDifficulty = obj.eDifficulty;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (eContentsDifficulty)
         {
             case Def.EContentsDifficulty.eScenario:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case Def.EContentsDifficulty.eChaos:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Def.EContentsDifficulty.eHellNormal:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case Def.EContentsDifficulty.eHellHard:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case Def.EContentsDifficulty.eCount:
-                ProtoWriter.WriteInt32(4, b);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, eContentsDifficulty);
+                ProtoWriter.ThrowEnumException(writer, eContentsDifficulty);
                 break;
         }
-        int iActId = a.iActID;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iActId, b);
+        int iActId = obj.iActID;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iActId, writer);
     }
 
-    private static PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ Read(PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ a, ProtoReader b)
+    private static PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ Read(PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ obj, ProtoReader reader)
     {
         Def.EContentsDifficulty contentsDifficulty = Def.EContentsDifficulty.eScenario;
         int fieldHeader;
-        while ((fieldHeader = b.ReadFieldHeader()) > 0)
+        while ((fieldHeader = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldHeader)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ instance = new PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    a.iWorldID = b.ReadInt32();
+                    obj.iWorldID = reader.ReadInt32();
                     continue;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ instance = new PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    int value = b.ReadInt32();
+                    int value = reader.ReadInt32();
                     switch (value)
                     {
                         case 0:
@@ -203,97 +203,97 @@ public sealed partial class ProtoSerializer : TypeModel
                             contentsDifficulty = Def.EContentsDifficulty.eCount;
                             break;
                         default:
-                            b.ThrowEnumException(typeof (Def.EContentsDifficulty), value);
+                            reader.ThrowEnumException(typeof (Def.EContentsDifficulty), value);
                             break;
                     }
-                    a.eDifficulty = contentsDifficulty;
+                    obj.eDifficulty = contentsDifficulty;
                     continue;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ instance = new PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    a.iActID = b.ReadInt32();
+                    obj.iActID = reader.ReadInt32();
                     continue;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ instance = new PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     continue;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ instance = new PacketDef.GS_STAR_MISSION_ACT_REWARD_REQ();
-            ProtoReader.NoteObject(instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            obj = instance;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ obj, ProtoWriter writer)
     {
-        if ((object) a.GetType() != typeof (PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ), a.GetType());
-        int iWorldId = a.iWorldID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iWorldId, b);
-        Def.EContentsDifficulty eContentsDifficulty = a.eDifficulty;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        if ((object) obj.GetType() != typeof (PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ), obj.GetType());
+        int iWorldId = obj.iWorldID;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iWorldId, writer);
+        Def.EContentsDifficulty eContentsDifficulty = obj.eDifficulty;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (eContentsDifficulty)
         {
             case Def.EContentsDifficulty.eScenario:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case Def.EContentsDifficulty.eChaos:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Def.EContentsDifficulty.eHellNormal:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case Def.EContentsDifficulty.eHellHard:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case Def.EContentsDifficulty.eCount:
-                ProtoWriter.WriteInt32(4, b);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, eContentsDifficulty);
+                ProtoWriter.ThrowEnumException(writer, eContentsDifficulty);
                 break;
         }
     }
 
-    private static PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ Read(PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ a, ProtoReader b)
+    private static PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ Read(PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ obj, ProtoReader reader)
     {
         Def.EContentsDifficulty contentsDifficulty = Def.EContentsDifficulty.eScenario;
         int fieldHeader;
-        while ((fieldHeader = b.ReadFieldHeader()) > 0)
+        while ((fieldHeader = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldHeader)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ instance = new PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    a.iWorldID = b.ReadInt32();
+                    obj.iWorldID = reader.ReadInt32();
                     continue;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ instance = new PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    int value = b.ReadInt32();
+                    int value = reader.ReadInt32();
                     switch (value)
                     {
                         case 0:
@@ -315,226 +315,226 @@ public sealed partial class ProtoSerializer : TypeModel
                             contentsDifficulty = Def.EContentsDifficulty.eCount;
                             break;
                         default:
-                            b.ThrowEnumException(typeof (Def.EContentsDifficulty), value);
+                            reader.ThrowEnumException(typeof (Def.EContentsDifficulty), value);
                             break;
                     }
-                    a.eDifficulty = contentsDifficulty;
+                    obj.eDifficulty = contentsDifficulty;
                     continue;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ instance = new PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     continue;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ instance = new PacketDef.GS_STAR_MISSION_DIFFICULTY_REWARD_REQ();
-            ProtoReader.NoteObject(instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            obj = instance;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.SS_LOGIN_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.SS_LOGIN_REQ obj, ProtoWriter writer)
     {
-        if ((object) a.GetType() != typeof (PacketDef.SS_LOGIN_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.SS_LOGIN_REQ), a.GetType());
+        if ((object) obj.GetType() != typeof (PacketDef.SS_LOGIN_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.SS_LOGIN_REQ), obj.GetType());
     }
 
-    private static PacketDef.SS_LOGIN_REQ Read(PacketDef.SS_LOGIN_REQ a, ProtoReader b)
+    private static PacketDef.SS_LOGIN_REQ Read(PacketDef.SS_LOGIN_REQ obj, ProtoReader reader)
     {
         int fieldHeader;
-        while ((fieldHeader = b.ReadFieldHeader()) > 0)
+        while ((fieldHeader = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 PacketDef.SS_LOGIN_REQ instance = new PacketDef.SS_LOGIN_REQ();
-                ProtoReader.NoteObject(instance, b);
-                a = instance;
+                ProtoReader.NoteObject(instance, reader);
+                obj = instance;
             }
-            b.SkipField();
+            reader.SkipField();
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.SS_LOGIN_REQ instance = new PacketDef.SS_LOGIN_REQ();
-            ProtoReader.NoteObject(instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            obj = instance;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ obj, ProtoWriter writer)
     {
-        if ((object) a.GetType() != typeof (PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ), a.GetType());
+        if ((object) obj.GetType() != typeof (PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ), obj.GetType());
     }
 
-    private static PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ Read(PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ a, ProtoReader b)
+    private static PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ Read(PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ obj, ProtoReader reader)
     {
         int fieldHeader;
-        while ((fieldHeader = b.ReadFieldHeader()) > 0)
+        while ((fieldHeader = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ instance = new PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ();
-                ProtoReader.NoteObject(instance, b);
-                a = instance;
+                ProtoReader.NoteObject(instance, reader);
+                obj = instance;
             }
-            b.SkipField();
+            reader.SkipField();
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ instance = new PacketDef.SS_FREE_GEM_SHOP_PRODUCT_INFO_LIST_REQ();
-            ProtoReader.NoteObject(instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            obj = instance;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.BS_RAID_LIST_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.BS_RAID_LIST_REQ obj, ProtoWriter writer)
     {
-        if ((object) a.GetType() != typeof (PacketDef.BS_RAID_LIST_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.BS_RAID_LIST_REQ), a.GetType());
+        if ((object) obj.GetType() != typeof (PacketDef.BS_RAID_LIST_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.BS_RAID_LIST_REQ), obj.GetType());
     }
 
-    private static PacketDef.BS_RAID_LIST_REQ Read(PacketDef.BS_RAID_LIST_REQ a, ProtoReader b)
+    private static PacketDef.BS_RAID_LIST_REQ Read(PacketDef.BS_RAID_LIST_REQ obj, ProtoReader reader)
     {
         int fieldHeader;
-        while ((fieldHeader = b.ReadFieldHeader()) > 0)
+        while ((fieldHeader = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 PacketDef.BS_RAID_LIST_REQ instance = new PacketDef.BS_RAID_LIST_REQ();
-                ProtoReader.NoteObject(instance, b);
-                a = instance;
+                ProtoReader.NoteObject(instance, reader);
+                obj = instance;
             }
-            b.SkipField();
+            reader.SkipField();
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.BS_RAID_LIST_REQ instance = new PacketDef.BS_RAID_LIST_REQ();
-            ProtoReader.NoteObject(instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            obj = instance;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ obj, ProtoWriter writer)
     {
-        if ((object) a.GetType() != typeof (PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ), a.GetType());
-        int iRaidId = a.iRaidID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iRaidId, b);
-        int iContentsId = a.iContentsID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iContentsId, b);
-        PacketDef.KClientChecksum kClientChecksum = a.kChecksum;
+        if ((object) obj.GetType() != typeof (PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ), obj.GetType());
+        int iRaidId = obj.iRaidID;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iRaidId, writer);
+        int iContentsId = obj.iContentsID;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iContentsId, writer);
+        PacketDef.KClientChecksum kClientChecksum = obj.kChecksum;
         if (kClientChecksum == null)
             return;
-        ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem(kClientChecksum, b);
-        Write(kClientChecksum, b);
-        ProtoWriter.EndSubItem(token, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(kClientChecksum, writer);
+        Write(kClientChecksum, writer);
+        ProtoWriter.EndSubItem(token, writer);
     }
 
-    private static PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ Read(PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ a, ProtoReader b)
+    private static PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ Read(PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ obj, ProtoReader reader)
     {
         int fieldHeader;
-        while ((fieldHeader = b.ReadFieldHeader()) > 0)
+        while ((fieldHeader = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldHeader)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ instance = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    a.iRaidID = b.ReadInt32();
+                    obj.iRaidID = reader.ReadInt32();
                     continue;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ instance = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    a.iContentsID = b.ReadInt32();
+                    obj.iContentsID = reader.ReadInt32();
                     continue;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ instance = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    PacketDef.KClientChecksum existingChecksum = a.kChecksum;
-                    SubItemToken token = ProtoReader.StartSubItem(b);
-                    PacketDef.KClientChecksum readChecksum = Read(existingChecksum, b);
-                    ProtoReader.EndSubItem(token, b);
+                    PacketDef.KClientChecksum existingChecksum = obj.kChecksum;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    PacketDef.KClientChecksum readChecksum = Read(existingChecksum, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     PacketDef.KClientChecksum checksum = readChecksum;
                     if (checksum != null)
                     {
-                        a.kChecksum = checksum;
+                        obj.kChecksum = checksum;
                         continue;
                     }
                     continue;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ instance = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ();
-                        ProtoReader.NoteObject(instance, b);
-                        a = instance;
+                        ProtoReader.NoteObject(instance, reader);
+                        obj = instance;
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     continue;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ instance = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_REQ();
-            ProtoReader.NoteObject(instance, b);
-            a = instance;
+            ProtoReader.NoteObject(instance, reader);
+            obj = instance;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.BS_RAID_DUNGEON_END_BATTLE_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.BS_RAID_DUNGEON_END_BATTLE_REQ obj, ProtoWriter writer)
     {
-        if ((object) a.GetType() != typeof (PacketDef.BS_RAID_DUNGEON_END_BATTLE_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.BS_RAID_DUNGEON_END_BATTLE_REQ), a.GetType());
-        int iRaidId = a.iRaidID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iRaidId, b);
-        int iContentsId = a.iContentsID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iContentsId, b);
-        int iRandNum = a.iRandNum;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iRandNum, b);
-        bool bClear = a.bClear;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(bClear, b);
-        int iPlayTimeSec = a.iPlayTimeSec;
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iPlayTimeSec, b);
-        int iDeathNum = a.iDeathNum;
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iDeathNum, b);
-        int iAccountSkillUseCount = a.iAccountSkillUseCount;
-        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iAccountSkillUseCount, b);
-        int iHeroSkillUseCount = a.iHeroSkillUseCount;
-        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iHeroSkillUseCount, b);
-        List<long> lstPartyMember = a.lstPartyMember;
+        if ((object) obj.GetType() != typeof (PacketDef.BS_RAID_DUNGEON_END_BATTLE_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof (PacketDef.BS_RAID_DUNGEON_END_BATTLE_REQ), obj.GetType());
+        int iRaidId = obj.iRaidID;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iRaidId, writer);
+        int iContentsId = obj.iContentsID;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iContentsId, writer);
+        int iRandNum = obj.iRandNum;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iRandNum, writer);
+        bool bClear = obj.bClear;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(bClear, writer);
+        int iPlayTimeSec = obj.iPlayTimeSec;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iPlayTimeSec, writer);
+        int iDeathNum = obj.iDeathNum;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iDeathNum, writer);
+        int iAccountSkillUseCount = obj.iAccountSkillUseCount;
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iAccountSkillUseCount, writer);
+        int iHeroSkillUseCount = obj.iHeroSkillUseCount;
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iHeroSkillUseCount, writer);
+        List<long> lstPartyMember = obj.lstPartyMember;
         if (lstPartyMember != null)
         {
             List<long>.Enumerator enumerator = lstPartyMember.GetEnumerator();
@@ -543,8 +543,8 @@ public sealed partial class ProtoSerializer : TypeModel
                 while (enumerator.MoveNext())
                 {
                     long current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-                    ProtoWriter.WriteInt64(current, b);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+                    ProtoWriter.WriteInt64(current, writer);
                 }
             }
             finally
@@ -552,27 +552,27 @@ public sealed partial class ProtoSerializer : TypeModel
                 enumerator.Dispose();
             }
         }
-        int iKillBossDuration = a.iKillBossDuration;
-        ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iKillBossDuration, b);
-        float fmaxDps = a.fMaxDPS;
-        ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, b);
-        ProtoWriter.WriteSingle(fmaxDps, b);
-        PacketDef.KContentsClientAction kContentsClientAction = a.kClientAction;
+        int iKillBossDuration = obj.iKillBossDuration;
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iKillBossDuration, writer);
+        float fmaxDps = obj.fMaxDPS;
+        ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, writer);
+        ProtoWriter.WriteSingle(fmaxDps, writer);
+        PacketDef.KContentsClientAction kContentsClientAction = obj.kClientAction;
         if (kContentsClientAction != null)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(kContentsClientAction, b);
-            Write(kContentsClientAction, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(kContentsClientAction, writer);
+            Write(kContentsClientAction, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int specialSkillUseCount = a.iSpecialSkillUseCount;
-        ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-        ProtoWriter.WriteInt32(specialSkillUseCount, b);
-        float ftakenDamage = a.fTakenDamage;
-        ProtoWriter.WriteFieldHeader(14, WireType.Fixed32, b);
-        ProtoWriter.WriteSingle(ftakenDamage, b);
-        Dictionary<int, float> dictionary = a.dicHeroHPRate;
+        int specialSkillUseCount = obj.iSpecialSkillUseCount;
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(specialSkillUseCount, writer);
+        float ftakenDamage = obj.fTakenDamage;
+        ProtoWriter.WriteFieldHeader(14, WireType.Fixed32, writer);
+        ProtoWriter.WriteSingle(ftakenDamage, writer);
+        Dictionary<int, float> dictionary = obj.dicHeroHPRate;
         if (dictionary == null)
             return;
         Dictionary<int, float>.Enumerator enumerator1 = dictionary.GetEnumerator();
@@ -581,10 +581,10 @@ public sealed partial class ProtoSerializer : TypeModel
             while (enumerator1.MoveNext())
             {
                 KeyValuePair<int, float> current = enumerator1.Current;
-                ProtoWriter.WriteFieldHeader(15, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(null, b);
-                ProtoSerializer.Write(current, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+                ProtoSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         finally

@@ -5,485 +5,485 @@ using ProtoBuf.Meta;
 using PacketDef;
 using Def;
 public sealed partial class ProtoSerializer : TypeModel {
-  static private void Write(GS_DUNGEON_START_BATTLE_ACK a, ProtoWriter b) {
-    if (a.GetType() != typeof(GS_DUNGEON_START_BATTLE_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(GS_DUNGEON_START_BATTLE_ACK), a.GetType());
+  static private void Write(GS_DUNGEON_START_BATTLE_ACK obj, ProtoWriter writer) {
+    if (obj.GetType() != typeof(GS_DUNGEON_START_BATTLE_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(GS_DUNGEON_START_BATTLE_ACK), obj.GetType());
     System.DateTime c;
-    c = (System.DateTime)a.tmCurrentTime;
-    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-    BclHelpers.WriteDateTime(c, b);
+    c = (System.DateTime)obj.tmCurrentTime;
+    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+    BclHelpers.WriteDateTime(c, writer);
     KSynchContentsData d;
-    d = (KSynchContentsData)a.kBaseAILevelInfo;
+    d = (KSynchContentsData)obj.kBaseAILevelInfo;
     if(d != null) {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      SubItemToken e = ProtoWriter.StartSubItem(d, b);
-      Write(d, b);
-      ProtoWriter.EndSubItem(e, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      SubItemToken e = ProtoWriter.StartSubItem(d, writer);
+      Write(d, writer);
+      ProtoWriter.EndSubItem(e, writer);
     }
   }
-  static private GS_DUNGEON_START_BATTLE_ACK Read(GS_DUNGEON_START_BATTLE_ACK a, ProtoReader b) {
+  static private GS_DUNGEON_START_BATTLE_ACK Read(GS_DUNGEON_START_BATTLE_ACK obj, ProtoReader reader) {
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber) {
       case 1: {
-        if(a == null) {
-          a = new GS_DUNGEON_START_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_START_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        System.DateTime v = BclHelpers.ReadDateTime(b);
-        a.tmCurrentTime = v;
+        System.DateTime v = BclHelpers.ReadDateTime(reader);
+        obj.tmCurrentTime = v;
         break;
       }
       case 2: {
-        if(a == null) {
-          a = new GS_DUNGEON_START_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_START_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        KSynchContentsData i = a.kBaseAILevelInfo;
-        SubItemToken k19 = ProtoReader.StartSubItem(b);
-        KSynchContentsData v = Read((KSynchContentsData)i, b);
-        ProtoReader.EndSubItem(k19, b);
+        KSynchContentsData i = obj.kBaseAILevelInfo;
+        SubItemToken k19 = ProtoReader.StartSubItem(reader);
+        KSynchContentsData v = Read((KSynchContentsData)i, reader);
+        ProtoReader.EndSubItem(k19, reader);
         i = v;
-        if(i != null) a.kBaseAILevelInfo = i;
+        if(i != null) obj.kBaseAILevelInfo = i;
         break;
       }
       default: {
-        if(a == null) {
-          a = new GS_DUNGEON_START_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_START_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        b.SkipField();
+        reader.SkipField();
         break;
       }
     }
-    if(a == null) {
-      a = new GS_DUNGEON_START_BATTLE_ACK();
-      ProtoReader.NoteObject(a, b);
+    if(obj == null) {
+      obj = new GS_DUNGEON_START_BATTLE_ACK();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return (GS_DUNGEON_START_BATTLE_ACK)a;
+    return (GS_DUNGEON_START_BATTLE_ACK)obj;
   }
-  static private void Write(GS_DUNGEON_END_BATTLE_ACK a, ProtoWriter b) {
-    if (a is GS_COMPETITION_END_BATTLE_ACK) {
-      GS_COMPETITION_END_BATTLE_ACK sub = a as GS_COMPETITION_END_BATTLE_ACK;
-      ProtoWriter.WriteFieldHeader(501, WireType.String, b);
-      SubItemToken token = ProtoWriter.StartSubItem(null, b);
-      Write(sub, b);
-      ProtoWriter.EndSubItem(token, b);
+  static private void Write(GS_DUNGEON_END_BATTLE_ACK obj, ProtoWriter writer) {
+    if (obj is GS_COMPETITION_END_BATTLE_ACK) {
+      GS_COMPETITION_END_BATTLE_ACK sub = obj as GS_COMPETITION_END_BATTLE_ACK;
+      ProtoWriter.WriteFieldHeader(501, WireType.String, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+      Write(sub, writer);
+      ProtoWriter.EndSubItem(token, writer);
     }
-    else if (a.GetType() != typeof(GS_DUNGEON_END_BATTLE_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(GS_DUNGEON_END_BATTLE_ACK), a.GetType());
+    else if (obj.GetType() != typeof(GS_DUNGEON_END_BATTLE_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(GS_DUNGEON_END_BATTLE_ACK), obj.GetType());
     KObtainedReward d;
-    d = (KObtainedReward)a.kObtainedReward;
+    d = (KObtainedReward)obj.kObtainedReward;
     if(d != null) {
-      ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      SubItemToken e = ProtoWriter.StartSubItem(d, b);
-      Write(d, b);
-      ProtoWriter.EndSubItem(e, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      SubItemToken e = ProtoWriter.StartSubItem(d, writer);
+      Write(d, writer);
+      ProtoWriter.EndSubItem(e, writer);
     }
     KObtainedReward f;
-    f = (KObtainedReward)a.kFirstClearObtainedReward;
+    f = (KObtainedReward)obj.kFirstClearObtainedReward;
     if(f != null) {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      SubItemToken g = ProtoWriter.StartSubItem(f, b);
-      Write(f, b);
-      ProtoWriter.EndSubItem(g, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      SubItemToken g = ProtoWriter.StartSubItem(f, writer);
+      Write(f, writer);
+      ProtoWriter.EndSubItem(g, writer);
     }
     Dictionary<EGameEventCategory, KObtainedReward> h;
-    h = (Dictionary<EGameEventCategory, KObtainedReward>)a.dicEventObtainedReward;
+    h = (Dictionary<EGameEventCategory, KObtainedReward>)obj.dicEventObtainedReward;
     if(h != null) {
       Dictionary<EGameEventCategory, KObtainedReward> sub = h;
       foreach (KeyValuePair<EGameEventCategory, KObtainedReward> sub0 in sub) {
-        ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem(null, b);
-        Write(sub0, b);
-        ProtoWriter.EndSubItem(token, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+        Write(sub0, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
     }
     KFinalAssets i;
-    i = (KFinalAssets)a.kFinalAssets;
+    i = (KFinalAssets)obj.kFinalAssets;
     if(i != null) {
-      ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-      SubItemToken k = ProtoWriter.StartSubItem(i, b);
-      Write(i, b);
-      ProtoWriter.EndSubItem(k, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+      SubItemToken k = ProtoWriter.StartSubItem(i, writer);
+      Write(i, writer);
+      ProtoWriter.EndSubItem(k, writer);
     }
     KMailData l;
-    l = (KMailData)a.kMailData;
+    l = (KMailData)obj.kMailData;
     if(l != null) {
-      ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-      SubItemToken m = ProtoWriter.StartSubItem(l, b);
-      Write(l, b);
-      ProtoWriter.EndSubItem(m, b);
+      ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+      SubItemToken m = ProtoWriter.StartSubItem(l, writer);
+      Write(l, writer);
+      ProtoWriter.EndSubItem(m, writer);
     }
     KClearData n;
-    n = (KClearData)a.kClearData;
+    n = (KClearData)obj.kClearData;
     if(n != null) {
-      ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-      SubItemToken o = ProtoWriter.StartSubItem(n, b);
-      Write(n, b);
-      ProtoWriter.EndSubItem(o, b);
+      ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+      SubItemToken o = ProtoWriter.StartSubItem(n, writer);
+      Write(n, writer);
+      ProtoWriter.EndSubItem(o, writer);
     }
     List<int> p;
-    p = (List<int>)a.lstStarMissionOrderIDs;
+    p = (List<int>)obj.lstStarMissionOrderIDs;
     if(p != null) {
       List<int> sub = p;
       foreach (int sub0 in sub) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-        ProtoWriter.WriteInt32(sub0, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(sub0, writer);
       }
     }
     KObtainedReward q;
-    q = (KObtainedReward)a.kObtainedStarMission;
+    q = (KObtainedReward)obj.kObtainedStarMission;
     if(q != null) {
-      ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-      SubItemToken r = ProtoWriter.StartSubItem(q, b);
-      Write(q, b);
-      ProtoWriter.EndSubItem(r, b);
+      ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+      SubItemToken r = ProtoWriter.StartSubItem(q, writer);
+      Write(q, writer);
+      ProtoWriter.EndSubItem(r, writer);
     }
     List<KGameEventEffectApplied> s;
-    s = (List<KGameEventEffectApplied>)a.lstGameEventEffectApplied;
+    s = (List<KGameEventEffectApplied>)obj.lstGameEventEffectApplied;
     if(s != null) {
       List<KGameEventEffectApplied> sub = s;
       foreach (KGameEventEffectApplied sub0 in sub) {
-        ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-        SubItemToken t = ProtoWriter.StartSubItem(sub0, b);
-        Write(sub0, b);
-        ProtoWriter.EndSubItem(t, b);
+        ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+        SubItemToken t = ProtoWriter.StartSubItem(sub0, writer);
+        Write(sub0, writer);
+        ProtoWriter.EndSubItem(t, writer);
       }
     }
     int u;
-    u = (int)a.iStarCount;
-    ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-    ProtoWriter.WriteInt32(u, b);
+    u = (int)obj.iStarCount;
+    ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(u, writer);
   }
-  static private GS_DUNGEON_END_BATTLE_ACK Read(GS_DUNGEON_END_BATTLE_ACK a, ProtoReader b) {
+  static private GS_DUNGEON_END_BATTLE_ACK Read(GS_DUNGEON_END_BATTLE_ACK obj, ProtoReader reader) {
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber) {
       case 1: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        KObtainedReward i = (KObtainedReward)a.kObtainedReward;
-        SubItemToken k19 = ProtoReader.StartSubItem(b);
-        KObtainedReward v = Read((KObtainedReward)i, b);
-        ProtoReader.EndSubItem(k19, b);
+        KObtainedReward i = (KObtainedReward)obj.kObtainedReward;
+        SubItemToken k19 = ProtoReader.StartSubItem(reader);
+        KObtainedReward v = Read((KObtainedReward)i, reader);
+        ProtoReader.EndSubItem(k19, reader);
         i = v;
-        if(i != null) a.kObtainedReward = i;
+        if(i != null) obj.kObtainedReward = i;
         break;
       }
       case 2: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        KObtainedReward i = (KObtainedReward)a.kFirstClearObtainedReward;
-        SubItemToken k21 = ProtoReader.StartSubItem(b);
-        KObtainedReward v = Read((KObtainedReward)i, b);
-        ProtoReader.EndSubItem(k21, b);
+        KObtainedReward i = (KObtainedReward)obj.kFirstClearObtainedReward;
+        SubItemToken k21 = ProtoReader.StartSubItem(reader);
+        KObtainedReward v = Read((KObtainedReward)i, reader);
+        ProtoReader.EndSubItem(k21, reader);
         i = v;
-        if(i != null) a.kFirstClearObtainedReward = i;
+        if(i != null) obj.kFirstClearObtainedReward = i;
         break;
       }
       case 3: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        Dictionary<EGameEventCategory, KObtainedReward> i = (Dictionary<EGameEventCategory, KObtainedReward>)a.dicEventObtainedReward;
+        Dictionary<EGameEventCategory, KObtainedReward> i = (Dictionary<EGameEventCategory, KObtainedReward>)obj.dicEventObtainedReward;
         Dictionary<EGameEventCategory, KObtainedReward> hasOld24 = i;
         if(i == null) i = new Dictionary<EGameEventCategory, KObtainedReward>();
-        int expectedField = b.FieldNumber;
+        int expectedField = reader.FieldNumber;
         do {
           Dictionary<EGameEventCategory, KObtainedReward> sub1;
           KeyValuePair<EGameEventCategory, KObtainedReward> sub0;
           sub0 = new KeyValuePair<EGameEventCategory, KObtainedReward>();
           KeyValuePair<EGameEventCategory, KObtainedReward> sub = sub0;
-          SubItemToken k23 = ProtoReader.StartSubItem(b);
-          KeyValuePair<EGameEventCategory, KObtainedReward> v = Read(sub, b);
-          ProtoReader.EndSubItem(k23, b);
+          SubItemToken k23 = ProtoReader.StartSubItem(reader);
+          KeyValuePair<EGameEventCategory, KObtainedReward> v = Read(sub, reader);
+          ProtoReader.EndSubItem(k23, reader);
           sub1 = i;
           ((ICollection<KeyValuePair<EGameEventCategory, KObtainedReward>>)sub1).Add(v);
-        } while (b.TryReadFieldHeader(expectedField));
+        } while (reader.TryReadFieldHeader(expectedField));
         i = hasOld24 == i ? null : i;
-        if(i != null) a.dicEventObtainedReward = i;
+        if(i != null) obj.dicEventObtainedReward = i;
         break;
       }
       case 4: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        KFinalAssets i = (KFinalAssets)a.kFinalAssets;
-        SubItemToken k25 = ProtoReader.StartSubItem(b);
-        KFinalAssets v = Read((KFinalAssets)i, b);
-        ProtoReader.EndSubItem(k25, b);
+        KFinalAssets i = (KFinalAssets)obj.kFinalAssets;
+        SubItemToken k25 = ProtoReader.StartSubItem(reader);
+        KFinalAssets v = Read((KFinalAssets)i, reader);
+        ProtoReader.EndSubItem(k25, reader);
         i = v;
-        if(i != null) a.kFinalAssets = i;
+        if(i != null) obj.kFinalAssets = i;
         break;
       }
       case 5: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        KMailData i = (KMailData)a.kMailData;
-        SubItemToken k27 = ProtoReader.StartSubItem(b);
-        KMailData v = Read((KMailData)i, b);
-        ProtoReader.EndSubItem(k27, b);
+        KMailData i = (KMailData)obj.kMailData;
+        SubItemToken k27 = ProtoReader.StartSubItem(reader);
+        KMailData v = Read((KMailData)i, reader);
+        ProtoReader.EndSubItem(k27, reader);
         i = v;
-        if(i != null) a.kMailData = i;
+        if(i != null) obj.kMailData = i;
         break;
       }
       case 6: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        KClearData i = (KClearData)a.kClearData;
-        SubItemToken k29 = ProtoReader.StartSubItem(b);
-        KClearData v = Read((KClearData)i, b);
-        ProtoReader.EndSubItem(k29, b);
+        KClearData i = (KClearData)obj.kClearData;
+        SubItemToken k29 = ProtoReader.StartSubItem(reader);
+        KClearData v = Read((KClearData)i, reader);
+        ProtoReader.EndSubItem(k29, reader);
         i = v;
-        if(i != null) a.kClearData = i;
+        if(i != null) obj.kClearData = i;
         break;
       }
       case 7: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        List<int> i = (List<int>)a.lstStarMissionOrderIDs;
+        List<int> i = (List<int>)obj.lstStarMissionOrderIDs;
         List<int> hasOld30 = i;
         if(i == null) i = new List<int>();
-        if (b.WireType != WireType.String) {
-          int expectedField = b.FieldNumber;
+        if (reader.WireType != WireType.String) {
+          int expectedField = reader.FieldNumber;
           do {
-            i.Add(b.ReadInt32());
-          } while (b.TryReadFieldHeader(expectedField));
+            i.Add(reader.ReadInt32());
+          } while (reader.TryReadFieldHeader(expectedField));
         } else {
-          SubItemToken k31 = ProtoReader.StartSubItem(b);
-          while (ProtoReader.HasSubValue(WireType.Variant, b))
-          i.Add(b.ReadInt32());
-          ProtoReader.EndSubItem(k31, b);
+          SubItemToken k31 = ProtoReader.StartSubItem(reader);
+          while (ProtoReader.HasSubValue(WireType.Variant, reader))
+          i.Add(reader.ReadInt32());
+          ProtoReader.EndSubItem(k31, reader);
         }
         i = hasOld30 == i ? null : i;
-        if(i != null) a.lstStarMissionOrderIDs = i;
+        if(i != null) obj.lstStarMissionOrderIDs = i;
         break;
       }
       case 8: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        KObtainedReward i = (KObtainedReward)a.kObtainedStarMission;
-        SubItemToken k33 = ProtoReader.StartSubItem(b);
-        KObtainedReward v = Read((KObtainedReward)i, b);
-        ProtoReader.EndSubItem(k33, b);
+        KObtainedReward i = (KObtainedReward)obj.kObtainedStarMission;
+        SubItemToken k33 = ProtoReader.StartSubItem(reader);
+        KObtainedReward v = Read((KObtainedReward)i, reader);
+        ProtoReader.EndSubItem(k33, reader);
         i = v;
-        if(i != null) a.kObtainedStarMission = i;
+        if(i != null) obj.kObtainedStarMission = i;
         break;
       }
       case 9: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        List<KGameEventEffectApplied> i = (List<KGameEventEffectApplied>)a.lstGameEventEffectApplied;
+        List<KGameEventEffectApplied> i = (List<KGameEventEffectApplied>)obj.lstGameEventEffectApplied;
         List<KGameEventEffectApplied> hasOld36 = i;
         if(i == null) i = new List<KGameEventEffectApplied>();
-        int expectedField = b.FieldNumber;
+        int expectedField = reader.FieldNumber;
         do {
           List<KGameEventEffectApplied> sub1;
-          SubItemToken k35 = ProtoReader.StartSubItem(b);
-          KGameEventEffectApplied v = Read((KGameEventEffectApplied)null, b);
-          ProtoReader.EndSubItem(k35, b);
+          SubItemToken k35 = ProtoReader.StartSubItem(reader);
+          KGameEventEffectApplied v = Read((KGameEventEffectApplied)null, reader);
+          ProtoReader.EndSubItem(k35, reader);
           sub1 = i;
           sub1.Add(v);
-        } while (b.TryReadFieldHeader(expectedField));
+        } while (reader.TryReadFieldHeader(expectedField));
         i = hasOld36 == i ? null : i;
-        if(i != null) a.lstGameEventEffectApplied = i;
+        if(i != null) obj.lstGameEventEffectApplied = i;
         break;
       }
       case 10: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        int i = b.ReadInt32();
-        a.iStarCount = i;
+        int i = reader.ReadInt32();
+        obj.iStarCount = i;
         break;
       }
       case 501: {
-        if(a != null && !(a is GS_COMPETITION_END_BATTLE_ACK)) {
-          ProtoReader v = b;
-          GS_DUNGEON_END_BATTLE_ACK v0 = a;
+        if(obj != null && !(obj is GS_COMPETITION_END_BATTLE_ACK)) {
+          ProtoReader v = reader;
+          GS_DUNGEON_END_BATTLE_ACK v0 = obj;
           GS_COMPETITION_END_BATTLE_ACK v1 = new GS_COMPETITION_END_BATTLE_ACK();
-          ProtoReader.NoteObject(v1, b);
-          a = (GS_DUNGEON_END_BATTLE_ACK)ProtoReader.Merge(v, v0, v1);
+          ProtoReader.NoteObject(v1, reader);
+          obj = (GS_DUNGEON_END_BATTLE_ACK)ProtoReader.Merge(v, v0, v1);
         }
-        GS_COMPETITION_END_BATTLE_ACK sub = (GS_COMPETITION_END_BATTLE_ACK)a;
-        SubItemToken k37 = ProtoReader.StartSubItem(b);
-        GS_COMPETITION_END_BATTLE_ACK read = Read((GS_COMPETITION_END_BATTLE_ACK)sub, b);
-        ProtoReader.EndSubItem(k37, b);
-        a = read;
+        GS_COMPETITION_END_BATTLE_ACK sub = (GS_COMPETITION_END_BATTLE_ACK)obj;
+        SubItemToken k37 = ProtoReader.StartSubItem(reader);
+        GS_COMPETITION_END_BATTLE_ACK read = Read((GS_COMPETITION_END_BATTLE_ACK)sub, reader);
+        ProtoReader.EndSubItem(k37, reader);
+        obj = read;
         break;
       }
       default: {
-        if(a == null) {
-          a = new GS_DUNGEON_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_DUNGEON_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        b.SkipField();
+        reader.SkipField();
         break;
       }
     }
-    if(a == null) {
-      a = new GS_DUNGEON_END_BATTLE_ACK();
-      ProtoReader.NoteObject(a, b);
+    if(obj == null) {
+      obj = new GS_DUNGEON_END_BATTLE_ACK();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return (GS_DUNGEON_END_BATTLE_ACK)a;
+    return (GS_DUNGEON_END_BATTLE_ACK)obj;
   }
-  static private void Write(GS_COMPETITION_END_BATTLE_ACK a, ProtoWriter b) {
-    if (a.GetType() != typeof(GS_COMPETITION_END_BATTLE_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(GS_COMPETITION_END_BATTLE_ACK), a.GetType());
+  static private void Write(GS_COMPETITION_END_BATTLE_ACK obj, ProtoWriter writer) {
+    if (obj.GetType() != typeof(GS_COMPETITION_END_BATTLE_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(GS_COMPETITION_END_BATTLE_ACK), obj.GetType());
     int c;
-    c = (int)a.m_iRank;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(c, b);
+    c = (int)obj.m_iRank;
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(c, writer);
     bool d;
-    d = (bool)a.m_bVictory;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteBoolean(d, b);
+    d = (bool)obj.m_bVictory;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+    ProtoWriter.WriteBoolean(d, writer);
   }
-  static private GS_COMPETITION_END_BATTLE_ACK Read(GS_COMPETITION_END_BATTLE_ACK a, ProtoReader b) {
+  static private GS_COMPETITION_END_BATTLE_ACK Read(GS_COMPETITION_END_BATTLE_ACK obj, ProtoReader reader) {
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber) {
       case 1: {
-        if(a == null) {
-          a = new GS_COMPETITION_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_COMPETITION_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        int i = b.ReadInt32();
-        a.m_iRank = i;
+        int i = reader.ReadInt32();
+        obj.m_iRank = i;
         break;
       }
       case 2: {
-        if(a == null) {
-          a = new GS_COMPETITION_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_COMPETITION_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        bool i = b.ReadBoolean();
-        a.m_bVictory = i;
+        bool i = reader.ReadBoolean();
+        obj.m_bVictory = i;
         break;
       }
       default: {
-        if(a == null) {
-          a = new GS_COMPETITION_END_BATTLE_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new GS_COMPETITION_END_BATTLE_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        b.SkipField();
+        reader.SkipField();
         break;
       }
     }
-    if(a == null) {
-      a = new GS_COMPETITION_END_BATTLE_ACK();
-      ProtoReader.NoteObject(a, b);
+    if(obj == null) {
+      obj = new GS_COMPETITION_END_BATTLE_ACK();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return (GS_COMPETITION_END_BATTLE_ACK)a;
+    return (GS_COMPETITION_END_BATTLE_ACK)obj;
   }
-  static private void Write(BS_PVP_FRIENDLY_MATCH_ACK a, ProtoWriter b) {
-    if (a.GetType() != typeof(BS_PVP_FRIENDLY_MATCH_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(BS_PVP_FRIENDLY_MATCH_ACK), a.GetType());
+  static private void Write(BS_PVP_FRIENDLY_MATCH_ACK obj, ProtoWriter writer) {
+    if (obj.GetType() != typeof(BS_PVP_FRIENDLY_MATCH_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(BS_PVP_FRIENDLY_MATCH_ACK), obj.GetType());
     KPVPUserDataView c;
-    c = (KPVPUserDataView)a.kPVPUserDataView;
+    c = (KPVPUserDataView)obj.kPVPUserDataView;
     if(c != null) {
-      ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      SubItemToken d = ProtoWriter.StartSubItem(c, b);
-      Write((KUserDataSimpleView)c, b);
-      ProtoWriter.EndSubItem(d, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      SubItemToken d = ProtoWriter.StartSubItem(c, writer);
+      Write((KUserDataSimpleView)c, writer);
+      ProtoWriter.EndSubItem(d, writer);
     }
     KOpponentDefencePartyData e;
-    e = (KOpponentDefencePartyData)a.kOpponentDefencePartyData;
+    e = (KOpponentDefencePartyData)obj.kOpponentDefencePartyData;
     if(e != null) {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      SubItemToken f = ProtoWriter.StartSubItem(e, b);
-      Write(e, b);
-      ProtoWriter.EndSubItem(f, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      SubItemToken f = ProtoWriter.StartSubItem(e, writer);
+      Write(e, writer);
+      ProtoWriter.EndSubItem(f, writer);
     }
   }
-  static private BS_PVP_FRIENDLY_MATCH_ACK Read(BS_PVP_FRIENDLY_MATCH_ACK a, ProtoReader b) {
+  static private BS_PVP_FRIENDLY_MATCH_ACK Read(BS_PVP_FRIENDLY_MATCH_ACK obj, ProtoReader reader) {
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber) {
       case 1: {
-        if(a == null) {
-          a = new BS_PVP_FRIENDLY_MATCH_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new BS_PVP_FRIENDLY_MATCH_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        KPVPUserDataView i = (KPVPUserDataView)a.kPVPUserDataView;
-        SubItemToken k19 = ProtoReader.StartSubItem(b);
-        KPVPUserDataView v = (KPVPUserDataView)Read((KUserDataSimpleView)i, b);
-        ProtoReader.EndSubItem(k19, b);
+        KPVPUserDataView i = (KPVPUserDataView)obj.kPVPUserDataView;
+        SubItemToken k19 = ProtoReader.StartSubItem(reader);
+        KPVPUserDataView v = (KPVPUserDataView)Read((KUserDataSimpleView)i, reader);
+        ProtoReader.EndSubItem(k19, reader);
         i = v;
-        if(i != null) a.kPVPUserDataView = i;
+        if(i != null) obj.kPVPUserDataView = i;
         break;
       }
       case 2: {
-        if(a == null) {
-          a = new BS_PVP_FRIENDLY_MATCH_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new BS_PVP_FRIENDLY_MATCH_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        KOpponentDefencePartyData i = (KOpponentDefencePartyData)a.kOpponentDefencePartyData;
-        SubItemToken k21 = ProtoReader.StartSubItem(b);
-        KOpponentDefencePartyData v = Read((KOpponentDefencePartyData)i, b);
-        ProtoReader.EndSubItem(k21, b);
+        KOpponentDefencePartyData i = (KOpponentDefencePartyData)obj.kOpponentDefencePartyData;
+        SubItemToken k21 = ProtoReader.StartSubItem(reader);
+        KOpponentDefencePartyData v = Read((KOpponentDefencePartyData)i, reader);
+        ProtoReader.EndSubItem(k21, reader);
         i = v;
-        if(i != null) a.kOpponentDefencePartyData = i;
+        if(i != null) obj.kOpponentDefencePartyData = i;
         break;
       }
       default: {
-        if(a == null) {
-          a = new BS_PVP_FRIENDLY_MATCH_ACK();
-          ProtoReader.NoteObject(a, b);
+        if(obj == null) {
+          obj = new BS_PVP_FRIENDLY_MATCH_ACK();
+          ProtoReader.NoteObject(obj, reader);
         }
-        b.SkipField();
+        reader.SkipField();
         break;
       }
     }
-    if(a == null) {
-      a = new BS_PVP_FRIENDLY_MATCH_ACK();
-      ProtoReader.NoteObject(a, b);
+    if(obj == null) {
+      obj = new BS_PVP_FRIENDLY_MATCH_ACK();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return (BS_PVP_FRIENDLY_MATCH_ACK)a;
+    return (BS_PVP_FRIENDLY_MATCH_ACK)obj;
   }
-  static private void Write(BS_PVP_MATCH_OPPONENT_ACK a, ProtoWriter b) {
-    if (a.GetType() != typeof(BS_PVP_MATCH_OPPONENT_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(BS_PVP_MATCH_OPPONENT_ACK), a.GetType());
+  static private void Write(BS_PVP_MATCH_OPPONENT_ACK obj, ProtoWriter writer) {
+    if (obj.GetType() != typeof(BS_PVP_MATCH_OPPONENT_ACK)) TypeModel.ThrowUnexpectedSubtype(typeof(BS_PVP_MATCH_OPPONENT_ACK), obj.GetType());
     KPVPUserDataView c;
-    c = (KPVPUserDataView)a.kPVPUserDataView;
+    c = (KPVPUserDataView)obj.kPVPUserDataView;
     if(c != null) {
-      ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      SubItemToken d = ProtoWriter.StartSubItem(c, b);
-      Write((KUserDataSimpleView)c, b);
-      ProtoWriter.EndSubItem(d, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      SubItemToken d = ProtoWriter.StartSubItem(c, writer);
+      Write((KUserDataSimpleView)c, writer);
+      ProtoWriter.EndSubItem(d, writer);
     }
     KOpponentDefencePartyData e;
-    e = (KOpponentDefencePartyData)a.kOpponentDefencePartyData;
+    e = (KOpponentDefencePartyData)obj.kOpponentDefencePartyData;
     if(e != null) {
-      ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      SubItemToken f = ProtoWriter.StartSubItem(e, b);
-      Write(e, b);
-      ProtoWriter.EndSubItem(f, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      SubItemToken f = ProtoWriter.StartSubItem(e, writer);
+      Write(e, writer);
+      ProtoWriter.EndSubItem(f, writer);
     }
     int g;
-    g = (int)a.iMaxEarningPVPPoint;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(g, b);
+    g = (int)obj.iMaxEarningPVPPoint;
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(g, writer);
     KRewardResult h;
-    h = (KRewardResult)a.kRewardResult;
+    h = (KRewardResult)obj.kRewardResult;
     if(h != null) {
-      ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-      SubItemToken i = ProtoWriter.StartSubItem(h, b);
-      Write(h, b);
-      ProtoWriter.EndSubItem(i, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+      SubItemToken i = ProtoWriter.StartSubItem(h, writer);
+      Write(h, writer);
+      ProtoWriter.EndSubItem(i, writer);
     }
     System.DateTime j;
-    j = (System.DateTime)a.dtMatchTime;
-    ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-    BclHelpers.WriteDateTime(j, b);
+    j = (System.DateTime)obj.dtMatchTime;
+    ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+    BclHelpers.WriteDateTime(j, writer);
   }
 }

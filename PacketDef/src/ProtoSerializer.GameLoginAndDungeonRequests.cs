@@ -6,285 +6,285 @@ using ProtoBuf.Meta;
 
 public sealed partial class ProtoSerializer : TypeModel
 {
-	private static void Write(PacketDef.GS_LOGIN_REQ a, ProtoWriter b)
+	private static void Write(PacketDef.GS_LOGIN_REQ obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(PacketDef.GS_LOGIN_REQ))
+		if (obj.GetType() != typeof(PacketDef.GS_LOGIN_REQ))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_LOGIN_REQ), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_LOGIN_REQ), obj.GetType());
 		}
 	}
 
-	private static PacketDef.GS_LOGIN_REQ Read(PacketDef.GS_LOGIN_REQ a, ProtoReader b)
+	private static PacketDef.GS_LOGIN_REQ Read(PacketDef.GS_LOGIN_REQ value, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (value == null)
 			{
 				PacketDef.GS_LOGIN_REQ obj = new PacketDef.GS_LOGIN_REQ();
-				ProtoReader.NoteObject(obj, b);
-				a = obj;
+				ProtoReader.NoteObject(obj, reader);
+				value = obj;
 			}
-			b.SkipField();
+			reader.SkipField();
 		}
-		if (a == null)
+		if (value == null)
 		{
 			PacketDef.GS_LOGIN_REQ obj2 = new PacketDef.GS_LOGIN_REQ();
-			ProtoReader.NoteObject(obj2, b);
-			a = obj2;
+			ProtoReader.NoteObject(obj2, reader);
+			value = obj2;
 		}
-		return a;
+		return value;
 	}
 
-	private static void Write(PacketDef.GS_GAME_DATA_REQ a, ProtoWriter b)
+	private static void Write(PacketDef.GS_GAME_DATA_REQ obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(PacketDef.GS_GAME_DATA_REQ))
+		if (obj.GetType() != typeof(PacketDef.GS_GAME_DATA_REQ))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_GAME_DATA_REQ), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_GAME_DATA_REQ), obj.GetType());
 		}
 	}
 
-	private static PacketDef.GS_GAME_DATA_REQ Read(PacketDef.GS_GAME_DATA_REQ a, ProtoReader b)
+	private static PacketDef.GS_GAME_DATA_REQ Read(PacketDef.GS_GAME_DATA_REQ value, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (value == null)
 			{
 				PacketDef.GS_GAME_DATA_REQ obj = new PacketDef.GS_GAME_DATA_REQ();
-				ProtoReader.NoteObject(obj, b);
-				a = obj;
+				ProtoReader.NoteObject(obj, reader);
+				value = obj;
 			}
-			b.SkipField();
+			reader.SkipField();
 		}
-		if (a == null)
+		if (value == null)
 		{
 			PacketDef.GS_GAME_DATA_REQ obj2 = new PacketDef.GS_GAME_DATA_REQ();
-			ProtoReader.NoteObject(obj2, b);
-			a = obj2;
+			ProtoReader.NoteObject(obj2, reader);
+			value = obj2;
 		}
-		return a;
+		return value;
 	}
 
-	private static void Write(PacketDef.GS_DUNGEON_START_BATTLE_REQ a, ProtoWriter b)
+	private static void Write(PacketDef.GS_DUNGEON_START_BATTLE_REQ obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(PacketDef.GS_DUNGEON_START_BATTLE_REQ))
+		if (obj.GetType() != typeof(PacketDef.GS_DUNGEON_START_BATTLE_REQ))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DUNGEON_START_BATTLE_REQ), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DUNGEON_START_BATTLE_REQ), obj.GetType());
 		}
-		bool bDev = a.bDev;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteBoolean(bDev, b);
-		int iContentsID = a.iContentsID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iContentsID, b);
-		bool bUseCompass = a.bUseCompass;
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-		ProtoWriter.WriteBoolean(bUseCompass, b);
-		List<long> lstPartyMember = a.lstPartyMember;
+		bool bDev = obj.bDev;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteBoolean(bDev, writer);
+		int iContentsID = obj.iContentsID;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iContentsID, writer);
+		bool bUseCompass = obj.bUseCompass;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteBoolean(bUseCompass, writer);
+		List<long> lstPartyMember = obj.lstPartyMember;
 		if (lstPartyMember != null)
 		{
 			List<long>.Enumerator enumerator = lstPartyMember.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				long current = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-				ProtoWriter.WriteInt64(current, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(current, writer);
 			}
 		}
-		List<int> lstAccountSkills = a.lstAccountSkills;
+		List<int> lstAccountSkills = obj.lstAccountSkills;
 		if (lstAccountSkills != null)
 		{
 			List<int>.Enumerator enumerator2 = lstAccountSkills.GetEnumerator();
 			while (enumerator2.MoveNext())
 			{
 				int current2 = enumerator2.Current;
-				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-				ProtoWriter.WriteInt32(current2, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(current2, writer);
 			}
 		}
-		PacketDef.KClientChecksum kChecksum = a.kChecksum;
+		PacketDef.KClientChecksum kChecksum = obj.kChecksum;
 		if (kChecksum != null)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-			SubItemToken token = ProtoWriter.StartSubItem(kChecksum, b);
-			Write(kChecksum, b);
-			ProtoWriter.EndSubItem(token, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(kChecksum, writer);
+			Write(kChecksum, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
-	private static PacketDef.GS_DUNGEON_START_BATTLE_REQ Read(PacketDef.GS_DUNGEON_START_BATTLE_REQ a, ProtoReader b)
+	private static PacketDef.GS_DUNGEON_START_BATTLE_REQ Read(PacketDef.GS_DUNGEON_START_BATTLE_REQ value, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			switch (fieldNumber)
 			{
 			case 1:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_START_BATTLE_REQ obj = new PacketDef.GS_DUNGEON_START_BATTLE_REQ();
-					ProtoReader.NoteObject(obj, b);
-					a = obj;
+					ProtoReader.NoteObject(obj, reader);
+					value = obj;
 				}
-				bool bDev = b.ReadBoolean();
-				a.bDev = bDev;
+				bool bDev = reader.ReadBoolean();
+				value.bDev = bDev;
 				break;
 			}
 			case 2:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_START_BATTLE_REQ obj2 = new PacketDef.GS_DUNGEON_START_BATTLE_REQ();
-					ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					ProtoReader.NoteObject(obj2, reader);
+					value = obj2;
 				}
-				int iContentsID = b.ReadInt32();
-				a.iContentsID = iContentsID;
+				int iContentsID = reader.ReadInt32();
+				value.iContentsID = iContentsID;
 				break;
 			}
 			case 3:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_START_BATTLE_REQ obj3 = new PacketDef.GS_DUNGEON_START_BATTLE_REQ();
-					ProtoReader.NoteObject(obj3, b);
-					a = obj3;
+					ProtoReader.NoteObject(obj3, reader);
+					value = obj3;
 				}
-				bool bUseCompass = b.ReadBoolean();
-				a.bUseCompass = bUseCompass;
+				bool bUseCompass = reader.ReadBoolean();
+				value.bUseCompass = bUseCompass;
 				break;
 			}
 			case 4:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_START_BATTLE_REQ obj4 = new PacketDef.GS_DUNGEON_START_BATTLE_REQ();
-					ProtoReader.NoteObject(obj4, b);
-					a = obj4;
+					ProtoReader.NoteObject(obj4, reader);
+					value = obj4;
 				}
-				List<long> lstPartyMember = a.lstPartyMember;
+				List<long> lstPartyMember = value.lstPartyMember;
 				List<long> obj5 = lstPartyMember;
 				if (lstPartyMember == null)
 				{
 					lstPartyMember = new List<long>();
 				}
-				if (b.WireType != WireType.String)
+				if (reader.WireType != WireType.String)
 				{
-					int fieldNumber2 = b.FieldNumber;
+					int fieldNumber2 = reader.FieldNumber;
 					do
 					{
-						lstPartyMember.Add(b.ReadInt64());
+						lstPartyMember.Add(reader.ReadInt64());
 					}
-					while (b.TryReadFieldHeader(fieldNumber2));
+					while (reader.TryReadFieldHeader(fieldNumber2));
 				}
 				else
 				{
-					SubItemToken token = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Variant, b))
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						lstPartyMember.Add(b.ReadInt64());
+						lstPartyMember.Add(reader.ReadInt64());
 					}
-					ProtoReader.EndSubItem(token, b);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				obj5 = ((obj5 == lstPartyMember) ? null : lstPartyMember);
 				if (obj5 != null)
 				{
-					a.lstPartyMember = obj5;
+					value.lstPartyMember = obj5;
 				}
 				break;
 			}
 			case 5:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_START_BATTLE_REQ obj6 = new PacketDef.GS_DUNGEON_START_BATTLE_REQ();
-					ProtoReader.NoteObject(obj6, b);
-					a = obj6;
+					ProtoReader.NoteObject(obj6, reader);
+					value = obj6;
 				}
-				List<int> lstAccountSkills = a.lstAccountSkills;
+				List<int> lstAccountSkills = value.lstAccountSkills;
 				List<int> obj7 = lstAccountSkills;
 				if (lstAccountSkills == null)
 				{
 					lstAccountSkills = new List<int>();
 				}
-				if (b.WireType != WireType.String)
+				if (reader.WireType != WireType.String)
 				{
-					int fieldNumber3 = b.FieldNumber;
+					int fieldNumber3 = reader.FieldNumber;
 					do
 					{
-						lstAccountSkills.Add(b.ReadInt32());
+						lstAccountSkills.Add(reader.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber3));
+					while (reader.TryReadFieldHeader(fieldNumber3));
 				}
 				else
 				{
-					SubItemToken token2 = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Variant, b))
+					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						lstAccountSkills.Add(b.ReadInt32());
+						lstAccountSkills.Add(reader.ReadInt32());
 					}
-					ProtoReader.EndSubItem(token2, b);
+					ProtoReader.EndSubItem(token2, reader);
 				}
 				obj7 = ((obj7 == lstAccountSkills) ? null : lstAccountSkills);
 				if (obj7 != null)
 				{
-					a.lstAccountSkills = obj7;
+					value.lstAccountSkills = obj7;
 				}
 				break;
 			}
 			case 6:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_START_BATTLE_REQ obj8 = new PacketDef.GS_DUNGEON_START_BATTLE_REQ();
-					ProtoReader.NoteObject(obj8, b);
-					a = obj8;
+					ProtoReader.NoteObject(obj8, reader);
+					value = obj8;
 				}
-				PacketDef.KClientChecksum kChecksum = a.kChecksum;
-				SubItemToken token3 = ProtoReader.StartSubItem(b);
-				PacketDef.KClientChecksum kClientChecksum = Read(kChecksum, b);
-				ProtoReader.EndSubItem(token3, b);
+				PacketDef.KClientChecksum kChecksum = value.kChecksum;
+				SubItemToken token3 = ProtoReader.StartSubItem(reader);
+				PacketDef.KClientChecksum kClientChecksum = Read(kChecksum, reader);
+				ProtoReader.EndSubItem(token3, reader);
 				PacketDef.KClientChecksum kClientChecksum2 = kClientChecksum;
 				if (kClientChecksum2 != null)
 				{
-					a.kChecksum = kClientChecksum2;
+					value.kChecksum = kClientChecksum2;
 				}
 				break;
 			}
 			default:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_START_BATTLE_REQ obj9 = new PacketDef.GS_DUNGEON_START_BATTLE_REQ();
-					ProtoReader.NoteObject(obj9, b);
-					a = obj9;
+					ProtoReader.NoteObject(obj9, reader);
+					value = obj9;
 				}
-				b.SkipField();
+				reader.SkipField();
 				break;
 			}
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			PacketDef.GS_DUNGEON_START_BATTLE_REQ obj10 = new PacketDef.GS_DUNGEON_START_BATTLE_REQ();
-			ProtoReader.NoteObject(obj10, b);
-			a = obj10;
+			ProtoReader.NoteObject(obj10, reader);
+			value = obj10;
 		}
-		return a;
+		return value;
 	}
 
-	private static void Write(PacketDef.GS_DUNGEON_END_BATTLE_REQ a, ProtoWriter b)
+	private static void Write(PacketDef.GS_DUNGEON_END_BATTLE_REQ obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(PacketDef.GS_DUNGEON_END_BATTLE_REQ))
+		if (obj.GetType() != typeof(PacketDef.GS_DUNGEON_END_BATTLE_REQ))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DUNGEON_END_BATTLE_REQ), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DUNGEON_END_BATTLE_REQ), obj.GetType());
 		}
-		int iContentsID = a.iContentsID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iContentsID, b);
-		List<long> lstPartyMember = a.lstPartyMember;
+		int iContentsID = obj.iContentsID;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iContentsID, writer);
+		List<long> lstPartyMember = obj.lstPartyMember;
 		if (lstPartyMember != null)
 		{
 			using (List<long>.Enumerator enumerator = lstPartyMember.GetEnumerator())
@@ -292,12 +292,12 @@ public sealed partial class ProtoSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					long current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-					ProtoWriter.WriteInt64(current, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+					ProtoWriter.WriteInt64(current, writer);
 				}
 			}
 		}
-		List<int> lstAccountSkills = a.lstAccountSkills;
+		List<int> lstAccountSkills = obj.lstAccountSkills;
 		if (lstAccountSkills != null)
 		{
 			using (List<int>.Enumerator enumerator2 = lstAccountSkills.GetEnumerator())
@@ -305,39 +305,39 @@ public sealed partial class ProtoSerializer : TypeModel
 				while (enumerator2.MoveNext())
 				{
 					int current2 = enumerator2.Current;
-					ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-					ProtoWriter.WriteInt32(current2, b);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(current2, writer);
 				}
 			}
 		}
-		int iStarCount = a.iStarCount;
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iStarCount, b);
-		int iPlayTimeSec = a.iPlayTimeSec;
-		ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iPlayTimeSec, b);
-		int iDeathNum = a.iDeathNum;
-		ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iDeathNum, b);
-		int iPartyBattlePoint = a.iPartyBattlePoint;
-		ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iPartyBattlePoint, b);
-		int iAccountSkillUseCount = a.iAccountSkillUseCount;
-		ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iAccountSkillUseCount, b);
-		int iHeroSkillUseCount = a.iHeroSkillUseCount;
-		ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iHeroSkillUseCount, b);
-		int iMonsterKillCount = a.iMonsterKillCount;
-		ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iMonsterKillCount, b);
-		int iMaxDeathMonsterCountByOneSkill = a.iMaxDeathMonsterCountByOneSkill;
-		ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iMaxDeathMonsterCountByOneSkill, b);
-		int iBossMonsterHeroID = a.iBossMonsterHeroID;
-		ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iBossMonsterHeroID, b);
-		Dictionary<int, float> dicHeroHPRate = a.dicHeroHPRate;
+		int iStarCount = obj.iStarCount;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iStarCount, writer);
+		int iPlayTimeSec = obj.iPlayTimeSec;
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iPlayTimeSec, writer);
+		int iDeathNum = obj.iDeathNum;
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iDeathNum, writer);
+		int iPartyBattlePoint = obj.iPartyBattlePoint;
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iPartyBattlePoint, writer);
+		int iAccountSkillUseCount = obj.iAccountSkillUseCount;
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iAccountSkillUseCount, writer);
+		int iHeroSkillUseCount = obj.iHeroSkillUseCount;
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iHeroSkillUseCount, writer);
+		int iMonsterKillCount = obj.iMonsterKillCount;
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iMonsterKillCount, writer);
+		int iMaxDeathMonsterCountByOneSkill = obj.iMaxDeathMonsterCountByOneSkill;
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iMaxDeathMonsterCountByOneSkill, writer);
+		int iBossMonsterHeroID = obj.iBossMonsterHeroID;
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iBossMonsterHeroID, writer);
+		Dictionary<int, float> dicHeroHPRate = obj.dicHeroHPRate;
 		if (dicHeroHPRate != null)
 		{
 			using (Dictionary<int, float>.Enumerator enumerator3 = dicHeroHPRate.GetEnumerator())
@@ -345,20 +345,20 @@ public sealed partial class ProtoSerializer : TypeModel
 				while (enumerator3.MoveNext())
 				{
 					KeyValuePair<int, float> current3 = enumerator3.Current;
-					ProtoWriter.WriteFieldHeader(13, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(null, b);
-					Write(current3, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+					Write(current3, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		bool bMeetShrine = a.bMeetShrine;
-		ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-		ProtoWriter.WriteBoolean(bMeetShrine, b);
-		int iKillBossDuration = a.iKillBossDuration;
-		ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iKillBossDuration, b);
-		List<int> lstEscortedUnitID = a.lstEscortedUnitID;
+		bool bMeetShrine = obj.bMeetShrine;
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+		ProtoWriter.WriteBoolean(bMeetShrine, writer);
+		int iKillBossDuration = obj.iKillBossDuration;
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iKillBossDuration, writer);
+		List<int> lstEscortedUnitID = obj.lstEscortedUnitID;
 		if (lstEscortedUnitID != null)
 		{
 			using (List<int>.Enumerator enumerator4 = lstEscortedUnitID.GetEnumerator())
@@ -366,432 +366,432 @@ public sealed partial class ProtoSerializer : TypeModel
 				while (enumerator4.MoveNext())
 				{
 					int current4 = enumerator4.Current;
-					ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-					ProtoWriter.WriteInt32(current4, b);
+					ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(current4, writer);
 				}
 			}
 		}
-		float fMaxDPS = a.fMaxDPS;
-		ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, b);
-		ProtoWriter.WriteSingle(fMaxDPS, b);
-		float fTakenDamage = a.fTakenDamage;
-		ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, b);
-		ProtoWriter.WriteSingle(fTakenDamage, b);
-		PacketDef.KContentsClientAction kClientAction = a.kClientAction;
+		float fMaxDPS = obj.fMaxDPS;
+		ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, writer);
+		ProtoWriter.WriteSingle(fMaxDPS, writer);
+		float fTakenDamage = obj.fTakenDamage;
+		ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, writer);
+		ProtoWriter.WriteSingle(fTakenDamage, writer);
+		PacketDef.KContentsClientAction kClientAction = obj.kClientAction;
 		if (kClientAction != null)
 		{
-			ProtoWriter.WriteFieldHeader(19, WireType.String, b);
-			SubItemToken token2 = ProtoWriter.StartSubItem(kClientAction, b);
-			Write(kClientAction, b);
-			ProtoWriter.EndSubItem(token2, b);
+			ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(kClientAction, writer);
+			Write(kClientAction, writer);
+			ProtoWriter.EndSubItem(token2, writer);
 		}
-		int iSpecialSkillUseCount = a.iSpecialSkillUseCount;
-		ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iSpecialSkillUseCount, b);
+		int iSpecialSkillUseCount = obj.iSpecialSkillUseCount;
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iSpecialSkillUseCount, writer);
 	}
 
-	private static PacketDef.GS_DUNGEON_END_BATTLE_REQ Read(PacketDef.GS_DUNGEON_END_BATTLE_REQ a, ProtoReader b)
+	private static PacketDef.GS_DUNGEON_END_BATTLE_REQ Read(PacketDef.GS_DUNGEON_END_BATTLE_REQ value, ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			int iContentsID;
 			switch (fieldNumber)
 			{
 			case 1:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj, b);
-					a = obj;
+					ProtoReader.NoteObject(obj, reader);
+					value = obj;
 				}
-				iContentsID = b.ReadInt32();
-				a.iContentsID = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iContentsID = iContentsID;
 				break;
 			}
 			case 2:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj2 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					ProtoReader.NoteObject(obj2, reader);
+					value = obj2;
 				}
-				List<long> lstPartyMember = a.lstPartyMember;
+				List<long> lstPartyMember = value.lstPartyMember;
 				List<long> obj3 = lstPartyMember;
 				if (lstPartyMember == null)
 				{
 					lstPartyMember = new List<long>();
 				}
-				if (b.WireType != WireType.String)
+				if (reader.WireType != WireType.String)
 				{
-					iContentsID = b.FieldNumber;
+					iContentsID = reader.FieldNumber;
 					do
 					{
-						lstPartyMember.Add(b.ReadInt64());
+						lstPartyMember.Add(reader.ReadInt64());
 					}
-					while (b.TryReadFieldHeader(iContentsID));
+					while (reader.TryReadFieldHeader(iContentsID));
 				}
 				else
 				{
-					SubItemToken token = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Variant, b))
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						lstPartyMember.Add(b.ReadInt64());
+						lstPartyMember.Add(reader.ReadInt64());
 					}
-					ProtoReader.EndSubItem(token, b);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				obj3 = ((obj3 == lstPartyMember) ? null : lstPartyMember);
 				if (obj3 != null)
 				{
-					a.lstPartyMember = obj3;
+					value.lstPartyMember = obj3;
 				}
 				break;
 			}
 			case 3:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj4 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj4, b);
-					a = obj4;
+					ProtoReader.NoteObject(obj4, reader);
+					value = obj4;
 				}
-				List<int> lstAccountSkills = a.lstAccountSkills;
+				List<int> lstAccountSkills = value.lstAccountSkills;
 				List<int> obj5 = lstAccountSkills;
 				if (lstAccountSkills == null)
 				{
 					lstAccountSkills = new List<int>();
 				}
-				if (b.WireType != WireType.String)
+				if (reader.WireType != WireType.String)
 				{
-					iContentsID = b.FieldNumber;
+					iContentsID = reader.FieldNumber;
 					do
 					{
-						lstAccountSkills.Add(b.ReadInt32());
+						lstAccountSkills.Add(reader.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(iContentsID));
+					while (reader.TryReadFieldHeader(iContentsID));
 				}
 				else
 				{
-					SubItemToken token2 = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Variant, b))
+					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						lstAccountSkills.Add(b.ReadInt32());
+						lstAccountSkills.Add(reader.ReadInt32());
 					}
-					ProtoReader.EndSubItem(token2, b);
+					ProtoReader.EndSubItem(token2, reader);
 				}
 				obj5 = ((obj5 == lstAccountSkills) ? null : lstAccountSkills);
 				if (obj5 != null)
 				{
-					a.lstAccountSkills = obj5;
+					value.lstAccountSkills = obj5;
 				}
 				break;
 			}
 			case 4:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj6 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj6, b);
-					a = obj6;
+					ProtoReader.NoteObject(obj6, reader);
+					value = obj6;
 				}
-				iContentsID = b.ReadInt32();
-				a.iStarCount = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iStarCount = iContentsID;
 				break;
 			}
 			case 5:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj7 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj7, b);
-					a = obj7;
+					ProtoReader.NoteObject(obj7, reader);
+					value = obj7;
 				}
-				iContentsID = b.ReadInt32();
-				a.iPlayTimeSec = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iPlayTimeSec = iContentsID;
 				break;
 			}
 			case 6:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj8 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj8, b);
-					a = obj8;
+					ProtoReader.NoteObject(obj8, reader);
+					value = obj8;
 				}
-				iContentsID = b.ReadInt32();
-				a.iDeathNum = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iDeathNum = iContentsID;
 				break;
 			}
 			case 7:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj9 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj9, b);
-					a = obj9;
+					ProtoReader.NoteObject(obj9, reader);
+					value = obj9;
 				}
-				iContentsID = b.ReadInt32();
-				a.iPartyBattlePoint = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iPartyBattlePoint = iContentsID;
 				break;
 			}
 			case 8:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj10 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj10, b);
-					a = obj10;
+					ProtoReader.NoteObject(obj10, reader);
+					value = obj10;
 				}
-				iContentsID = b.ReadInt32();
-				a.iAccountSkillUseCount = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iAccountSkillUseCount = iContentsID;
 				break;
 			}
 			case 9:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj11 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj11, b);
-					a = obj11;
+					ProtoReader.NoteObject(obj11, reader);
+					value = obj11;
 				}
-				iContentsID = b.ReadInt32();
-				a.iHeroSkillUseCount = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iHeroSkillUseCount = iContentsID;
 				break;
 			}
 			case 10:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj12 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj12, b);
-					a = obj12;
+					ProtoReader.NoteObject(obj12, reader);
+					value = obj12;
 				}
-				iContentsID = b.ReadInt32();
-				a.iMonsterKillCount = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iMonsterKillCount = iContentsID;
 				break;
 			}
 			case 11:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj13 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj13, b);
-					a = obj13;
+					ProtoReader.NoteObject(obj13, reader);
+					value = obj13;
 				}
-				iContentsID = b.ReadInt32();
-				a.iMaxDeathMonsterCountByOneSkill = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iMaxDeathMonsterCountByOneSkill = iContentsID;
 				break;
 			}
 			case 12:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj14 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj14, b);
-					a = obj14;
+					ProtoReader.NoteObject(obj14, reader);
+					value = obj14;
 				}
-				iContentsID = b.ReadInt32();
-				a.iBossMonsterHeroID = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iBossMonsterHeroID = iContentsID;
 				break;
 			}
 			case 13:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj15 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj15, b);
-					a = obj15;
+					ProtoReader.NoteObject(obj15, reader);
+					value = obj15;
 				}
-				Dictionary<int, float> dicHeroHPRate = a.dicHeroHPRate;
+				Dictionary<int, float> dicHeroHPRate = value.dicHeroHPRate;
 				Dictionary<int, float> obj16 = dicHeroHPRate;
 				if (dicHeroHPRate == null)
 				{
 					dicHeroHPRate = new Dictionary<int, float>();
 				}
-				iContentsID = b.FieldNumber;
+				iContentsID = reader.FieldNumber;
 				do
 				{
 					KeyValuePair<int, float> item = new KeyValuePair<int, float>(default(int), default(float));
-					SubItemToken token3 = ProtoReader.StartSubItem(b);
-					KeyValuePair<int, float> kvp = Read(item, b);
-					ProtoReader.EndSubItem(token3, b);
+					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					KeyValuePair<int, float> kvp = Read(item, reader);
+					ProtoReader.EndSubItem(token3, reader);
 					((ICollection<KeyValuePair<int, float>>)dicHeroHPRate).Add(kvp);
 				}
-				while (b.TryReadFieldHeader(iContentsID));
+				while (reader.TryReadFieldHeader(iContentsID));
 				obj16 = ((obj16 == dicHeroHPRate) ? null : dicHeroHPRate);
 				if (obj16 != null)
 				{
-					a.dicHeroHPRate = obj16;
+					value.dicHeroHPRate = obj16;
 				}
 				break;
 			}
 			case 14:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj17 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj17, b);
-					a = obj17;
+					ProtoReader.NoteObject(obj17, reader);
+					value = obj17;
 				}
-				bool bMeetShrine = b.ReadBoolean();
-				a.bMeetShrine = bMeetShrine;
+				bool bMeetShrine = reader.ReadBoolean();
+				value.bMeetShrine = bMeetShrine;
 				break;
 			}
 			case 15:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj18 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj18, b);
-					a = obj18;
+					ProtoReader.NoteObject(obj18, reader);
+					value = obj18;
 				}
-				iContentsID = b.ReadInt32();
-				a.iKillBossDuration = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iKillBossDuration = iContentsID;
 				break;
 			}
 			case 16:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj19 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj19, b);
-					a = obj19;
+					ProtoReader.NoteObject(obj19, reader);
+					value = obj19;
 				}
-				List<int> lstEscortedUnitID = a.lstEscortedUnitID;
+				List<int> lstEscortedUnitID = value.lstEscortedUnitID;
 				List<int> obj20 = lstEscortedUnitID;
 				if (lstEscortedUnitID == null)
 				{
 					lstEscortedUnitID = new List<int>();
 				}
-				if (b.WireType != WireType.String)
+				if (reader.WireType != WireType.String)
 				{
-					iContentsID = b.FieldNumber;
+					iContentsID = reader.FieldNumber;
 					do
 					{
-						lstEscortedUnitID.Add(b.ReadInt32());
+						lstEscortedUnitID.Add(reader.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(iContentsID));
+					while (reader.TryReadFieldHeader(iContentsID));
 				}
 				else
 				{
-					SubItemToken token4 = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Variant, b))
+					SubItemToken token4 = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						lstEscortedUnitID.Add(b.ReadInt32());
+						lstEscortedUnitID.Add(reader.ReadInt32());
 					}
-					ProtoReader.EndSubItem(token4, b);
+					ProtoReader.EndSubItem(token4, reader);
 				}
 				obj20 = ((obj20 == lstEscortedUnitID) ? null : lstEscortedUnitID);
 				if (obj20 != null)
 				{
-					a.lstEscortedUnitID = obj20;
+					value.lstEscortedUnitID = obj20;
 				}
 				break;
 			}
 			case 17:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj21 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj21, b);
-					a = obj21;
+					ProtoReader.NoteObject(obj21, reader);
+					value = obj21;
 				}
-				float fMaxDPS = b.ReadSingle();
-				a.fMaxDPS = fMaxDPS;
+				float fMaxDPS = reader.ReadSingle();
+				value.fMaxDPS = fMaxDPS;
 				break;
 			}
 			case 18:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj22 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj22, b);
-					a = obj22;
+					ProtoReader.NoteObject(obj22, reader);
+					value = obj22;
 				}
-				float fTakenDamage = b.ReadSingle();
-				a.fTakenDamage = fTakenDamage;
+				float fTakenDamage = reader.ReadSingle();
+				value.fTakenDamage = fTakenDamage;
 				break;
 			}
 			case 19:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj23 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj23, b);
-					a = obj23;
+					ProtoReader.NoteObject(obj23, reader);
+					value = obj23;
 				}
-				PacketDef.KContentsClientAction kClientAction = a.kClientAction;
-				SubItemToken token5 = ProtoReader.StartSubItem(b);
-				PacketDef.KContentsClientAction kContentsClientAction = Read(kClientAction, b);
-				ProtoReader.EndSubItem(token5, b);
+				PacketDef.KContentsClientAction kClientAction = value.kClientAction;
+				SubItemToken token5 = ProtoReader.StartSubItem(reader);
+				PacketDef.KContentsClientAction kContentsClientAction = Read(kClientAction, reader);
+				ProtoReader.EndSubItem(token5, reader);
 				PacketDef.KContentsClientAction kContentsClientAction2 = kContentsClientAction;
 				if (kContentsClientAction2 != null)
 				{
-					a.kClientAction = kContentsClientAction2;
+					value.kClientAction = kContentsClientAction2;
 				}
 				break;
 			}
 			case 20:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj24 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj24, b);
-					a = obj24;
+					ProtoReader.NoteObject(obj24, reader);
+					value = obj24;
 				}
-				iContentsID = b.ReadInt32();
-				a.iSpecialSkillUseCount = iContentsID;
+				iContentsID = reader.ReadInt32();
+				value.iSpecialSkillUseCount = iContentsID;
 				break;
 			}
 			default:
 			{
-				if (a == null)
+				if (value == null)
 				{
 					PacketDef.GS_DUNGEON_END_BATTLE_REQ obj25 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-					ProtoReader.NoteObject(obj25, b);
-					a = obj25;
+					ProtoReader.NoteObject(obj25, reader);
+					value = obj25;
 				}
-				b.SkipField();
+				reader.SkipField();
 				break;
 			}
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			PacketDef.GS_DUNGEON_END_BATTLE_REQ obj26 = new PacketDef.GS_DUNGEON_END_BATTLE_REQ();
-			ProtoReader.NoteObject(obj26, b);
-			a = obj26;
+			ProtoReader.NoteObject(obj26, reader);
+			value = obj26;
 		}
-		return a;
+		return value;
 	}
 
-	private static void Write(PacketDef.BS_PVP_FRIENDLY_MATCH_REQ a, ProtoWriter b)
+	private static void Write(PacketDef.BS_PVP_FRIENDLY_MATCH_REQ obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(PacketDef.BS_PVP_FRIENDLY_MATCH_REQ))
+		if (obj.GetType() != typeof(PacketDef.BS_PVP_FRIENDLY_MATCH_REQ))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_PVP_FRIENDLY_MATCH_REQ), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_PVP_FRIENDLY_MATCH_REQ), obj.GetType());
 		}
-		Def.EDefencePartyType eDefencePartyType = a.eDefencePartyType;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		Def.EDefencePartyType eDefencePartyType = obj.eDefencePartyType;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eDefencePartyType)
 		{
 		case Def.EDefencePartyType.eNone:
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, writer);
 			break;
 		case Def.EDefencePartyType.ePVP:
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, writer);
 			break;
 		case Def.EDefencePartyType.eGuild:
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(b, (object)eDefencePartyType);
+			ProtoWriter.ThrowEnumException(writer, (object)eDefencePartyType);
 			break;
 		}
-		long biOpponentAccountUID = a.biOpponentAccountUID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-		ProtoWriter.WriteInt64(biOpponentAccountUID, b);
+		long biOpponentAccountUID = obj.biOpponentAccountUID;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteInt64(biOpponentAccountUID, writer);
 	}
 }

@@ -9,10 +9,10 @@ public sealed partial class ProtoSerializer : TypeModel
 
 {
 
-	private static BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK Read(BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK a, ProtoReader b)
+	private static BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK Read(BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK obj, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -20,73 +20,73 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (num != 3)
 					{
-						if (a == null)
+						if (obj == null)
 						{
 							BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK = new BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK();
-							ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK, b);
-							a = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK;
+							ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK, reader);
+							obj = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK;
 						}
-						b.SkipField();
+						reader.SkipField();
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
 							BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK2 = new BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK();
-							ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK2, b);
-							a = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK2;
+							ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK2, reader);
+							obj = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK2;
 						}
-						KRewardResult kRewardResult = a.kRewardResult;
-						SubItemToken token = ProtoReader.StartSubItem(b);
-						KRewardResult kRewardResult2 = ProtoSerializer.Read(kRewardResult, b);
-						ProtoReader.EndSubItem(token, b);
+						KRewardResult kRewardResult = obj.kRewardResult;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						KRewardResult kRewardResult2 = ProtoSerializer.Read(kRewardResult, reader);
+						ProtoReader.EndSubItem(token, reader);
 						KRewardResult kRewardResult3 = kRewardResult2;
 						if (kRewardResult3 != null)
 						{
-							a.kRewardResult = kRewardResult3;
+							obj.kRewardResult = kRewardResult3;
 						}
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK3 = new BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK();
-						ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK3, b);
-						a = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK3;
+						ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK3, reader);
+						obj = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK3;
 					}
-					bool bMonsterAllDead = b.ReadBoolean();
-					a.bMonsterAllDead = bMonsterAllDead;
+					bool bMonsterAllDead = reader.ReadBoolean();
+					obj.bMonsterAllDead = bMonsterAllDead;
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK4 = new BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK4, b);
-					a = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK4;
+					ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK4, reader);
+					obj = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK4;
 				}
-				int iMonsterNo = b.ReadInt32();
-				a.iMonsterNo = iMonsterNo;
+				int iMonsterNo = reader.ReadInt32();
+				obj.iMonsterNo = iMonsterNo;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK5 = new BS_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK();
-			ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK5, b);
-			a = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK5;
+			ProtoReader.NoteObject(bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK5, reader);
+			obj = bs_LABYRINTH_KILL_SPECIAL_STAGE_MONSTER_ACK5;
 		}
-		return a;
+		return obj;
 	}
-	private static void Write(BS_LABYRINTH_END_SPECIAL_STAGE_ACK a, ProtoWriter b)
+	private static void Write(BS_LABYRINTH_END_SPECIAL_STAGE_ACK obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BS_LABYRINTH_END_SPECIAL_STAGE_ACK))
+		if (obj.GetType() != typeof(BS_LABYRINTH_END_SPECIAL_STAGE_ACK))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_END_SPECIAL_STAGE_ACK), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_END_SPECIAL_STAGE_ACK), obj.GetType());
 		}
-		ELabyrinthState eLabyrinthState = a.eLabyrinthState;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ELabyrinthState eLabyrinthState = obj.eLabyrinthState;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ELabyrinthState eLabyrinthState2 = eLabyrinthState;
 		if (eLabyrinthState2 != ELabyrinthState.eNone)
 		{
@@ -114,79 +114,79 @@ public sealed partial class ProtoSerializer : TypeModel
 													{
 														if (eLabyrinthState2 == ELabyrinthState.eEnd)
 														{
-															ProtoWriter.WriteInt32(12, b);
+															ProtoWriter.WriteInt32(12, writer);
 														}
 														else
 														{
-															ProtoWriter.ThrowEnumException(b, eLabyrinthState);
+															ProtoWriter.ThrowEnumException(writer, eLabyrinthState);
 														}
 													}
 													else
 													{
-														ProtoWriter.WriteInt32(11, b);
+														ProtoWriter.WriteInt32(11, writer);
 													}
 												}
 												else
 												{
-													ProtoWriter.WriteInt32(10, b);
+													ProtoWriter.WriteInt32(10, writer);
 												}
 											}
 											else
 											{
-												ProtoWriter.WriteInt32(9, b);
+												ProtoWriter.WriteInt32(9, writer);
 											}
 										}
 										else
 										{
-											ProtoWriter.WriteInt32(8, b);
+											ProtoWriter.WriteInt32(8, writer);
 										}
 									}
 									else
 									{
-										ProtoWriter.WriteInt32(7, b);
+										ProtoWriter.WriteInt32(7, writer);
 									}
 								}
 								else
 								{
-									ProtoWriter.WriteInt32(6, b);
+									ProtoWriter.WriteInt32(6, writer);
 								}
 							}
 							else
 							{
-								ProtoWriter.WriteInt32(5, b);
+								ProtoWriter.WriteInt32(5, writer);
 							}
 						}
 						else
 						{
-							ProtoWriter.WriteInt32(4, b);
+							ProtoWriter.WriteInt32(4, writer);
 						}
 					}
 					else
 					{
-						ProtoWriter.WriteInt32(3, b);
+						ProtoWriter.WriteInt32(3, writer);
 					}
 				}
 				else
 				{
-					ProtoWriter.WriteInt32(2, b);
+					ProtoWriter.WriteInt32(2, writer);
 				}
 			}
 			else
 			{
-				ProtoWriter.WriteInt32(1, b);
+				ProtoWriter.WriteInt32(1, writer);
 			}
 		}
 		else
 		{
-			ProtoWriter.WriteInt32(0, b);
+			ProtoWriter.WriteInt32(0, writer);
 		}
 	}
 
-	private static BS_LABYRINTH_END_SPECIAL_STAGE_ACK Read(BS_LABYRINTH_END_SPECIAL_STAGE_ACK a, ProtoReader b)
+	private static BS_LABYRINTH_END_SPECIAL_STAGE_ACK Read(BS_LABYRINTH_END_SPECIAL_STAGE_ACK obj, ProtoReader reader)
 	{
 		for (; ; )
 		{
-			int num = b.ReadFieldHeader();
+			int num = reader.ReadFieldHeader();
 			int num2 = num;
 			if (num2 <= 0)
 			{
@@ -194,23 +194,23 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (num2 != 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_END_SPECIAL_STAGE_ACK bs_LABYRINTH_END_SPECIAL_STAGE_ACK = new BS_LABYRINTH_END_SPECIAL_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_END_SPECIAL_STAGE_ACK, b);
-					a = bs_LABYRINTH_END_SPECIAL_STAGE_ACK;
+					ProtoReader.NoteObject(bs_LABYRINTH_END_SPECIAL_STAGE_ACK, reader);
+					obj = bs_LABYRINTH_END_SPECIAL_STAGE_ACK;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_END_SPECIAL_STAGE_ACK bs_LABYRINTH_END_SPECIAL_STAGE_ACK2 = new BS_LABYRINTH_END_SPECIAL_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_END_SPECIAL_STAGE_ACK2, b);
-					a = bs_LABYRINTH_END_SPECIAL_STAGE_ACK2;
+					ProtoReader.NoteObject(bs_LABYRINTH_END_SPECIAL_STAGE_ACK2, reader);
+					obj = bs_LABYRINTH_END_SPECIAL_STAGE_ACK2;
 				}
-				int num3 = (int)b.ReadInt32();
+				int num3 = (int)reader.ReadInt32();
 				ELabyrinthState eLabyrinthState;
 				int num4 = num3;
 				if (num4 != 0)
@@ -239,7 +239,7 @@ public sealed partial class ProtoSerializer : TypeModel
 															{
 																if (num4 != 12)
 																{
-																	b.ThrowEnumException(typeof(ELabyrinthState), num3);
+																	reader.ThrowEnumException(typeof(ELabyrinthState), num3);
 																	eLabyrinthState = ELabyrinthState.eNone;
 																}
 																else
@@ -306,34 +306,34 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					eLabyrinthState = ELabyrinthState.eNone;
 				}
-				a.eLabyrinthState = eLabyrinthState;
+				obj.eLabyrinthState = eLabyrinthState;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BS_LABYRINTH_END_SPECIAL_STAGE_ACK bs_LABYRINTH_END_SPECIAL_STAGE_ACK3 = new BS_LABYRINTH_END_SPECIAL_STAGE_ACK();
-			ProtoReader.NoteObject(bs_LABYRINTH_END_SPECIAL_STAGE_ACK3, b);
-			a = bs_LABYRINTH_END_SPECIAL_STAGE_ACK3;
+			ProtoReader.NoteObject(bs_LABYRINTH_END_SPECIAL_STAGE_ACK3, reader);
+			obj = bs_LABYRINTH_END_SPECIAL_STAGE_ACK3;
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK a, ProtoWriter b)
+	private static void Write(BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK))
+		if (obj.GetType() != typeof(BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK), obj.GetType());
 		}
-		double dLimitedTimeMS = (double)a.dLimitedTimeMS;
-		ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, b);
-		ProtoWriter.WriteDouble(dLimitedTimeMS, b);
+		double dLimitedTimeMS = (double)obj.dLimitedTimeMS;
+		ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
+		ProtoWriter.WriteDouble(dLimitedTimeMS, writer);
 	}
 
-	private static BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK Read(BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK a, ProtoReader b)
+	private static BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK Read(BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK obj, ProtoReader reader)
 	{
 		for (; ; )
 		{
-			int num = b.ReadFieldHeader();
+			int num = reader.ReadFieldHeader();
 			int num2 = num;
 			if (num2 <= 0)
 			{
@@ -341,223 +341,223 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (num2 != 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK = new BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK, b);
-					a = bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK;
+					ProtoReader.NoteObject(bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK, reader);
+					obj = bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK2 = new BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK2, b);
-					a = bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK2;
+					ProtoReader.NoteObject(bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK2, reader);
+					obj = bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK2;
 				}
-				double dLimitedTimeMS = b.ReadDouble();
-				a.dLimitedTimeMS = dLimitedTimeMS;
+				double dLimitedTimeMS = reader.ReadDouble();
+				obj.dLimitedTimeMS = dLimitedTimeMS;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK3 = new BS_LABYRINTH_BEGIN_BOSS_STAGE_ACK();
-			ProtoReader.NoteObject(bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK3, b);
-			a = bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK3;
+			ProtoReader.NoteObject(bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK3, reader);
+			obj = bs_LABYRINTH_BEGIN_BOSS_STAGE_ACK3;
 		}
-		return a;
+		return obj;
 	}
-	private static void Write(BS_LABYRINTH_END_BOSS_STAGE_ACK a, ProtoWriter b)
+	private static void Write(BS_LABYRINTH_END_BOSS_STAGE_ACK obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BS_LABYRINTH_END_BOSS_STAGE_ACK))
+		if (obj.GetType() != typeof(BS_LABYRINTH_END_BOSS_STAGE_ACK))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_END_BOSS_STAGE_ACK), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_END_BOSS_STAGE_ACK), obj.GetType());
 		}
-		KLabyrinthIllusionCardData kLabyrinthIllusionCardData = a.kLabyrinthIllusionCardData;
+		KLabyrinthIllusionCardData kLabyrinthIllusionCardData = obj.kLabyrinthIllusionCardData;
 		SubItemToken token;
 		if (kLabyrinthIllusionCardData != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			token = ProtoWriter.StartSubItem(kLabyrinthIllusionCardData, b);
-			ProtoSerializer.Write(kLabyrinthIllusionCardData, b);
-			ProtoWriter.EndSubItem(token, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			token = ProtoWriter.StartSubItem(kLabyrinthIllusionCardData, writer);
+			ProtoSerializer.Write(kLabyrinthIllusionCardData, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		KRewardResult kRewardResult = a.kRewardResult;
+		KRewardResult kRewardResult = obj.kRewardResult;
 		if (kRewardResult != null)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			token = ProtoWriter.StartSubItem(kRewardResult, b);
-			ProtoSerializer.Write(kRewardResult, b);
-			ProtoWriter.EndSubItem(token, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			token = ProtoWriter.StartSubItem(kRewardResult, writer);
+			ProtoSerializer.Write(kRewardResult, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		List<KGameEventEffectApplied> lstGameEventEffectApplied = a.lstGameEventEffectApplied;
+		List<KGameEventEffectApplied> lstGameEventEffectApplied = obj.lstGameEventEffectApplied;
 		if (lstGameEventEffectApplied != null)
 		{
 			foreach (KGameEventEffectApplied kGameEventEffectApplied in lstGameEventEffectApplied)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-				token = ProtoWriter.StartSubItem(kGameEventEffectApplied, b);
-				ProtoSerializer.Write(kGameEventEffectApplied, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(kGameEventEffectApplied, writer);
+				ProtoSerializer.Write(kGameEventEffectApplied, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		bool bAutoClear = a.bAutoClear;
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-		ProtoWriter.WriteBoolean(bAutoClear, b);
-		long biAutoClearPlayNo = (long)a.biAutoClearPlayNo;
-		ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-		ProtoWriter.WriteInt64(biAutoClearPlayNo, b);
-		long biResumePlayNo = (long)a.biResumePlayNo;
-		ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-		ProtoWriter.WriteInt64(biResumePlayNo, b);
+		bool bAutoClear = obj.bAutoClear;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteBoolean(bAutoClear, writer);
+		long biAutoClearPlayNo = (long)obj.biAutoClearPlayNo;
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+		ProtoWriter.WriteInt64(biAutoClearPlayNo, writer);
+		long biResumePlayNo = (long)obj.biResumePlayNo;
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+		ProtoWriter.WriteInt64(biResumePlayNo, writer);
 	}
 
-	private static BS_LABYRINTH_END_BOSS_STAGE_ACK Read(BS_LABYRINTH_END_BOSS_STAGE_ACK a, ProtoReader b)
+	private static BS_LABYRINTH_END_BOSS_STAGE_ACK Read(BS_LABYRINTH_END_BOSS_STAGE_ACK value, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BS_LABYRINTH_END_BOSS_STAGE_ACK bs_LABYRINTH_END_BOSS_STAGE_ACK2 = new BS_LABYRINTH_END_BOSS_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK2, b);
-					a = bs_LABYRINTH_END_BOSS_STAGE_ACK2;
+					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK2, reader);
+					value = bs_LABYRINTH_END_BOSS_STAGE_ACK2;
 				}
-				KLabyrinthIllusionCardData kLabyrinthIllusionCardData = a.kLabyrinthIllusionCardData;
-				SubItemToken token = ProtoReader.StartSubItem(b);
-				KLabyrinthIllusionCardData kLabyrinthIllusionCardData2 = ProtoSerializer.Read(kLabyrinthIllusionCardData, b);
-				ProtoReader.EndSubItem(token, b);
+				KLabyrinthIllusionCardData kLabyrinthIllusionCardData = value.kLabyrinthIllusionCardData;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				KLabyrinthIllusionCardData kLabyrinthIllusionCardData2 = ProtoSerializer.Read(kLabyrinthIllusionCardData, reader);
+				ProtoReader.EndSubItem(token, reader);
 				KLabyrinthIllusionCardData kLabyrinthIllusionCardData3 = kLabyrinthIllusionCardData2;
 				if (kLabyrinthIllusionCardData3 != null)
 				{
-					a.kLabyrinthIllusionCardData = kLabyrinthIllusionCardData3;
+					value.kLabyrinthIllusionCardData = kLabyrinthIllusionCardData3;
 				}
 			}
 			else if (num == 2)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BS_LABYRINTH_END_BOSS_STAGE_ACK bs_LABYRINTH_END_BOSS_STAGE_ACK = new BS_LABYRINTH_END_BOSS_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK, b);
-					a = bs_LABYRINTH_END_BOSS_STAGE_ACK;
+					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK, reader);
+					value = bs_LABYRINTH_END_BOSS_STAGE_ACK;
 				}
-				KRewardResult kRewardResult = a.kRewardResult;
-				SubItemToken token = ProtoReader.StartSubItem(b);
-				KRewardResult kRewardResult2 = ProtoSerializer.Read(kRewardResult, b);
-				ProtoReader.EndSubItem(token, b);
+				KRewardResult kRewardResult = value.kRewardResult;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				KRewardResult kRewardResult2 = ProtoSerializer.Read(kRewardResult, reader);
+				ProtoReader.EndSubItem(token, reader);
 				KRewardResult kRewardResult3 = kRewardResult2;
 				if (kRewardResult3 != null)
 				{
-					a.kRewardResult = kRewardResult3;
+					value.kRewardResult = kRewardResult3;
 				}
 			}
 			else if (num == 3)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BS_LABYRINTH_END_BOSS_STAGE_ACK bs_LABYRINTH_END_BOSS_STAGE_ACK3 = new BS_LABYRINTH_END_BOSS_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK3, b);
-					a = bs_LABYRINTH_END_BOSS_STAGE_ACK3;
+					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK3, reader);
+					value = bs_LABYRINTH_END_BOSS_STAGE_ACK3;
 				}
-				List<KGameEventEffectApplied> list = a.lstGameEventEffectApplied;
+				List<KGameEventEffectApplied> list = value.lstGameEventEffectApplied;
 				List<KGameEventEffectApplied> obj = list;
 				if (list == null)
 				{
 					list = new List<KGameEventEffectApplied>();
 				}
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					List<KGameEventEffectApplied> targetList = list;
-					SubItemToken token = ProtoReader.StartSubItem(b);
-					KGameEventEffectApplied item = ProtoSerializer.Read((KGameEventEffectApplied)null, b);
-					ProtoReader.EndSubItem(token, b);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					KGameEventEffectApplied item = ProtoSerializer.Read((KGameEventEffectApplied)null, reader);
+					ProtoReader.EndSubItem(token, reader);
 					targetList.Add(item);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				obj = ((obj == list) ? null : list);
 				if (obj != null)
 				{
-					a.lstGameEventEffectApplied = obj;
+					value.lstGameEventEffectApplied = obj;
 				}
 			}
 			else if (num == 4)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BS_LABYRINTH_END_BOSS_STAGE_ACK bs_LABYRINTH_END_BOSS_STAGE_ACK4 = new BS_LABYRINTH_END_BOSS_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK4, b);
-					a = bs_LABYRINTH_END_BOSS_STAGE_ACK4;
+					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK4, reader);
+					value = bs_LABYRINTH_END_BOSS_STAGE_ACK4;
 				}
-				bool bAutoClear = b.ReadBoolean();
-				a.bAutoClear = bAutoClear;
+				bool bAutoClear = reader.ReadBoolean();
+				value.bAutoClear = bAutoClear;
 			}
 			else if (num == 5)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BS_LABYRINTH_END_BOSS_STAGE_ACK bs_LABYRINTH_END_BOSS_STAGE_ACK5 = new BS_LABYRINTH_END_BOSS_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK5, b);
-					a = bs_LABYRINTH_END_BOSS_STAGE_ACK5;
+					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK5, reader);
+					value = bs_LABYRINTH_END_BOSS_STAGE_ACK5;
 				}
-				long biAutoClearPlayNo = b.ReadInt64();
-				a.biAutoClearPlayNo = biAutoClearPlayNo;
+				long biAutoClearPlayNo = reader.ReadInt64();
+				value.biAutoClearPlayNo = biAutoClearPlayNo;
 			}
 			else if (num == 6)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BS_LABYRINTH_END_BOSS_STAGE_ACK bs_LABYRINTH_END_BOSS_STAGE_ACK6 = new BS_LABYRINTH_END_BOSS_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK6, b);
-					a = bs_LABYRINTH_END_BOSS_STAGE_ACK6;
+					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK6, reader);
+					value = bs_LABYRINTH_END_BOSS_STAGE_ACK6;
 				}
-				long biResumePlayNo = b.ReadInt64();
-				a.biResumePlayNo = biResumePlayNo;
+				long biResumePlayNo = reader.ReadInt64();
+				value.biResumePlayNo = biResumePlayNo;
 			}
 			else
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BS_LABYRINTH_END_BOSS_STAGE_ACK bs_LABYRINTH_END_BOSS_STAGE_ACK7 = new BS_LABYRINTH_END_BOSS_STAGE_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK7, b);
-					a = bs_LABYRINTH_END_BOSS_STAGE_ACK7;
+					ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK7, reader);
+					value = bs_LABYRINTH_END_BOSS_STAGE_ACK7;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			BS_LABYRINTH_END_BOSS_STAGE_ACK bs_LABYRINTH_END_BOSS_STAGE_ACK8 = new BS_LABYRINTH_END_BOSS_STAGE_ACK();
-			ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK8, b);
-			a = bs_LABYRINTH_END_BOSS_STAGE_ACK8;
+			ProtoReader.NoteObject(bs_LABYRINTH_END_BOSS_STAGE_ACK8, reader);
+			value = bs_LABYRINTH_END_BOSS_STAGE_ACK8;
 		}
-		return a;
+		return value;
 	}
-	private static void Write(BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK a, ProtoWriter b)
+	private static void Write(BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK))
+		if (obj.GetType() != typeof(BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK), obj.GetType());
 		}
-		KLabyrinthIllusionCardData kLabyrinthIllusionCardData = a.kLabyrinthIllusionCardData;
+		KLabyrinthIllusionCardData kLabyrinthIllusionCardData = obj.kLabyrinthIllusionCardData;
 		if (kLabyrinthIllusionCardData != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			SubItemToken token = ProtoWriter.StartSubItem(kLabyrinthIllusionCardData, b);
-			ProtoSerializer.Write(kLabyrinthIllusionCardData, b);
-			ProtoWriter.EndSubItem(token, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(kLabyrinthIllusionCardData, writer);
+			ProtoSerializer.Write(kLabyrinthIllusionCardData, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
-	private static BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK Read(BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK a, ProtoReader b)
+	private static BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK Read(BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK obj, ProtoReader reader)
 	{
 		for (; ; )
 		{
-			int num = b.ReadFieldHeader();
+			int num = reader.ReadFieldHeader();
 			int num2 = num;
 			if (num2 <= 0)
 			{
@@ -565,109 +565,109 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (num2 != 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK = new BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK, b);
-					a = bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK;
+					ProtoReader.NoteObject(bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK, reader);
+					obj = bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK2 = new BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK2, b);
-					a = bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK2;
+					ProtoReader.NoteObject(bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK2, reader);
+					obj = bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK2;
 				}
-				KLabyrinthIllusionCardData kLabyrinthIllusionCardData = a.kLabyrinthIllusionCardData;
-				SubItemToken token = ProtoReader.StartSubItem(b);
-				KLabyrinthIllusionCardData kLabyrinthIllusionCardData2 = ProtoSerializer.Read(kLabyrinthIllusionCardData, b);
-				ProtoReader.EndSubItem(token, b);
+				KLabyrinthIllusionCardData kLabyrinthIllusionCardData = obj.kLabyrinthIllusionCardData;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				KLabyrinthIllusionCardData kLabyrinthIllusionCardData2 = ProtoSerializer.Read(kLabyrinthIllusionCardData, reader);
+				ProtoReader.EndSubItem(token, reader);
 				KLabyrinthIllusionCardData kLabyrinthIllusionCardData3 = kLabyrinthIllusionCardData2;
 				if (kLabyrinthIllusionCardData3 != null)
 				{
-					a.kLabyrinthIllusionCardData = kLabyrinthIllusionCardData3;
+					obj.kLabyrinthIllusionCardData = kLabyrinthIllusionCardData3;
 				}
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK3 = new BS_LABYRINTH_SELECT_ILLUSION_CARD_ACK();
-			ProtoReader.NoteObject(bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK3, b);
-			a = bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK3;
+			ProtoReader.NoteObject(bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK3, reader);
+			obj = bs_LABYRINTH_SELECT_ILLUSION_CARD_ACK3;
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(BS_LABYRINTH_PICK_ILLUSION_CARD_ACK a, ProtoWriter b)
+	private static void Write(BS_LABYRINTH_PICK_ILLUSION_CARD_ACK obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BS_LABYRINTH_PICK_ILLUSION_CARD_ACK))
+		if (obj.GetType() != typeof(BS_LABYRINTH_PICK_ILLUSION_CARD_ACK))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_PICK_ILLUSION_CARD_ACK), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_PICK_ILLUSION_CARD_ACK), obj.GetType());
 		}
-		int iCardNo = a.iCardNo;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(iCardNo, b);
+		int iCardNo = obj.iCardNo;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(iCardNo, writer);
 	}
 
-	private static BS_LABYRINTH_PICK_ILLUSION_CARD_ACK Read(BS_LABYRINTH_PICK_ILLUSION_CARD_ACK a, ProtoReader b)
+	private static BS_LABYRINTH_PICK_ILLUSION_CARD_ACK Read(BS_LABYRINTH_PICK_ILLUSION_CARD_ACK obj, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_PICK_ILLUSION_CARD_ACK bs_LABYRINTH_PICK_ILLUSION_CARD_ACK = new BS_LABYRINTH_PICK_ILLUSION_CARD_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_PICK_ILLUSION_CARD_ACK, b);
-					a = bs_LABYRINTH_PICK_ILLUSION_CARD_ACK;
+					ProtoReader.NoteObject(bs_LABYRINTH_PICK_ILLUSION_CARD_ACK, reader);
+					obj = bs_LABYRINTH_PICK_ILLUSION_CARD_ACK;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_PICK_ILLUSION_CARD_ACK bs_LABYRINTH_PICK_ILLUSION_CARD_ACK2 = new BS_LABYRINTH_PICK_ILLUSION_CARD_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_PICK_ILLUSION_CARD_ACK2, b);
-					a = bs_LABYRINTH_PICK_ILLUSION_CARD_ACK2;
+					ProtoReader.NoteObject(bs_LABYRINTH_PICK_ILLUSION_CARD_ACK2, reader);
+					obj = bs_LABYRINTH_PICK_ILLUSION_CARD_ACK2;
 				}
-				int iCardNo = b.ReadInt32();
-				a.iCardNo = iCardNo;
+				int iCardNo = reader.ReadInt32();
+				obj.iCardNo = iCardNo;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BS_LABYRINTH_PICK_ILLUSION_CARD_ACK bs_LABYRINTH_PICK_ILLUSION_CARD_ACK3 = new BS_LABYRINTH_PICK_ILLUSION_CARD_ACK();
-			ProtoReader.NoteObject(bs_LABYRINTH_PICK_ILLUSION_CARD_ACK3, b);
-			a = bs_LABYRINTH_PICK_ILLUSION_CARD_ACK3;
+			ProtoReader.NoteObject(bs_LABYRINTH_PICK_ILLUSION_CARD_ACK3, reader);
+			obj = bs_LABYRINTH_PICK_ILLUSION_CARD_ACK3;
 		}
-		return a;
+		return obj;
 	}
-	private static void Write(BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK a, ProtoWriter b)
+	private static void Write(BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK))
+		if (obj.GetType() != typeof(BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK), obj.GetType());
 		}
-		KRewardResult kRewardResult = a.kRewardResult;
+		KRewardResult kRewardResult = obj.kRewardResult;
 		if (kRewardResult != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			SubItemToken token = ProtoWriter.StartSubItem(kRewardResult, b);
-			ProtoSerializer.Write(kRewardResult, b);
-			ProtoWriter.EndSubItem(token, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(kRewardResult, writer);
+			ProtoSerializer.Write(kRewardResult, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
-	private static BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK Read(BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK a, ProtoReader b)
+	private static BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK Read(BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK obj, ProtoReader reader)
 	{
 		for (; ; )
 		{
-			int num = b.ReadFieldHeader();
+			int num = reader.ReadFieldHeader();
 			int num2 = num;
 			if (num2 <= 0)
 			{
@@ -675,157 +675,157 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (num2 != 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK = new BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK, b);
-					a = bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK;
+					ProtoReader.NoteObject(bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK, reader);
+					obj = bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK2 = new BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK2, b);
-					a = bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK2;
+					ProtoReader.NoteObject(bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK2, reader);
+					obj = bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK2;
 				}
-				KRewardResult kRewardResult = a.kRewardResult;
-				SubItemToken token = ProtoReader.StartSubItem(b);
-				KRewardResult kRewardResult2 = ProtoSerializer.Read(kRewardResult, b);
-				ProtoReader.EndSubItem(token, b);
+				KRewardResult kRewardResult = obj.kRewardResult;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				KRewardResult kRewardResult2 = ProtoSerializer.Read(kRewardResult, reader);
+				ProtoReader.EndSubItem(token, reader);
 				KRewardResult kRewardResult3 = kRewardResult2;
 				if (kRewardResult3 != null)
 				{
-					a.kRewardResult = kRewardResult3;
+					obj.kRewardResult = kRewardResult3;
 				}
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK3 = new BS_LABYRINTH_USE_ILLUSION_COMPASS_ACK();
-			ProtoReader.NoteObject(bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK3, b);
-			a = bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK3;
+			ProtoReader.NoteObject(bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK3, reader);
+			obj = bs_LABYRINTH_USE_ILLUSION_COMPASS_ACK3;
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(BS_LABYRINTH_PLAY_DATA_ACK a, ProtoWriter b)
+	private static void Write(BS_LABYRINTH_PLAY_DATA_ACK obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BS_LABYRINTH_PLAY_DATA_ACK))
+		if (obj.GetType() != typeof(BS_LABYRINTH_PLAY_DATA_ACK))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_PLAY_DATA_ACK), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_PLAY_DATA_ACK), obj.GetType());
 		}
-		KLabyrinthPlayData kPlayData = a.kPlayData;
+		KLabyrinthPlayData kPlayData = obj.kPlayData;
 		if (kPlayData != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			SubItemToken token = ProtoWriter.StartSubItem(kPlayData, b);
-			ProtoSerializer.Write(kPlayData, b);
-			ProtoWriter.EndSubItem(token, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(kPlayData, writer);
+			ProtoSerializer.Write(kPlayData, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
-	private static BS_LABYRINTH_PLAY_DATA_ACK Read(BS_LABYRINTH_PLAY_DATA_ACK a, ProtoReader b)
+	private static BS_LABYRINTH_PLAY_DATA_ACK Read(BS_LABYRINTH_PLAY_DATA_ACK obj, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_PLAY_DATA_ACK bs_LABYRINTH_PLAY_DATA_ACK3 = new BS_LABYRINTH_PLAY_DATA_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_PLAY_DATA_ACK3, b);
-					a = bs_LABYRINTH_PLAY_DATA_ACK3;
+					ProtoReader.NoteObject(bs_LABYRINTH_PLAY_DATA_ACK3, reader);
+					obj = bs_LABYRINTH_PLAY_DATA_ACK3;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_PLAY_DATA_ACK bs_LABYRINTH_PLAY_DATA_ACK = new BS_LABYRINTH_PLAY_DATA_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_PLAY_DATA_ACK, b);
-					a = bs_LABYRINTH_PLAY_DATA_ACK;
+					ProtoReader.NoteObject(bs_LABYRINTH_PLAY_DATA_ACK, reader);
+					obj = bs_LABYRINTH_PLAY_DATA_ACK;
 				}
-				KLabyrinthPlayData kPlayData = a.kPlayData;
-				SubItemToken token = ProtoReader.StartSubItem(b);
-				KLabyrinthPlayData kLabyrinthPlayData = ProtoSerializer.Read(kPlayData, b);
-				ProtoReader.EndSubItem(token, b);
+				KLabyrinthPlayData kPlayData = obj.kPlayData;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				KLabyrinthPlayData kLabyrinthPlayData = ProtoSerializer.Read(kPlayData, reader);
+				ProtoReader.EndSubItem(token, reader);
 				KLabyrinthPlayData kLabyrinthPlayData2 = kLabyrinthPlayData;
 				if (kLabyrinthPlayData2 != null)
 				{
-					a.kPlayData = kLabyrinthPlayData2;
+					obj.kPlayData = kLabyrinthPlayData2;
 				}
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BS_LABYRINTH_PLAY_DATA_ACK bs_LABYRINTH_PLAY_DATA_ACK2 = new BS_LABYRINTH_PLAY_DATA_ACK();
-			ProtoReader.NoteObject(bs_LABYRINTH_PLAY_DATA_ACK2, b);
-			a = bs_LABYRINTH_PLAY_DATA_ACK2;
+			ProtoReader.NoteObject(bs_LABYRINTH_PLAY_DATA_ACK2, reader);
+			obj = bs_LABYRINTH_PLAY_DATA_ACK2;
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK a, ProtoWriter b)
+	private static void Write(BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK))
+		if (obj.GetType() != typeof(BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK), obj.GetType());
 		}
-		KPartyData kPartyData = a.kPartyData;
+		KPartyData kPartyData = obj.kPartyData;
 		if (kPartyData != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			SubItemToken token = ProtoWriter.StartSubItem(kPartyData, b);
-			ProtoSerializer.Write(kPartyData, b);
-			ProtoWriter.EndSubItem(token, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(kPartyData, writer);
+			ProtoSerializer.Write(kPartyData, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
-	private static BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK Read(BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK a, ProtoReader b)
+	private static BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK Read(BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK obj, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK3 = new BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK3, b);
-					a = bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK3;
+					ProtoReader.NoteObject(bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK3, reader);
+					obj = bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK3;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK = new BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK();
-					ProtoReader.NoteObject(bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK, b);
-					a = bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK;
+					ProtoReader.NoteObject(bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK, reader);
+					obj = bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK;
 				}
-				KPartyData kPartyData = a.kPartyData;
-				SubItemToken token = ProtoReader.StartSubItem(b);
-				KPartyData kPartyData2 = ProtoSerializer.Read(kPartyData, b);
-				ProtoReader.EndSubItem(token, b);
+				KPartyData kPartyData = obj.kPartyData;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				KPartyData kPartyData2 = ProtoSerializer.Read(kPartyData, reader);
+				ProtoReader.EndSubItem(token, reader);
 				KPartyData kPartyData3 = kPartyData2;
 				if (kPartyData3 != null)
 				{
-					a.kPartyData = kPartyData3;
+					obj.kPartyData = kPartyData3;
 				}
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK2 = new BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK();
-			ProtoReader.NoteObject(bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK2, b);
-			a = bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK2;
+			ProtoReader.NoteObject(bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK2, reader);
+			obj = bs_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_ACK2;
 		}
-		return a;
+		return obj;
 	}
 }

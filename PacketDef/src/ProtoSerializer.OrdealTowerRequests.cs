@@ -4,279 +4,279 @@ using ProtoBuf.Meta;
 
 public sealed partial class ProtoSerializer : TypeModel
 {
-    private static void Write(PacketDef.BS_LABYRINTH_PLAY_DATA_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.BS_LABYRINTH_PLAY_DATA_REQ obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PacketDef.BS_LABYRINTH_PLAY_DATA_REQ))
+        if (obj.GetType() != typeof(PacketDef.BS_LABYRINTH_PLAY_DATA_REQ))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_LABYRINTH_PLAY_DATA_REQ), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_LABYRINTH_PLAY_DATA_REQ), obj.GetType());
         }
-        long biPlayNo = a.biPlayNo;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt64(biPlayNo, b);
+        long biPlayNo = obj.biPlayNo;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(biPlayNo, writer);
     }
 
-    private static PacketDef.BS_LABYRINTH_PLAY_DATA_REQ Read(PacketDef.BS_LABYRINTH_PLAY_DATA_REQ a, ProtoReader b)
+    private static PacketDef.BS_LABYRINTH_PLAY_DATA_REQ Read(PacketDef.BS_LABYRINTH_PLAY_DATA_REQ obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num != 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.BS_LABYRINTH_PLAY_DATA_REQ package = new PacketDef.BS_LABYRINTH_PLAY_DATA_REQ();
-                    ProtoReader.NoteObject(package, b);
-                    a = package;
+                    ProtoReader.NoteObject(package, reader);
+                    obj = package;
                 }
-                b.SkipField();
+                reader.SkipField();
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.BS_LABYRINTH_PLAY_DATA_REQ package2 = new PacketDef.BS_LABYRINTH_PLAY_DATA_REQ();
-                    ProtoReader.NoteObject(package2, b);
-                    a = package2;
+                    ProtoReader.NoteObject(package2, reader);
+                    obj = package2;
                 }
-                long num2 = b.ReadInt64();
-                a.biPlayNo = num2;
+                long num2 = reader.ReadInt64();
+                obj.biPlayNo = num2;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.BS_LABYRINTH_PLAY_DATA_REQ package3 = new PacketDef.BS_LABYRINTH_PLAY_DATA_REQ();
-            ProtoReader.NoteObject(package3, b);
-            a = package3;
+            ProtoReader.NoteObject(package3, reader);
+            obj = package3;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ))
+        if (obj.GetType() != typeof(PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ), obj.GetType());
         }
-        long biPlayNo = a.biPlayNo;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt64(biPlayNo, b);
-        int iPartyFormation = a.iPartyFormation;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iPartyFormation, b);
+        long biPlayNo = obj.biPlayNo;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(biPlayNo, writer);
+        int iPartyFormation = obj.iPartyFormation;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iPartyFormation, writer);
     }
 
-    private static PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ Read(PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ a, ProtoReader b)
+    private static PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ Read(PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num != 1)
             {
                 if (num != 2)
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ package = new PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ();
-                        ProtoReader.NoteObject(package, b);
-                        a = package;
+                        ProtoReader.NoteObject(package, reader);
+                        obj = package;
                     }
-                    b.SkipField();
+                    reader.SkipField();
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ package2 = new PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ();
-                        ProtoReader.NoteObject(package2, b);
-                        a = package2;
+                        ProtoReader.NoteObject(package2, reader);
+                        obj = package2;
                     }
-                    int num2 = b.ReadInt32();
-                    a.iPartyFormation = num2;
+                    int num2 = reader.ReadInt32();
+                    obj.iPartyFormation = num2;
                 }
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ package3 = new PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ();
-                    ProtoReader.NoteObject(package3, b);
-                    a = package3;
+                    ProtoReader.NoteObject(package3, reader);
+                    obj = package3;
                 }
-                long num3 = b.ReadInt64();
-                a.biPlayNo = num3;
+                long num3 = reader.ReadInt64();
+                obj.biPlayNo = num3;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ package4 = new PacketDef.BS_LABYRINTH_CHANGE_RESUME_PARTY_FORMATION_REQ();
-            ProtoReader.NoteObject(package4, b);
-            a = package4;
+            ProtoReader.NoteObject(package4, reader);
+            obj = package4;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ))
+        if (obj.GetType() != typeof(PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ), obj.GetType());
         }
     }
 
-    private static PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ Read(PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ a, ProtoReader b)
+    private static PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ Read(PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ package = new PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ();
-                ProtoReader.NoteObject(package, b);
-                a = package;
+                ProtoReader.NoteObject(package, reader);
+                obj = package;
             }
-            b.SkipField();
+            reader.SkipField();
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ package2 = new PacketDef.BS_ORDEAL_TOWER_ENTRY_INFO_REQ();
-            ProtoReader.NoteObject(package2, b);
-            a = package2;
+            ProtoReader.NoteObject(package2, reader);
+            obj = package2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.BS_ORDEAL_TOWER_LOADING_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.BS_ORDEAL_TOWER_LOADING_REQ obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PacketDef.BS_ORDEAL_TOWER_LOADING_REQ))
+        if (obj.GetType() != typeof(PacketDef.BS_ORDEAL_TOWER_LOADING_REQ))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_ORDEAL_TOWER_LOADING_REQ), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_ORDEAL_TOWER_LOADING_REQ), obj.GetType());
         }
-        int iStepNo = a.iStepNo;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iStepNo, b);
+        int iStepNo = obj.iStepNo;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iStepNo, writer);
     }
 
-    private static PacketDef.BS_ORDEAL_TOWER_LOADING_REQ Read(PacketDef.BS_ORDEAL_TOWER_LOADING_REQ a, ProtoReader b)
+    private static PacketDef.BS_ORDEAL_TOWER_LOADING_REQ Read(PacketDef.BS_ORDEAL_TOWER_LOADING_REQ obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num != 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.BS_ORDEAL_TOWER_LOADING_REQ package = new PacketDef.BS_ORDEAL_TOWER_LOADING_REQ();
-                    ProtoReader.NoteObject(package, b);
-                    a = package;
+                    ProtoReader.NoteObject(package, reader);
+                    obj = package;
                 }
-                b.SkipField();
+                reader.SkipField();
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.BS_ORDEAL_TOWER_LOADING_REQ package2 = new PacketDef.BS_ORDEAL_TOWER_LOADING_REQ();
-                    ProtoReader.NoteObject(package2, b);
-                    a = package2;
+                    ProtoReader.NoteObject(package2, reader);
+                    obj = package2;
                 }
-                int num2 = b.ReadInt32();
-                a.iStepNo = num2;
+                int num2 = reader.ReadInt32();
+                obj.iStepNo = num2;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.BS_ORDEAL_TOWER_LOADING_REQ package3 = new PacketDef.BS_ORDEAL_TOWER_LOADING_REQ();
-            ProtoReader.NoteObject(package3, b);
-            a = package3;
+            ProtoReader.NoteObject(package3, reader);
+            obj = package3;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ))
+        if (obj.GetType() != typeof(PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ), obj.GetType());
         }
-        PacketDef.KClientChecksum kchecksum = a.kChecksum;
+        PacketDef.KClientChecksum kchecksum = obj.kChecksum;
         if (kchecksum != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(kchecksum, b);
-            ProtoSerializer.Write(kchecksum, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(kchecksum, writer);
+            ProtoSerializer.Write(kchecksum, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
     }
 
-    private static PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ Read(PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ a, ProtoReader b)
+    private static PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ Read(PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num != 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ package = new PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ();
-                    ProtoReader.NoteObject(package, b);
-                    a = package;
+                    ProtoReader.NoteObject(package, reader);
+                    obj = package;
                 }
-                b.SkipField();
+                reader.SkipField();
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ package2 = new PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ();
-                    ProtoReader.NoteObject(package2, b);
-                    a = package2;
+                    ProtoReader.NoteObject(package2, reader);
+                    obj = package2;
                 }
-                PacketDef.KClientChecksum kchecksum = a.kChecksum;
-                SubItemToken token = ProtoReader.StartSubItem(b);
-                PacketDef.KClientChecksum package3 = ProtoSerializer.Read(kchecksum, b);
-                ProtoReader.EndSubItem(token, b);
+                PacketDef.KClientChecksum kchecksum = obj.kChecksum;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                PacketDef.KClientChecksum package3 = ProtoSerializer.Read(kchecksum, reader);
+                ProtoReader.EndSubItem(token, reader);
                 PacketDef.KClientChecksum kclientChecksum = package3;
                 if (kclientChecksum != null)
                 {
-                    a.kChecksum = kclientChecksum;
+                    obj.kChecksum = kclientChecksum;
                 }
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ package4 = new PacketDef.BS_ORDEAL_TOWER_START_BATTLE_REQ();
-            ProtoReader.NoteObject(package4, b);
-            a = package4;
+            ProtoReader.NoteObject(package4, reader);
+            obj = package4;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ))
+        if (obj.GetType() != typeof(PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ), obj.GetType());
         }
-        bool bClear = a.bClear;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(bClear, b);
-        PacketDef.KContentsClientAction kcontentsClientAction = a.kClientAction;
+        bool bClear = obj.bClear;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(bClear, writer);
+        PacketDef.KContentsClientAction kcontentsClientAction = obj.kClientAction;
         if (kcontentsClientAction != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(kcontentsClientAction, b);
-            ProtoSerializer.Write(kcontentsClientAction, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(kcontentsClientAction, writer);
+            ProtoSerializer.Write(kcontentsClientAction, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int iPlayTimeSec = a.iPlayTimeSec;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iPlayTimeSec, b);
+        int iPlayTimeSec = obj.iPlayTimeSec;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iPlayTimeSec, writer);
     }
 
-    private static PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ Read(PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ a, ProtoReader b)
+    private static PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ Read(PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num != 1)
             {
@@ -284,294 +284,294 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (num != 3)
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ package = new PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ();
-                            ProtoReader.NoteObject(package, b);
-                            a = package;
+                            ProtoReader.NoteObject(package, reader);
+                            obj = package;
                         }
-                        b.SkipField();
+                        reader.SkipField();
                     }
                     else
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ package2 = new PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ();
-                            ProtoReader.NoteObject(package2, b);
-                            a = package2;
+                            ProtoReader.NoteObject(package2, reader);
+                            obj = package2;
                         }
-                        int num2 = b.ReadInt32();
-                        a.iPlayTimeSec = num2;
+                        int num2 = reader.ReadInt32();
+                        obj.iPlayTimeSec = num2;
                     }
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ package3 = new PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ();
-                        ProtoReader.NoteObject(package3, b);
-                        a = package3;
+                        ProtoReader.NoteObject(package3, reader);
+                        obj = package3;
                     }
-                    PacketDef.KContentsClientAction kclientAction = a.kClientAction;
-                    SubItemToken token = ProtoReader.StartSubItem(b);
-                    PacketDef.KContentsClientAction package4 = ProtoSerializer.Read(kclientAction, b);
-                    ProtoReader.EndSubItem(token, b);
+                    PacketDef.KContentsClientAction kclientAction = obj.kClientAction;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    PacketDef.KContentsClientAction package4 = ProtoSerializer.Read(kclientAction, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     PacketDef.KContentsClientAction kcontentsClientAction = package4;
                     if (kcontentsClientAction != null)
                     {
-                        a.kClientAction = kcontentsClientAction;
+                        obj.kClientAction = kcontentsClientAction;
                     }
                 }
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ package5 = new PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ();
-                    ProtoReader.NoteObject(package5, b);
-                    a = package5;
+                    ProtoReader.NoteObject(package5, reader);
+                    obj = package5;
                 }
-                bool bClear = b.ReadBoolean();
-                a.bClear = bClear;
+                bool bClear = reader.ReadBoolean();
+                obj.bClear = bClear;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ package6 = new PacketDef.BS_ORDEAL_TOWER_END_BATTLE_REQ();
-            ProtoReader.NoteObject(package6, b);
-            a = package6;
+            ProtoReader.NoteObject(package6, reader);
+            obj = package6;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.DISCONNECT a, ProtoWriter b)
+    private static void Write(PacketDef.DISCONNECT obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PacketDef.DISCONNECT))
+        if (obj.GetType() != typeof(PacketDef.DISCONNECT))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.DISCONNECT), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.DISCONNECT), obj.GetType());
         }
-        int hostID = a.hostID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(hostID, b);
+        int hostID = obj.hostID;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(hostID, writer);
     }
 
-    private static PacketDef.DISCONNECT Read(PacketDef.DISCONNECT a, ProtoReader b)
+    private static PacketDef.DISCONNECT Read(PacketDef.DISCONNECT obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num != 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.DISCONNECT package = new PacketDef.DISCONNECT();
-                    ProtoReader.NoteObject(package, b);
-                    a = package;
+                    ProtoReader.NoteObject(package, reader);
+                    obj = package;
                 }
-                b.SkipField();
+                reader.SkipField();
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     PacketDef.DISCONNECT package2 = new PacketDef.DISCONNECT();
-                    ProtoReader.NoteObject(package2, b);
-                    a = package2;
+                    ProtoReader.NoteObject(package2, reader);
+                    obj = package2;
                 }
-                int num2 = b.ReadInt32();
-                a.hostID = num2;
+                int num2 = reader.ReadInt32();
+                obj.hostID = num2;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             PacketDef.DISCONNECT package3 = new PacketDef.DISCONNECT();
-            ProtoReader.NoteObject(package3, b);
-            a = package3;
+            ProtoReader.NoteObject(package3, reader);
+            obj = package3;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PacketDef.LS_ACCOUNT_LOGIN_REQ a, ProtoWriter b)
+    private static void Write(PacketDef.LS_ACCOUNT_LOGIN_REQ obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PacketDef.LS_ACCOUNT_LOGIN_REQ))
+        if (obj.GetType() != typeof(PacketDef.LS_ACCOUNT_LOGIN_REQ))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.LS_ACCOUNT_LOGIN_REQ), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.LS_ACCOUNT_LOGIN_REQ), obj.GetType());
         }
-        string strID = a.strID;
+        string strID = obj.strID;
         if (strID != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(strID, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(strID, writer);
         }
-        string strPW = a.strPW;
+        string strPW = obj.strPW;
         if (strPW != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(strPW, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(strPW, writer);
         }
-        string strDeviceUID = a.strDeviceUID;
+        string strDeviceUID = obj.strDeviceUID;
         if (strDeviceUID != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(strDeviceUID, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(strDeviceUID, writer);
         }
-        PacketDef.KClientChecksum kchecksum = a.kChecksum;
+        PacketDef.KClientChecksum kchecksum = obj.kChecksum;
         if (kchecksum != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(kchecksum, b);
-            ProtoSerializer.Write(kchecksum, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(kchecksum, writer);
+            ProtoSerializer.Write(kchecksum, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        Def.EClientOS ePlatformType = a.ePlatformType;
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+        Def.EClientOS ePlatformType = obj.ePlatformType;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         switch (ePlatformType)
         {
             case Def.EClientOS.eUnknown:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case Def.EClientOS.eAndroid:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Def.EClientOS.eIOS:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, ePlatformType);
+                ProtoWriter.ThrowEnumException(writer, ePlatformType);
                 break;
         }
-        Def.EServiceProvider eserviceProvider = a.eServiceProvider;
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
+        Def.EServiceProvider eserviceProvider = obj.eServiceProvider;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         switch (eserviceProvider)
         {
             case Def.EServiceProvider.SP_K1_NORMAL:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case Def.EServiceProvider.SP_GOOGLE:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Def.EServiceProvider.SP_APPLE:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case Def.EServiceProvider.eMax:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, eserviceProvider);
+                ProtoWriter.ThrowEnumException(writer, eserviceProvider);
                 break;
         }
-        string strDeviceModel = a.strDeviceModel;
+        string strDeviceModel = obj.strDeviceModel;
         if (strDeviceModel != null)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-            ProtoWriter.WriteString(strDeviceModel, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            ProtoWriter.WriteString(strDeviceModel, writer);
         }
-        string strGPUName = a.strGPUName;
+        string strGPUName = obj.strGPUName;
         if (strGPUName != null)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-            ProtoWriter.WriteString(strGPUName, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+            ProtoWriter.WriteString(strGPUName, writer);
         }
-        string strGPUAPIVersion = a.strGPUAPIVersion;
+        string strGPUAPIVersion = obj.strGPUAPIVersion;
         if (strGPUAPIVersion != null)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-            ProtoWriter.WriteString(strGPUAPIVersion, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+            ProtoWriter.WriteString(strGPUAPIVersion, writer);
         }
-        int iGPUShaderLevel = a.iGPUShaderLevel;
-        ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iGPUShaderLevel, b);
-        int iGPUMemorysize = a.iGPUMemorysize;
-        ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iGPUMemorysize, b);
-        int iSystemMemorySize = a.iSystemMemorySize;
-        ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iSystemMemorySize, b);
-        string strProcessType = a.strProcessType;
+        int iGPUShaderLevel = obj.iGPUShaderLevel;
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iGPUShaderLevel, writer);
+        int iGPUMemorysize = obj.iGPUMemorysize;
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iGPUMemorysize, writer);
+        int iSystemMemorySize = obj.iSystemMemorySize;
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iSystemMemorySize, writer);
+        string strProcessType = obj.strProcessType;
         if (strProcessType != null)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.String, b);
-            ProtoWriter.WriteString(strProcessType, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+            ProtoWriter.WriteString(strProcessType, writer);
         }
-        int iProcessCount = a.iProcessCount;
-        ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iProcessCount, b);
-        int iMaxTextureSize = a.iMaxTextureSize;
-        ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iMaxTextureSize, b);
-        string strOperatingSystem = a.strOperatingSystem;
+        int iProcessCount = obj.iProcessCount;
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iProcessCount, writer);
+        int iMaxTextureSize = obj.iMaxTextureSize;
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iMaxTextureSize, writer);
+        string strOperatingSystem = obj.strOperatingSystem;
         if (strOperatingSystem != null)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.String, b);
-            ProtoWriter.WriteString(strOperatingSystem, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
+            ProtoWriter.WriteString(strOperatingSystem, writer);
         }
-        Def.EIDProvider eidprovider = a.eIDProvider;
-        ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
+        Def.EIDProvider eidprovider = obj.eIDProvider;
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         switch (eidprovider)
         {
             case Def.EIDProvider.eNone:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case Def.EIDProvider.eGoogle:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Def.EIDProvider.eApple:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case Def.EIDProvider.eFacebook:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case Def.EIDProvider.eTwitter:
-                ProtoWriter.WriteInt32(4, b);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case Def.EIDProvider.eGuest:
-                ProtoWriter.WriteInt32(5, b);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             case Def.EIDProvider.eKakao:
-                ProtoWriter.WriteInt32(6, b);
+                ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, eidprovider);
+                ProtoWriter.ThrowEnumException(writer, eidprovider);
                 break;
         }
-        string strTELBEVEXAdminToken = a.strTELBEVEXAdminToken;
+        string strTELBEVEXAdminToken = obj.strTELBEVEXAdminToken;
         if (strTELBEVEXAdminToken != null)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.String, b);
-            ProtoWriter.WriteString(strTELBEVEXAdminToken, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
+            ProtoWriter.WriteString(strTELBEVEXAdminToken, writer);
         }
-        string strPublicKeyUrl = a.strPublicKeyUrl;
+        string strPublicKeyUrl = obj.strPublicKeyUrl;
         if (strPublicKeyUrl != null)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.String, b);
-            ProtoWriter.WriteString(strPublicKeyUrl, b);
+            ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
+            ProtoWriter.WriteString(strPublicKeyUrl, writer);
         }
-        byte[] signature = a.signature;
+        byte[] signature = obj.signature;
         if (signature != null)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.String, b);
-            ProtoWriter.WriteBytes(signature, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
+            ProtoWriter.WriteBytes(signature, writer);
         }
-        byte[] salt = a.salt;
+        byte[] salt = obj.salt;
         if (salt != null)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.String, b);
-            ProtoWriter.WriteBytes(salt, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
+            ProtoWriter.WriteBytes(salt, writer);
         }
-        long timestamp = a.timestamp;
-        ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-        ProtoWriter.WriteInt64(timestamp, b);
-        string strAppsflyerID = a.strAppsflyerID;
+        long timestamp = obj.timestamp;
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(timestamp, writer);
+        string strAppsflyerID = obj.strAppsflyerID;
         if (strAppsflyerID != null)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.String, b);
-            ProtoWriter.WriteString(strAppsflyerID, b);
+            ProtoWriter.WriteFieldHeader(23, WireType.String, writer);
+            ProtoWriter.WriteString(strAppsflyerID, writer);
         }
-        string strIPAddress = a.strIPAddress;
+        string strIPAddress = obj.strIPAddress;
         if (strIPAddress != null)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.String, b);
-            ProtoWriter.WriteString(strIPAddress, b);
+            ProtoWriter.WriteFieldHeader(24, WireType.String, writer);
+            ProtoWriter.WriteString(strIPAddress, writer);
         }
     }
 }

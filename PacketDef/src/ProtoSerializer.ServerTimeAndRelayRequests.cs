@@ -6,299 +6,299 @@ using Def;
 
 public sealed partial class ProtoSerializer : TypeModel
     {
-        private static PacketDef.GS_SET_HERO_LOCK_FLAG_REQ Read(PacketDef.GS_SET_HERO_LOCK_FLAG_REQ a, ProtoReader b)
+        private static PacketDef.GS_SET_HERO_LOCK_FLAG_REQ Read(PacketDef.GS_SET_HERO_LOCK_FLAG_REQ obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
                     if (num != 2)
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
-                            a = new PacketDef.GS_SET_HERO_LOCK_FLAG_REQ();
-                            ProtoReader.NoteObject(a, b);
+                            obj = new PacketDef.GS_SET_HERO_LOCK_FLAG_REQ();
+                            ProtoReader.NoteObject(obj, reader);
                         }
-                        b.SkipField();
+                        reader.SkipField();
                     }
                     else
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
-                            a = new PacketDef.GS_SET_HERO_LOCK_FLAG_REQ();
-                            ProtoReader.NoteObject(a, b);
+                            obj = new PacketDef.GS_SET_HERO_LOCK_FLAG_REQ();
+                            ProtoReader.NoteObject(obj, reader);
                         }
-                        if (a.lstHeroUIDs == null)
+                        if (obj.lstHeroUIDs == null)
                         {
-                            a.lstHeroUIDs = new List<long>();
+                            obj.lstHeroUIDs = new List<long>();
                         }
-                        if (b.WireType == WireType.String)
+                        if (reader.WireType == WireType.String)
                         {
-                            SubItemToken token = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
-                                a.lstHeroUIDs.Add(b.ReadInt64());
+                                obj.lstHeroUIDs.Add(reader.ReadInt64());
                             }
-                            ProtoReader.EndSubItem(token, b);
+                            ProtoReader.EndSubItem(token, reader);
                         }
                         else
                         {
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                a.lstHeroUIDs.Add(b.ReadInt64());
+                                obj.lstHeroUIDs.Add(reader.ReadInt64());
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                         }
                     }
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        a = new PacketDef.GS_SET_HERO_LOCK_FLAG_REQ();
-                        ProtoReader.NoteObject(a, b);
+                        obj = new PacketDef.GS_SET_HERO_LOCK_FLAG_REQ();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    a.bLockingFlag = b.ReadBoolean();
+                    obj.bLockingFlag = reader.ReadBoolean();
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
-                a = new PacketDef.GS_SET_HERO_LOCK_FLAG_REQ();
-                ProtoReader.NoteObject(a, b);
+                obj = new PacketDef.GS_SET_HERO_LOCK_FLAG_REQ();
+                ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
 
-        private static void Write(PacketDef.GS_REFRESH_MAIL_DATA_REQ a, ProtoWriter b)
+        private static void Write(PacketDef.GS_REFRESH_MAIL_DATA_REQ obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(PacketDef.GS_REFRESH_MAIL_DATA_REQ))
+            if (obj.GetType() != typeof(PacketDef.GS_REFRESH_MAIL_DATA_REQ))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_REFRESH_MAIL_DATA_REQ), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_REFRESH_MAIL_DATA_REQ), obj.GetType());
             }
         }
 
-        private static PacketDef.GS_REFRESH_MAIL_DATA_REQ Read(PacketDef.GS_REFRESH_MAIL_DATA_REQ a, ProtoReader b)
+        private static PacketDef.GS_REFRESH_MAIL_DATA_REQ Read(PacketDef.GS_REFRESH_MAIL_DATA_REQ obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    a = new PacketDef.GS_REFRESH_MAIL_DATA_REQ();
-                    ProtoReader.NoteObject(a, b);
+                    obj = new PacketDef.GS_REFRESH_MAIL_DATA_REQ();
+                    ProtoReader.NoteObject(obj, reader);
                 }
-                b.SkipField();
+                reader.SkipField();
             }
-            if (a == null)
+            if (obj == null)
             {
-                a = new PacketDef.GS_REFRESH_MAIL_DATA_REQ();
-                ProtoReader.NoteObject(a, b);
+                obj = new PacketDef.GS_REFRESH_MAIL_DATA_REQ();
+                ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
 
-        private static void Write(PacketDef.GS_SERVER_TIME_REQ a, ProtoWriter b)
+        private static void Write(PacketDef.GS_SERVER_TIME_REQ obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(PacketDef.GS_SERVER_TIME_REQ))
+            if (obj.GetType() != typeof(PacketDef.GS_SERVER_TIME_REQ))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_SERVER_TIME_REQ), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_SERVER_TIME_REQ), obj.GetType());
             }
         }
 
-        private static PacketDef.GS_SERVER_TIME_REQ Read(PacketDef.GS_SERVER_TIME_REQ a, ProtoReader b)
+        private static PacketDef.GS_SERVER_TIME_REQ Read(PacketDef.GS_SERVER_TIME_REQ obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    a = new PacketDef.GS_SERVER_TIME_REQ();
-                    ProtoReader.NoteObject(a, b);
+                    obj = new PacketDef.GS_SERVER_TIME_REQ();
+                    ProtoReader.NoteObject(obj, reader);
                 }
-                b.SkipField();
+                reader.SkipField();
             }
-            if (a == null)
+            if (obj == null)
             {
-                a = new PacketDef.GS_SERVER_TIME_REQ();
-                ProtoReader.NoteObject(a, b);
+                obj = new PacketDef.GS_SERVER_TIME_REQ();
+                ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
 
-        private static void Write(PacketDef.CN_USER_LOGIN_NOT a, ProtoWriter b)
+        private static void Write(PacketDef.CN_USER_LOGIN_NOT obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(PacketDef.CN_USER_LOGIN_NOT))
+            if (obj.GetType() != typeof(PacketDef.CN_USER_LOGIN_NOT))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.CN_USER_LOGIN_NOT), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.CN_USER_LOGIN_NOT), obj.GetType());
             }
-            long value = a.biUserAccountUID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(value, b);
+            long value = obj.biUserAccountUID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(value, writer);
         }
 
-        private static PacketDef.CN_USER_LOGIN_NOT Read(PacketDef.CN_USER_LOGIN_NOT a, ProtoReader b)
+        private static PacketDef.CN_USER_LOGIN_NOT Read(PacketDef.CN_USER_LOGIN_NOT obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        a = new PacketDef.CN_USER_LOGIN_NOT();
-                        ProtoReader.NoteObject(a, b);
+                        obj = new PacketDef.CN_USER_LOGIN_NOT();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        a = new PacketDef.CN_USER_LOGIN_NOT();
-                        ProtoReader.NoteObject(a, b);
+                        obj = new PacketDef.CN_USER_LOGIN_NOT();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    a.biUserAccountUID = b.ReadInt64();
+                    obj.biUserAccountUID = reader.ReadInt64();
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
-                a = new PacketDef.CN_USER_LOGIN_NOT();
-                ProtoReader.NoteObject(a, b);
+                obj = new PacketDef.CN_USER_LOGIN_NOT();
+                ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
 
-        private static void Write(PacketDef.CN_USER_LOGOUT_NOT a, ProtoWriter b)
+        private static void Write(PacketDef.CN_USER_LOGOUT_NOT obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(PacketDef.CN_USER_LOGOUT_NOT))
+            if (obj.GetType() != typeof(PacketDef.CN_USER_LOGOUT_NOT))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.CN_USER_LOGOUT_NOT), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.CN_USER_LOGOUT_NOT), obj.GetType());
             }
-            long value = a.biUserAccountUID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(value, b);
+            long value = obj.biUserAccountUID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(value, writer);
         }
 
-        private static PacketDef.CN_USER_LOGOUT_NOT Read(PacketDef.CN_USER_LOGOUT_NOT a, ProtoReader b)
+        private static PacketDef.CN_USER_LOGOUT_NOT Read(PacketDef.CN_USER_LOGOUT_NOT obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        a = new PacketDef.CN_USER_LOGOUT_NOT();
-                        ProtoReader.NoteObject(a, b);
+                        obj = new PacketDef.CN_USER_LOGOUT_NOT();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        a = new PacketDef.CN_USER_LOGOUT_NOT();
-                        ProtoReader.NoteObject(a, b);
+                        obj = new PacketDef.CN_USER_LOGOUT_NOT();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    a.biUserAccountUID = b.ReadInt64();
+                    obj.biUserAccountUID = reader.ReadInt64();
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
-                a = new PacketDef.CN_USER_LOGOUT_NOT();
-                ProtoReader.NoteObject(a, b);
+                obj = new PacketDef.CN_USER_LOGOUT_NOT();
+                ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
 
-        private static void Write(PacketDef.CN_RELAY_REQ a, ProtoWriter b)
+        private static void Write(PacketDef.CN_RELAY_REQ obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(PacketDef.CN_RELAY_REQ))
+            if (obj.GetType() != typeof(PacketDef.CN_RELAY_REQ))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.CN_RELAY_REQ), a.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.CN_RELAY_REQ), obj.GetType());
             }
-            long value = a.biSenderUID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(value, b);
-            if (a.lstReceiverUID != null)
+            long value = obj.biSenderUID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(value, writer);
+            if (obj.lstReceiverUID != null)
             {
-                List<long> lstReceiverUID = a.lstReceiverUID;
+                List<long> lstReceiverUID = obj.lstReceiverUID;
                 for (int i = 0; i < lstReceiverUID.Count; i++)
                 {
                     long value2 = lstReceiverUID[i];
-                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                    ProtoWriter.WriteInt64(value2, b);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                    ProtoWriter.WriteInt64(value2, writer);
                 }
             }
-            EServerType eServerType = a.eServerType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+            EServerType eServerType = obj.eServerType;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             EServerType eServerType2 = eServerType;
             switch (eServerType2)
             {
                 case EServerType.ST_NONE:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, writer);
                     break;
                 case EServerType.ST_LOGIN:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
                 case EServerType.ST_BATTLE:
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, writer);
                     break;
                 case EServerType.ST_PATCH:
-                    ProtoWriter.WriteInt32(3, b);
+                    ProtoWriter.WriteInt32(3, writer);
                     break;
                 case EServerType.ST_BATTLE_SERVER:
-                    ProtoWriter.WriteInt32(4, b);
+                    ProtoWriter.WriteInt32(4, writer);
                     break;
                 case EServerType.ST_CENTER:
-                    ProtoWriter.WriteInt32(5, b);
+                    ProtoWriter.WriteInt32(5, writer);
                     break;
                 case EServerType.ST_GACHA:
-                    ProtoWriter.WriteInt32(6, b);
+                    ProtoWriter.WriteInt32(6, writer);
                     break;
                 case EServerType.ST_GAME_TOOL:
-                    ProtoWriter.WriteInt32(7, b);
+                    ProtoWriter.WriteInt32(7, writer);
                     break;
                 case EServerType.ST_HENIR:
-                    ProtoWriter.WriteInt32(8, b);
+                    ProtoWriter.WriteInt32(8, writer);
                     break;
                 case EServerType.ST_REDIS:
-                    ProtoWriter.WriteInt32(9, b);
+                    ProtoWriter.WriteInt32(9, writer);
                     break;
                 case EServerType.ST_REDIS_CLUSTER:
-                    ProtoWriter.WriteInt32(10, b);
+                    ProtoWriter.WriteInt32(10, writer);
                     break;
                 case EServerType.ST_FRIEND_GAMEEDIT:
-                    ProtoWriter.WriteInt32(11, b);
+                    ProtoWriter.WriteInt32(11, writer);
                     break;
                 case EServerType.ST_HENIR_WORLD_RAID:
-                    ProtoWriter.WriteInt32(12, b);
+                    ProtoWriter.WriteInt32(12, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, eServerType);
+                    ProtoWriter.ThrowEnumException(writer, eServerType);
                     break;
             }
-            string strName = a.strName;
+            string strName = obj.strName;
             if (strName != null)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                ProtoWriter.WriteString(strName, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                ProtoWriter.WriteString(strName, writer);
             }
-            byte[] binPayLoad = a.binPayLoad;
+            byte[] binPayLoad = obj.binPayLoad;
             if (binPayLoad != null)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-                ProtoWriter.WriteBytes(binPayLoad, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                ProtoWriter.WriteBytes(binPayLoad, writer);
             }
         }
 
-        private static PacketDef.CN_RELAY_REQ Read(PacketDef.CN_RELAY_REQ a, ProtoReader b)
+        private static PacketDef.CN_RELAY_REQ Read(PacketDef.CN_RELAY_REQ obj, ProtoReader reader)
         {
             EServerType eServerType = EServerType.ST_NONE;
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
@@ -310,49 +310,49 @@ public sealed partial class ProtoSerializer : TypeModel
                             {
                                 if (num != 5)
                                 {
-                                    if (a == null)
+                                    if (obj == null)
                                     {
-                                        a = new PacketDef.CN_RELAY_REQ();
-                                        ProtoReader.NoteObject(a, b);
+                                        obj = new PacketDef.CN_RELAY_REQ();
+                                        ProtoReader.NoteObject(obj, reader);
                                     }
-                                    b.SkipField();
+                                    reader.SkipField();
                                 }
                                 else
                                 {
-                                    if (a == null)
+                                    if (obj == null)
                                     {
-                                        a = new PacketDef.CN_RELAY_REQ();
-                                        ProtoReader.NoteObject(a, b);
+                                        obj = new PacketDef.CN_RELAY_REQ();
+                                        ProtoReader.NoteObject(obj, reader);
                                     }
-                                    byte[] payload = ProtoReader.AppendBytes(a.binPayLoad, b);
+                                    byte[] payload = ProtoReader.AppendBytes(obj.binPayLoad, reader);
                                     if (payload != null)
                                     {
-                                        a.binPayLoad = payload;
+                                        obj.binPayLoad = payload;
                                     }
                                 }
                             }
                             else
                             {
-                                if (a == null)
+                                if (obj == null)
                                 {
-                                    a = new PacketDef.CN_RELAY_REQ();
-                                    ProtoReader.NoteObject(a, b);
+                                    obj = new PacketDef.CN_RELAY_REQ();
+                                    ProtoReader.NoteObject(obj, reader);
                                 }
-                                string name = b.ReadString();
+                                string name = reader.ReadString();
                                 if (name != null)
                                 {
-                                    a.strName = name;
+                                    obj.strName = name;
                                 }
                             }
                         }
                         else
                         {
-                            if (a == null)
+                            if (obj == null)
                             {
-                                a = new PacketDef.CN_RELAY_REQ();
-                                ProtoReader.NoteObject(a, b);
+                                obj = new PacketDef.CN_RELAY_REQ();
+                                ProtoReader.NoteObject(obj, reader);
                             }
-                            int serverTypeValue = b.ReadInt32();
+                            int serverTypeValue = reader.ReadInt32();
                             switch (serverTypeValue)
                             {
                                 case 0:
@@ -395,58 +395,58 @@ public sealed partial class ProtoSerializer : TypeModel
                                     eServerType = EServerType.ST_HENIR_WORLD_RAID;
                                     break;
                                 default:
-                                    b.ThrowEnumException(typeof(EServerType), serverTypeValue);
+                                    reader.ThrowEnumException(typeof(EServerType), serverTypeValue);
                                     break;
                             }
-                            a.eServerType = eServerType;
+                            obj.eServerType = eServerType;
                         }
                     }
                     else
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
-                            a = new PacketDef.CN_RELAY_REQ();
-                            ProtoReader.NoteObject(a, b);
+                            obj = new PacketDef.CN_RELAY_REQ();
+                            ProtoReader.NoteObject(obj, reader);
                         }
-                        if (a.lstReceiverUID == null)
+                        if (obj.lstReceiverUID == null)
                         {
-                            a.lstReceiverUID = new List<long>();
+                            obj.lstReceiverUID = new List<long>();
                         }
-                        if (b.WireType == WireType.String)
+                        if (reader.WireType == WireType.String)
                         {
-                            SubItemToken token = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
-                                a.lstReceiverUID.Add(b.ReadInt64());
+                                obj.lstReceiverUID.Add(reader.ReadInt64());
                             }
-                            ProtoReader.EndSubItem(token, b);
+                            ProtoReader.EndSubItem(token, reader);
                         }
                         else
                         {
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                a.lstReceiverUID.Add(b.ReadInt64());
+                                obj.lstReceiverUID.Add(reader.ReadInt64());
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                         }
                     }
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        a = new PacketDef.CN_RELAY_REQ();
-                        ProtoReader.NoteObject(a, b);
+                        obj = new PacketDef.CN_RELAY_REQ();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    a.biSenderUID = b.ReadInt64();
+                    obj.biSenderUID = reader.ReadInt64();
                 }
             }
-            if (a == null)
+            if (obj == null)
             {
-                a = new PacketDef.CN_RELAY_REQ();
-                ProtoReader.NoteObject(a, b);
+                obj = new PacketDef.CN_RELAY_REQ();
+                ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
     }
