@@ -9,344 +9,335 @@ public sealed partial class ProtoSerializer : TypeModel
     /// <summary>
     ///     PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK
     /// </summary>
-    private static PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK Read(PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK a, ProtoBuf.ProtoReader b)
+    private static PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK Read(PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), reader);
                     }
-                    a.biMailUID = (long)b.ReadInt64();
+                    obj.biMailUID = reader.ReadInt64();
                     break;
                 case 2:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), reader);
                     }
-                    PacketDef.KRewardResult arg_6F_0 = a.kRewardResult;
-                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                    PacketDef.KRewardResult expr_71 = Read(arg_6F_0, b);
-                    ProtoReader.EndSubItem(token, b);
-                    PacketDef.KRewardResult kRewardResult = expr_71;
-                    if (expr_71 != null)
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    PacketDef.KRewardResult kRewardResult = Read(obj.kRewardResult, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (kRewardResult != null)
                     {
-                        a.kRewardResult = kRewardResult;
+                        obj.kRewardResult = kRewardResult;
                     }
                     break;
                 default:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
             }
         }
-        if (object.ReferenceEquals(a, null) == true)
+        if (obj == null)
         {
-            ProtoReader.NoteObject(a = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), b);
+            ProtoReader.NoteObject(obj = new PacketDef.GS_RANDOMLY_PICK_FROM_MAIL_ACK(), reader);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     ///     PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK
     /// </summary>
-    private static void Write(PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK a, ProtoBuf.ProtoWriter b)
+    private static void Write(PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK)a).GetType() != typeof(PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK))
+        if (obj.GetType() != typeof(PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK), ((PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK), obj.GetType());
         }
-        List<long> lstPresentMailUIDs = a.lstPresentMailUIDs;
+        List<long> lstPresentMailUIDs = obj.lstPresentMailUIDs;
         if (lstPresentMailUIDs != null)
         {
-            List<long> expr_40 = lstPresentMailUIDs;
             int i = 0;
-            int count = expr_40.Count;
+            int count = lstPresentMailUIDs.Count;
             while (i < count)
             {
                 long val = lstPresentMailUIDs[i];
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt64(val, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteInt64(val, writer);
                 i++;
             }
         }
-        List<long> lstRandomPickMailUIDs = a.lstRandomPickMailUIDs;
+        List<long> lstRandomPickMailUIDs = obj.lstRandomPickMailUIDs;
         if (lstRandomPickMailUIDs != null)
         {
-            List<long> expr_8A = lstRandomPickMailUIDs;
             int j = 0;
-            int count2 = expr_8A.Count;
+            int count2 = lstRandomPickMailUIDs.Count;
             while (j < count2)
             {
                 long val2 = lstRandomPickMailUIDs[j];
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt64(val2, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt64(val2, writer);
                 j++;
             }
         }
-        PacketDef.KRewardResult kRewardResult = a.kRewardResult;
+        PacketDef.KRewardResult kRewardResult = obj.kRewardResult;
         if (kRewardResult != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kRewardResult, b);
-            Write(kRewardResult, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kRewardResult, writer);
+            Write(kRewardResult, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
     }
     /// <summary>
     ///     PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK
     /// </summary>
-    private static PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK Read(PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK a, ProtoBuf.ProtoReader b)
+    private static PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK Read(PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), reader);
                     }
-                    List<long> expr_60 = a.lstPresentMailUIDs;
-                    List<long> list = expr_60;
-                    if (expr_60 == null)
+                    List<long> lstPresentMailUIDs = obj.lstPresentMailUIDs;
+                    List<long> list = lstPresentMailUIDs;
+                    if (lstPresentMailUIDs == null)
                     {
                         list = new List<long>();
                     }
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b) == true)
+                        ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader) == true)
                         {
-                            list.Add(b.ReadInt64());
+                            list.Add(reader.ReadInt64());
                         }
-                        ProtoReader.EndSubItem(token, b);
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
                     {
-                        int fieldNum = b.FieldNumber;
+                        int fieldNum = reader.FieldNumber;
                         do
                         {
-                            list.Add(b.ReadInt64());
+                            list.Add(reader.ReadInt64());
                         }
-                        while (b.TryReadFieldHeader(fieldNum) == true);
+                        while (reader.TryReadFieldHeader(fieldNum) == true);
                     }
-                    List<long> expr_B2 = (list == expr_60) ? null : list;
-                    if (expr_B2 != null)
+                    List<long> newList = (list == lstPresentMailUIDs) ? null : list;
+                    if (newList != null)
                     {
-                        a.lstPresentMailUIDs = expr_B2;
+                        obj.lstPresentMailUIDs = newList;
                     }
                     break;
                 case 2:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), reader);
                     }
-                    List<long> expr_FC = a.lstRandomPickMailUIDs;
-                    List<long> list2 = expr_FC;
-                    if (expr_FC == null)
+                    List<long> lstRandomPickMailUIDs = obj.lstRandomPickMailUIDs;
+                    List<long> list2 = lstRandomPickMailUIDs;
+                    if (lstRandomPickMailUIDs == null)
                     {
                         list2 = new List<long>();
                     }
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b) == true)
+                        ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader) == true)
                         {
-                            list2.Add(b.ReadInt64());
+                            list2.Add(reader.ReadInt64());
                         }
-                        ProtoReader.EndSubItem(token2, b);
+                        ProtoReader.EndSubItem(token2, reader);
                     }
                     else
                     {
-                        int fieldNum2 = b.FieldNumber;
+                        int fieldNum2 = reader.FieldNumber;
                         do
                         {
-                            list2.Add(b.ReadInt64());
+                            list2.Add(reader.ReadInt64());
                         }
-                        while (b.TryReadFieldHeader(fieldNum2) == true);
+                        while (reader.TryReadFieldHeader(fieldNum2) == true);
                     }
-                    List<long> expr_13E = (list2 == expr_FC) ? null : list2;
-                    if (expr_13E != null)
+                    List<long> newList2 = (list2 == lstRandomPickMailUIDs) ? null : list2;
+                    if (newList2 != null)
                     {
-                        a.lstRandomPickMailUIDs = expr_13E;
+                        obj.lstRandomPickMailUIDs = newList2;
                     }
                     break;
                 case 3:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), reader);
                     }
-                    PacketDef.KRewardResult arg_175_0 = a.kRewardResult;
-                    ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(b);
-                    PacketDef.KRewardResult expr_177 = Read(arg_175_0, b);
-                    ProtoReader.EndSubItem(token3, b);
-                    PacketDef.KRewardResult kRewardResult = expr_177;
-                    if (expr_177 != null)
+                    ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(reader);
+                    PacketDef.KRewardResult kRewardResult = Read(obj.kRewardResult, reader);
+                    ProtoReader.EndSubItem(token3, reader);
+                    if (kRewardResult != null)
                     {
-                        a.kRewardResult = kRewardResult;
+                        obj.kRewardResult = kRewardResult;
                     }
                     break;
                 default:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
             }
         }
-        if (object.ReferenceEquals(a, null) == true)
+        if (obj == null)
         {
-            ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), b);
+            ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_ATTACHMENTS_IN_PRESENT_AND_RANDOM_PICK_MAIL_ACK(), reader);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     ///     PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK
     /// </summary>
-    private static void Write(PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK a, ProtoBuf.ProtoWriter b)
+    private static void Write(PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK)a).GetType() != typeof(PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK))
+        if (obj.GetType() != typeof(PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK), ((PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK), obj.GetType());
         }
-        long biMailUID = a.biMailUID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt64(biMailUID, b);
-        int iOrderID = a.iOrderID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iOrderID, b);
-        PacketDef.KRewardResult kRewardResult = a.kRewardResult;
+        long biMailUID = obj.biMailUID;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(biMailUID, writer);
+        int iOrderID = obj.iOrderID;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iOrderID, writer);
+        PacketDef.KRewardResult kRewardResult = obj.kRewardResult;
         if (kRewardResult != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kRewardResult, b);
-            Write(kRewardResult, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kRewardResult, writer);
+            Write(kRewardResult, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
     }
     /// <summary>
     ///     PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK
     /// </summary>
-    private static PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK Read(PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK a, ProtoBuf.ProtoReader b)
+    private static PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK Read(PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), reader);
                     }
-                    a.biMailUID = (long)b.ReadInt64();
+                    obj.biMailUID = reader.ReadInt64();
                     break;
                 case 2:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), reader);
                     }
-                    a.iOrderID = b.ReadInt32();
+                    obj.iOrderID = reader.ReadInt32();
                     break;
                 case 3:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), reader);
                     }
-                    PacketDef.KRewardResult arg_7D_0 = a.kRewardResult;
-                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                    PacketDef.KRewardResult expr_7F = Read(arg_7D_0, b);
-                    ProtoReader.EndSubItem(token, b);
-                    PacketDef.KRewardResult kRewardResult = expr_7F;
-                    if (expr_7F != null)
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    PacketDef.KRewardResult kRewardResult = Read(obj.kRewardResult, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (kRewardResult != null)
                     {
-                        a.kRewardResult = kRewardResult;
+                        obj.kRewardResult = kRewardResult;
                     }
                     break;
                 default:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
             }
         }
-        if (object.ReferenceEquals(a, null) == true)
+        if (obj == null)
         {
-            ProtoReader.NoteObject(a = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), b);
+            ProtoReader.NoteObject(obj = new PacketDef.GS_RECEIVE_SELECTION_REWARD_FROM_MAIL_ACK(), reader);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     ///     PacketDef.GS_DECOMPOSITION_ITEM_ACK
     /// </summary>
-    private static void Write(PacketDef.GS_DECOMPOSITION_ITEM_ACK a, ProtoBuf.ProtoWriter b)
+    private static void Write(PacketDef.GS_DECOMPOSITION_ITEM_ACK obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((PacketDef.GS_DECOMPOSITION_ITEM_ACK)a).GetType() != typeof(PacketDef.GS_DECOMPOSITION_ITEM_ACK))
+        if (obj.GetType() != typeof(PacketDef.GS_DECOMPOSITION_ITEM_ACK))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DECOMPOSITION_ITEM_ACK), ((PacketDef.GS_DECOMPOSITION_ITEM_ACK)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_DECOMPOSITION_ITEM_ACK), obj.GetType());
         }
-        float fDailyEffect = a.fDailyEffect;
-        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
-        ProtoWriter.WriteSingle(fDailyEffect, b);
-        long biItemUID = a.biItemUID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt64(biItemUID, b);
-        PacketDef.KObtainedReward kObtainedReward = a.kObtainedReward;
+        float fDailyEffect = obj.fDailyEffect;
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+        ProtoWriter.WriteSingle(fDailyEffect, writer);
+        long biItemUID = obj.biItemUID;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(biItemUID, writer);
+        PacketDef.KObtainedReward kObtainedReward = obj.kObtainedReward;
         if (kObtainedReward != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kObtainedReward, b);
-            Write(kObtainedReward, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kObtainedReward, writer);
+            Write(kObtainedReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        PacketDef.KObtainedReward kObtainedRewardAdditional = a.kObtainedRewardAdditional;
+        PacketDef.KObtainedReward kObtainedRewardAdditional = obj.kObtainedRewardAdditional;
         if (kObtainedRewardAdditional != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoBuf.SubItemToken token2 = ProtoWriter.StartSubItem(kObtainedRewardAdditional, b);
-            Write(kObtainedRewardAdditional, b);
-            ProtoWriter.EndSubItem(token2, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoBuf.SubItemToken token2 = ProtoWriter.StartSubItem(kObtainedRewardAdditional, writer);
+            Write(kObtainedRewardAdditional, writer);
+            ProtoWriter.EndSubItem(token2, writer);
         }
-        PacketDef.KFinalAssets kFinalAssets = a.kFinalAssets;
+        PacketDef.KFinalAssets kFinalAssets = obj.kFinalAssets;
         if (kFinalAssets != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            ProtoBuf.SubItemToken token3 = ProtoWriter.StartSubItem(kFinalAssets, b);
-            Write(kFinalAssets, b);
-            ProtoWriter.EndSubItem(token3, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoBuf.SubItemToken token3 = ProtoWriter.StartSubItem(kFinalAssets, writer);
+            Write(kFinalAssets, writer);
+            ProtoWriter.EndSubItem(token3, writer);
         }
-        PacketDef.KMailData kMailData = a.kMailData;
+        PacketDef.KMailData kMailData = obj.kMailData;
         if (kMailData != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            ProtoBuf.SubItemToken token4 = ProtoWriter.StartSubItem(kMailData, b);
-            Write(kMailData, b);
-            ProtoWriter.EndSubItem(token4, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            ProtoBuf.SubItemToken token4 = ProtoWriter.StartSubItem(kMailData, writer);
+            Write(kMailData, writer);
+            ProtoWriter.EndSubItem(token4, writer);
         }
-        List<PacketDef.KGameEventEffectApplied> lstGameEventEffectApplied = a.lstGameEventEffectApplied;
+        List<PacketDef.KGameEventEffectApplied> lstGameEventEffectApplied = obj.lstGameEventEffectApplied;
         if (lstGameEventEffectApplied != null)
         {
-            List<PacketDef.KGameEventEffectApplied> expr_BE = lstGameEventEffectApplied;
             int i = 0;
-            int count = expr_BE.Count;
+            int count = lstGameEventEffectApplied.Count;
             while (i < count)
             {
                 PacketDef.KGameEventEffectApplied kGameEventEffectApplied = lstGameEventEffectApplied[i];
-                ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-                ProtoBuf.SubItemToken token5 = ProtoWriter.StartSubItem(kGameEventEffectApplied, b);
-                Write(kGameEventEffectApplied, b);
-                ProtoWriter.EndSubItem(token5, b);
+                ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                ProtoBuf.SubItemToken token5 = ProtoWriter.StartSubItem(kGameEventEffectApplied, writer);
+                Write(kGameEventEffectApplied, writer);
+                ProtoWriter.EndSubItem(token5, writer);
                 i++;
             }
         }
@@ -354,239 +345,227 @@ public sealed partial class ProtoSerializer : TypeModel
     /// <summary>
     ///     PacketDef.GS_DECOMPOSITION_ITEM_ACK
     /// </summary>
-    private static PacketDef.GS_DECOMPOSITION_ITEM_ACK Read(PacketDef.GS_DECOMPOSITION_ITEM_ACK a, ProtoBuf.ProtoReader b)
+    private static PacketDef.GS_DECOMPOSITION_ITEM_ACK Read(PacketDef.GS_DECOMPOSITION_ITEM_ACK obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), reader);
                     }
-                    a.fDailyEffect = b.ReadSingle();
+                    obj.fDailyEffect = reader.ReadSingle();
                     break;
                 case 2:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), reader);
                     }
-                    a.biItemUID = (long)b.ReadInt64();
+                    obj.biItemUID = reader.ReadInt64();
                     break;
                 case 3:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), reader);
                     }
-                    PacketDef.KObtainedReward arg_92_0 = a.kObtainedReward;
-                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                    PacketDef.KObtainedReward expr_94 = Read(arg_92_0, b);
-                    ProtoReader.EndSubItem(token, b);
-                    PacketDef.KObtainedReward kObtainedReward = expr_94;
-                    if (expr_94 != null)
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    PacketDef.KObtainedReward kObtainedReward = Read(obj.kObtainedReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (kObtainedReward != null)
                     {
-                        a.kObtainedReward = kObtainedReward;
+                        obj.kObtainedReward = kObtainedReward;
                     }
                     break;
                 case 4:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), reader);
                     }
-                    PacketDef.KObtainedReward arg_EF_0 = a.kObtainedRewardAdditional;
-                    ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(b);
-                    PacketDef.KObtainedReward expr_F1 = Read(arg_EF_0, b);
-                    ProtoReader.EndSubItem(token2, b);
-                    PacketDef.KObtainedReward kObtainedRewardAdditional = expr_F1;
-                    if (expr_F1 != null)
+                    ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    PacketDef.KObtainedReward kObtainedRewardAdditional = Read(obj.kObtainedRewardAdditional, reader);
+                    ProtoReader.EndSubItem(token2, reader);
+                    if (kObtainedRewardAdditional != null)
                     {
-                        a.kObtainedRewardAdditional = kObtainedRewardAdditional;
+                        obj.kObtainedRewardAdditional = kObtainedRewardAdditional;
                     }
                     break;
                 case 5:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), reader);
                     }
-                    PacketDef.KFinalAssets arg_14D_0 = a.kFinalAssets;
-                    ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(b);
-                    PacketDef.KFinalAssets expr_14F = Read(arg_14D_0, b);
-                    ProtoReader.EndSubItem(token3, b);
-                    PacketDef.KFinalAssets kFinalAssets = expr_14F;
-                    if (expr_14F != null)
+                    ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(reader);
+                    PacketDef.KFinalAssets kFinalAssets = Read(obj.kFinalAssets, reader);
+                    ProtoReader.EndSubItem(token3, reader);
+                    if (kFinalAssets != null)
                     {
-                        a.kFinalAssets = kFinalAssets;
+                        obj.kFinalAssets = kFinalAssets;
                     }
                     break;
                 case 6:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), reader);
                     }
-                    PacketDef.KMailData arg_1AB_0 = a.kMailData;
-                    ProtoBuf.SubItemToken token4 = ProtoReader.StartSubItem(b);
-                    PacketDef.KMailData expr_1AD = Read(arg_1AB_0, b);
-                    ProtoReader.EndSubItem(token4, b);
-                    PacketDef.KMailData kMailData = expr_1AD;
-                    if (expr_1AD != null)
+                    ProtoBuf.SubItemToken token4 = ProtoReader.StartSubItem(reader);
+                    PacketDef.KMailData kMailData = Read(obj.kMailData, reader);
+                    ProtoReader.EndSubItem(token4, reader);
+                    if (kMailData != null)
                     {
-                        a.kMailData = kMailData;
+                        obj.kMailData = kMailData;
                     }
                     break;
                 case 7:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), reader);
                     }
-                    List<PacketDef.KGameEventEffectApplied> expr_1D7 = a.lstGameEventEffectApplied;
-                    List<PacketDef.KGameEventEffectApplied> list = expr_1D7;
-                    if (expr_1D7 == null)
+                    List<PacketDef.KGameEventEffectApplied> lstGameEventEffectApplied = obj.lstGameEventEffectApplied;
+                    List<PacketDef.KGameEventEffectApplied> list = lstGameEventEffectApplied;
+                    if (lstGameEventEffectApplied == null)
                     {
                         list = new List<PacketDef.KGameEventEffectApplied>();
                     }
-                    int fieldNum = b.FieldNumber;
+                    int fieldNum = reader.FieldNumber;
                     do
                     {
-                        List<PacketDef.KGameEventEffectApplied> arg_1FE_0 = list;
-                        ProtoBuf.SubItemToken token5 = ProtoReader.StartSubItem(b);
-                        PacketDef.KGameEventEffectApplied expr_200 = Read((PacketDef.KGameEventEffectApplied)null, b);
-                        ProtoReader.EndSubItem(token5, b);
-                        arg_1FE_0.Add(expr_200);
+                        ProtoBuf.SubItemToken token5 = ProtoReader.StartSubItem(reader);
+                        PacketDef.KGameEventEffectApplied kGameEventEffectApplied = Read((PacketDef.KGameEventEffectApplied)null, reader);
+                        ProtoReader.EndSubItem(token5, reader);
+                        list.Add(kGameEventEffectApplied);
                     }
-                    while (b.TryReadFieldHeader(fieldNum) == true);
-                    List<PacketDef.KGameEventEffectApplied> expr_23E = (list == expr_1D7) ? null : list;
-                    if (expr_23E != null)
+                    while (reader.TryReadFieldHeader(fieldNum) == true);
+                    List<PacketDef.KGameEventEffectApplied> newList = (list == lstGameEventEffectApplied) ? null : list;
+                    if (newList != null)
                     {
-                        a.lstGameEventEffectApplied = expr_23E;
+                        obj.lstGameEventEffectApplied = newList;
                     }
                     break;
                 default:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
             }
         }
-        if (object.ReferenceEquals(a, null) == true)
+        if (obj == null)
         {
-            ProtoReader.NoteObject(a = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), b);
+            ProtoReader.NoteObject(obj = new PacketDef.GS_DECOMPOSITION_ITEM_ACK(), reader);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     ///     PacketDef.GD_LOGIN_ACK
     /// </summary>
-    private static void Write(PacketDef.GD_LOGIN_ACK a, ProtoBuf.ProtoWriter b)
+    private static void Write(PacketDef.GD_LOGIN_ACK obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((PacketDef.GD_LOGIN_ACK)a).GetType() != typeof(PacketDef.GD_LOGIN_ACK))
+        if (obj.GetType() != typeof(PacketDef.GD_LOGIN_ACK))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_LOGIN_ACK), ((PacketDef.GD_LOGIN_ACK)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_LOGIN_ACK), obj.GetType());
         }
     }
     /// <summary>
     ///     PacketDef.GD_LOGIN_ACK
     /// </summary>
-    private static PacketDef.GD_LOGIN_ACK Read(PacketDef.GD_LOGIN_ACK a, ProtoBuf.ProtoReader b)
+    private static PacketDef.GD_LOGIN_ACK Read(PacketDef.GD_LOGIN_ACK obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (object.ReferenceEquals(a, null) == true)
+            if (obj == null)
             {
-                ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_ACK(), b);
+                ProtoReader.NoteObject(obj = new PacketDef.GD_LOGIN_ACK(), reader);
             }
-            b.SkipField();
+            reader.SkipField();
         }
-        if (object.ReferenceEquals(a, null) == true)
+        if (obj == null)
         {
-            ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_ACK(), b);
+            ProtoReader.NoteObject(obj = new PacketDef.GD_LOGIN_ACK(), reader);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     ///     PacketDef.GD_LOGIN_NOT
     /// </summary>
-    private static void Write(PacketDef.GD_LOGIN_NOT a, ProtoBuf.ProtoWriter b)
+    private static void Write(PacketDef.GD_LOGIN_NOT obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((PacketDef.GD_LOGIN_NOT)a).GetType() != typeof(PacketDef.GD_LOGIN_NOT))
+        if (obj.GetType() != typeof(PacketDef.GD_LOGIN_NOT))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_LOGIN_NOT), ((PacketDef.GD_LOGIN_NOT)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_LOGIN_NOT), obj.GetType());
         }
-        PacketDef.KGuildMemberDataSimpleView kGuildMemberData = a.kGuildMemberData;
+        PacketDef.KGuildMemberDataSimpleView kGuildMemberData = obj.kGuildMemberData;
         if (kGuildMemberData != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kGuildMemberData, b);
-            Write((PacketDef.KUserDataSimpleView)kGuildMemberData, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kGuildMemberData, writer);
+            Write((PacketDef.KUserDataSimpleView)kGuildMemberData, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
     }
     /// <summary>
     ///     PacketDef.GD_LOGIN_NOT
     /// </summary>
-    private static PacketDef.GD_LOGIN_NOT Read(PacketDef.GD_LOGIN_NOT a, ProtoBuf.ProtoReader b)
+    private static PacketDef.GD_LOGIN_NOT Read(PacketDef.GD_LOGIN_NOT obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_NOT(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GD_LOGIN_NOT(), reader);
                     }
-                    PacketDef.KGuildMemberDataSimpleView arg_6F_0 = a.kGuildMemberData;
-                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                    PacketDef.KGuildMemberDataSimpleView expr_71 = (PacketDef.KGuildMemberDataSimpleView)Read((PacketDef.KUserDataSimpleView)arg_6F_0, b);
-                    ProtoReader.EndSubItem(token, b);
-                    PacketDef.KGuildMemberDataSimpleView kGuildMemberData = expr_71;
-                    if (expr_71 != null)
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    PacketDef.KGuildMemberDataSimpleView kGuildMemberData = (PacketDef.KGuildMemberDataSimpleView)Read((PacketDef.KUserDataSimpleView)obj.kGuildMemberData, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (kGuildMemberData != null)
                     {
-                        a.kGuildMemberData = kGuildMemberData;
+                        obj.kGuildMemberData = kGuildMemberData;
                     }
                     break;
                 default:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_NOT(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GD_LOGIN_NOT(), reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
             }
         }
-        if (object.ReferenceEquals(a, null) == true)
+        if (obj == null)
         {
-            ProtoReader.NoteObject(a = new PacketDef.GD_LOGIN_NOT(), b);
+            ProtoReader.NoteObject(obj = new PacketDef.GD_LOGIN_NOT(), reader);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     ///     PacketDef.GD_FIND_GUILD_ACK
     /// </summary>
-    private static void Write(PacketDef.GD_FIND_GUILD_ACK a, ProtoBuf.ProtoWriter b)
+    private static void Write(PacketDef.GD_FIND_GUILD_ACK obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((PacketDef.GD_FIND_GUILD_ACK)a).GetType() != typeof(PacketDef.GD_FIND_GUILD_ACK))
+        if (obj.GetType() != typeof(PacketDef.GD_FIND_GUILD_ACK))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_FIND_GUILD_ACK), ((PacketDef.GD_FIND_GUILD_ACK)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_FIND_GUILD_ACK), obj.GetType());
         }
-        List<PacketDef.KGuildDataSimpleView> lstGuildDataSimpleView = a.lstGuildDataSimpleView;
+        List<PacketDef.KGuildDataSimpleView> lstGuildDataSimpleView = obj.lstGuildDataSimpleView;
         if (lstGuildDataSimpleView != null)
         {
-            List<PacketDef.KGuildDataSimpleView> expr_12 = lstGuildDataSimpleView;
             int i = 0;
-            int count = expr_12.Count;
+            int count = lstGuildDataSimpleView.Count;
             while (i < count)
             {
                 PacketDef.KGuildDataSimpleView kGuildDataSimpleView = lstGuildDataSimpleView[i];
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kGuildDataSimpleView, b);
-                Write(kGuildDataSimpleView, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kGuildDataSimpleView, writer);
+                Write(kGuildDataSimpleView, writer);
+                ProtoWriter.EndSubItem(token, writer);
                 i++;
             }
         }
@@ -594,111 +573,108 @@ public sealed partial class ProtoSerializer : TypeModel
     /// <summary>
     ///     PacketDef.GD_FIND_GUILD_ACK
     /// </summary>
-    private static PacketDef.GD_FIND_GUILD_ACK Read(PacketDef.GD_FIND_GUILD_ACK a, ProtoBuf.ProtoReader b)
+    private static PacketDef.GD_FIND_GUILD_ACK Read(PacketDef.GD_FIND_GUILD_ACK obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GD_FIND_GUILD_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GD_FIND_GUILD_ACK(), reader);
                     }
-                    List<PacketDef.KGuildDataSimpleView> expr_44 = a.lstGuildDataSimpleView;
-                    List<PacketDef.KGuildDataSimpleView> list = expr_44;
-                    if (expr_44 == null)
+                    List<PacketDef.KGuildDataSimpleView> lstGuildDataSimpleView = obj.lstGuildDataSimpleView;
+                    List<PacketDef.KGuildDataSimpleView> list = lstGuildDataSimpleView;
+                    if (lstGuildDataSimpleView == null)
                     {
                         list = new List<PacketDef.KGuildDataSimpleView>();
                     }
-                    int fieldNum = b.FieldNumber;
+                    int fieldNum = reader.FieldNumber;
                     do
                     {
-                        List<PacketDef.KGuildDataSimpleView> arg_6B_0 = list;
-                        ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                        PacketDef.KGuildDataSimpleView expr_6D = Read((PacketDef.KGuildDataSimpleView)null, b);
-                        ProtoReader.EndSubItem(token, b);
-                        arg_6B_0.Add(expr_6D);
+                        ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                        PacketDef.KGuildDataSimpleView kGuildDataSimpleView = Read((PacketDef.KGuildDataSimpleView)null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        list.Add(kGuildDataSimpleView);
                     }
-                    while (b.TryReadFieldHeader(fieldNum) == true);
-                    List<PacketDef.KGuildDataSimpleView> expr_AB = (list == expr_44) ? null : list;
-                    if (expr_AB != null)
+                    while (reader.TryReadFieldHeader(fieldNum) == true);
+                    List<PacketDef.KGuildDataSimpleView> newList = (list == lstGuildDataSimpleView) ? null : list;
+                    if (newList != null)
                     {
-                        a.lstGuildDataSimpleView = expr_AB;
+                        obj.lstGuildDataSimpleView = newList;
                     }
                     break;
                 default:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GD_FIND_GUILD_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GD_FIND_GUILD_ACK(), reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
             }
         }
-        if (object.ReferenceEquals(a, null) == true)
+        if (obj == null)
         {
-            ProtoReader.NoteObject(a = new PacketDef.GD_FIND_GUILD_ACK(), b);
+            ProtoReader.NoteObject(obj = new PacketDef.GD_FIND_GUILD_ACK(), reader);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     ///     PacketDef.GD_PEEK_GUILD_ACK
     /// </summary>
-    private static void Write(PacketDef.GD_PEEK_GUILD_ACK a, ProtoBuf.ProtoWriter b)
+    private static void Write(PacketDef.GD_PEEK_GUILD_ACK obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((PacketDef.GD_PEEK_GUILD_ACK)a).GetType() != typeof(PacketDef.GD_PEEK_GUILD_ACK))
+        if (obj.GetType() != typeof(PacketDef.GD_PEEK_GUILD_ACK))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_PEEK_GUILD_ACK), ((PacketDef.GD_PEEK_GUILD_ACK)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_PEEK_GUILD_ACK), obj.GetType());
         }
-        PacketDef.KGuildDataDetailView kGuildDataDetailView = a.kGuildDataDetailView;
+        PacketDef.KGuildDataDetailView kGuildDataDetailView = obj.kGuildDataDetailView;
         if (kGuildDataDetailView != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kGuildDataDetailView, b);
-            Write((PacketDef.KGuildDataSimpleView)kGuildDataDetailView, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(kGuildDataDetailView, writer);
+            Write((PacketDef.KGuildDataSimpleView)kGuildDataDetailView, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
     }
     /// <summary>
     ///     PacketDef.GD_PEEK_GUILD_ACK
     /// </summary>
-    private static PacketDef.GD_PEEK_GUILD_ACK Read(PacketDef.GD_PEEK_GUILD_ACK a, ProtoBuf.ProtoReader b)
+    private static PacketDef.GD_PEEK_GUILD_ACK Read(PacketDef.GD_PEEK_GUILD_ACK obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GD_PEEK_GUILD_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GD_PEEK_GUILD_ACK(), reader);
                     }
-                    PacketDef.KGuildDataDetailView arg_6F_0 = a.kGuildDataDetailView;
-                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                    PacketDef.KGuildDataDetailView expr_71 = (PacketDef.KGuildDataDetailView)Read((PacketDef.KGuildDataSimpleView)arg_6F_0, b);
-                    ProtoReader.EndSubItem(token, b);
-                    PacketDef.KGuildDataDetailView kGuildDataDetailView = expr_71;
-                    if (expr_71 != null)
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    PacketDef.KGuildDataDetailView kGuildDataDetailView = (PacketDef.KGuildDataDetailView)Read((PacketDef.KGuildDataSimpleView)obj.kGuildDataDetailView, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (kGuildDataDetailView != null)
                     {
-                        a.kGuildDataDetailView = kGuildDataDetailView;
+                        obj.kGuildDataDetailView = kGuildDataDetailView;
                     }
                     break;
                 default:
-                    if (object.ReferenceEquals(a, null) == true)
+                    if (obj == null)
                     {
-                        ProtoReader.NoteObject(a = new PacketDef.GD_PEEK_GUILD_ACK(), b);
+                        ProtoReader.NoteObject(obj = new PacketDef.GD_PEEK_GUILD_ACK(), reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
             }
         }
-        if (object.ReferenceEquals(a, null) == true)
+        if (obj == null)
         {
-            ProtoReader.NoteObject(a = new PacketDef.GD_PEEK_GUILD_ACK(), b);
+            ProtoReader.NoteObject(obj = new PacketDef.GD_PEEK_GUILD_ACK(), reader);
         }
-        return a;
+        return obj;
     }
 }
