@@ -7,7 +7,7 @@ sealed public partial class ProtoSerializer : TypeModel
     private static PacketDef.GS_ADMIN_RESET_DIMENSION_CRACK_ACK Read(PacketDef.GS_ADMIN_RESET_DIMENSION_CRACK_ACK obj, ProtoReader reader)
     {
         int num;
-        SubItemToken sit;
+        SubItemToken token;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
             PacketDef.KDimensionCrackData value;
@@ -16,9 +16,9 @@ sealed public partial class ProtoSerializer : TypeModel
                 if (obj == null)
                     ProtoReader.NoteObject(obj = new PacketDef.GS_ADMIN_RESET_DIMENSION_CRACK_ACK(), reader);
                 PacketDef.KDimensionCrackData kDimensionCrackData = obj.kDimensionCrackData;
-                sit = ProtoReader.StartSubItem(reader);
+                token = ProtoReader.StartSubItem(reader);
                 PacketDef.KDimensionCrackData kDimensionCrackData2 = Read(kDimensionCrackData, reader);
-                ProtoReader.EndSubItem(sit, reader);
+                ProtoReader.EndSubItem(token, reader);
                 value = kDimensionCrackData2;
                 if (value != null)
                     obj.kDimensionCrackData = value;
@@ -239,7 +239,7 @@ sealed public partial class ProtoSerializer : TypeModel
     private static PacketDef.ADMIN_GS_ADD_HEROES_REQ Read(PacketDef.ADMIN_GS_ADD_HEROES_REQ obj, ProtoReader reader)
     {
         int num;
-        SubItemToken sit;
+        SubItemToken token;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
             List<PacketDef.KHeroDataSimple> list;
@@ -256,9 +256,9 @@ sealed public partial class ProtoSerializer : TypeModel
                 do
                 {
                     List<PacketDef.KHeroDataSimple> list5 = list;
-                    sit = ProtoReader.StartSubItem(reader);
+                    token = ProtoReader.StartSubItem(reader);
                     PacketDef.KHeroDataSimple kHeroDataSimple = Read((PacketDef.KHeroDataSimple)null, reader);
-                    ProtoReader.EndSubItem(sit, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     list5.Add(kHeroDataSimple);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));

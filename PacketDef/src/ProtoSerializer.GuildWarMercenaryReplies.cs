@@ -46,10 +46,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     private static PacketDef.GD_PEEK_GUILD_WAR_OUR_MEMBER_ACK Read(PacketDef.GD_PEEK_GUILD_WAR_OUR_MEMBER_ACK obj, ProtoBuf.ProtoReader reader)
     {
         ProtoBuf.SubItemToken token;
-        int getfieldheader_field;
-        while (0 < (getfieldheader_field = reader.ReadFieldHeader()))
+        int fieldNumber;
+        while (0 < (fieldNumber = reader.ReadFieldHeader()))
         {
-            if (1 != getfieldheader_field)
+            if (1 != fieldNumber)
             {
                 if (null == obj)
                 {
@@ -137,10 +137,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     private static PacketDef.GD_PEEK_GUILD_WAR_OPPONENT_MEMBER_ACK Read(PacketDef.GD_PEEK_GUILD_WAR_OPPONENT_MEMBER_ACK obj, ProtoBuf.ProtoReader reader)
     {
         ProtoBuf.SubItemToken token;
-        int getfieldheader_field;
-        while (0 < (getfieldheader_field = reader.ReadFieldHeader()))
+        int fieldNumber;
+        while (0 < (fieldNumber = reader.ReadFieldHeader()))
         {
-            switch (getfieldheader_field)
+            switch (fieldNumber)
             {
                 default:
                     if (null == obj)
@@ -256,10 +256,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static PacketDef.GD_UPDATE_GUILD_WAR_MERCENARY_MESSAGE_ACK Read(PacketDef.GD_UPDATE_GUILD_WAR_MERCENARY_MESSAGE_ACK obj, ProtoBuf.ProtoReader reader)
     {
-        int getfieldheader;
-        while (0 < (getfieldheader = reader.ReadFieldHeader()))
+        int fieldNumber;
+        while (0 < (fieldNumber = reader.ReadFieldHeader()))
         {
-            if (1 != getfieldheader)
+            if (1 != fieldNumber)
             {
                 if (null == obj)
                 {
@@ -316,10 +316,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static PacketDef.GD_SUPPORT_GUILD_WAR_MERCENARY_ACK Read(PacketDef.GD_SUPPORT_GUILD_WAR_MERCENARY_ACK obj, ProtoBuf.ProtoReader reader)
     {
-        int getfieldheader_field;
-        while (0 < (getfieldheader_field = reader.ReadFieldHeader()))
+        int fieldNumber;
+        while (0 < (fieldNumber = reader.ReadFieldHeader()))
         {
-            switch (getfieldheader_field)
+            switch (fieldNumber)
             {
                 default:
                     if (null == obj)
@@ -394,12 +394,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static PacketDef.GD_SUPPORT_GUILD_WAR_MERCENARY_NOT Read(PacketDef.GD_SUPPORT_GUILD_WAR_MERCENARY_NOT obj, ProtoBuf.ProtoReader reader)
     {
-        int getfieldheader_field;
-        while (0 < (getfieldheader_field = reader.ReadFieldHeader()))
+        int fieldNumber;
+        while (0 < (fieldNumber = reader.ReadFieldHeader()))
         {
-            if (1 != getfieldheader_field)
+            if (1 != fieldNumber)
             {
-                if (2 != getfieldheader_field)
+                if (2 != fieldNumber)
                 {
                     if (null == obj)
                     {
@@ -465,10 +465,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static PacketDef.GD_REMOVE_GUILD_WAR_MERCENARY_ACK Read(PacketDef.GD_REMOVE_GUILD_WAR_MERCENARY_ACK obj, ProtoBuf.ProtoReader reader)
     {
-        int getfieldheader_field;
-        while (0 < (getfieldheader_field = reader.ReadFieldHeader()))
+        int fieldNumber;
+        while (0 < (fieldNumber = reader.ReadFieldHeader()))
         {
-            switch (getfieldheader_field)
+            switch (fieldNumber)
             {
                 default:
                     if (null == obj)
@@ -546,10 +546,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static PacketDef.GD_REMOVE_GUILD_WAR_MERCENARY_NOT Read(PacketDef.GD_REMOVE_GUILD_WAR_MERCENARY_NOT obj, ProtoBuf.ProtoReader reader)
     {
-        int getfieldheader_field;
-        while (0 < (getfieldheader_field = reader.ReadFieldHeader()))
+        int fieldNumber;
+        while (0 < (fieldNumber = reader.ReadFieldHeader()))
         {
-            switch (getfieldheader_field)
+            switch (fieldNumber)
             {
                 default:
                     if (null == obj)
@@ -621,10 +621,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
     private static PacketDef.GD_REMOVE_GUILD_WAR_MERCENARY_BY_SUPPORTEE_NOT Read(PacketDef.GD_REMOVE_GUILD_WAR_MERCENARY_BY_SUPPORTEE_NOT obj, ProtoBuf.ProtoReader reader)
     {
-        int getfieldheader_field;
-        while (0 < (getfieldheader_field = reader.ReadFieldHeader()))
+        int fieldNumber;
+        while (0 < (fieldNumber = reader.ReadFieldHeader()))
         {
-            if (1 != getfieldheader_field)
+            if (1 != fieldNumber)
             {
                 if (null == obj)
                 {

@@ -3,61 +3,61 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::PacketDef.GD_GUILD_WAR_PVP_END_BATTLE_NOT value, ProtoBuf.ProtoWriter dest) {
         if ( value.GetType() != typeof(global::PacketDef.GD_GUILD_WAR_PVP_END_BATTLE_NOT) )
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GD_GUILD_WAR_PVP_END_BATTLE_NOT), value.GetType());
-        long __pv1 = value.biGuildWarBattleUID;
+        long biGuildWarBattleUID = value.biGuildWarBattleUID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(__pv1, dest);
-        long __pv2 = value.biAttackerUID;
+        ProtoBuf.ProtoWriter.WriteInt64(biGuildWarBattleUID, dest);
+        long biAttackerUID = value.biAttackerUID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(__pv2, dest);
-        long __pv3 = value.biDefenderUID;
+        ProtoBuf.ProtoWriter.WriteInt64(biAttackerUID, dest);
+        long biDefenderUID = value.biDefenderUID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(__pv3, dest);
-        bool __pv4 = value.bWin;
+        ProtoBuf.ProtoWriter.WriteInt64(biDefenderUID, dest);
+        bool bWin = value.bWin;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(__pv4, dest);
-        int __pv5 = value.iBeforeStarCount;
+        ProtoBuf.ProtoWriter.WriteBoolean(bWin, dest);
+        int iBeforeStarCount = value.iBeforeStarCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv5, dest);
-        int __pv6 = value.iAfterStarCount;
+        ProtoBuf.ProtoWriter.WriteInt32(iBeforeStarCount, dest);
+        int iAfterStarCount = value.iAfterStarCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv6, dest);
-        int __pv7 = value.iATotalStarCount;
+        ProtoBuf.ProtoWriter.WriteInt32(iAfterStarCount, dest);
+        int iATotalStarCount = value.iATotalStarCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv7, dest);
-        int __pv8 = value.iOurTotalStarCount;
+        ProtoBuf.ProtoWriter.WriteInt32(iATotalStarCount, dest);
+        int iOurTotalStarCount = value.iOurTotalStarCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv8, dest);
-        int __pv9 = value.iOpponentTotalStarCount;
+        ProtoBuf.ProtoWriter.WriteInt32(iOurTotalStarCount, dest);
+        int iOpponentTotalStarCount = value.iOpponentTotalStarCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv9, dest);
-        int __pv10 = value.iOurAttackCount;
+        ProtoBuf.ProtoWriter.WriteInt32(iOpponentTotalStarCount, dest);
+        int iOurAttackCount = value.iOurAttackCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv10, dest);
-        int __pv11 = value.iOpponentAttackCount;
+        ProtoBuf.ProtoWriter.WriteInt32(iOurAttackCount, dest);
+        int iOpponentAttackCount = value.iOpponentAttackCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv11, dest);
-        int __pv12 = value.iOurMaxAttackCount;
+        ProtoBuf.ProtoWriter.WriteInt32(iOpponentAttackCount, dest);
+        int iOurMaxAttackCount = value.iOurMaxAttackCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv12, dest);
-        int __pv13 = value.iOpponentMaxAttackCount;
+        ProtoBuf.ProtoWriter.WriteInt32(iOurMaxAttackCount, dest);
+        int iOpponentMaxAttackCount = value.iOpponentMaxAttackCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv13, dest);
-        int __pv14 = value.iKilledCount;
+        ProtoBuf.ProtoWriter.WriteInt32(iOpponentMaxAttackCount, dest);
+        int iKilledCount = value.iKilledCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__pv14, dest);
-        global::PacketDef.KResource __pv15 = value.kObtainedResource;
-        if (__pv15 != null) {
+        ProtoBuf.ProtoWriter.WriteInt32(iKilledCount, dest);
+        global::PacketDef.KResource kObtainedResource = value.kObtainedResource;
+        if (kObtainedResource != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv15, dest);
-            Write(__pv15, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kObtainedResource, dest);
+            Write(kObtainedResource, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        System.DateTime __pv16 = value.dtBattleStart;
+        System.DateTime dtBattleStart = value.dtBattleStart;
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
-        ProtoBuf.BclHelpers.WriteDateTime(__pv16, dest);
-        long __pv17 = value.biAttackerGuild;
+        ProtoBuf.BclHelpers.WriteDateTime(dtBattleStart, dest);
+        long biAttackerGuild = value.biAttackerGuild;
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(__pv17, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(biAttackerGuild, dest);
     }
 
     private static PacketDef.GD_GUILD_WAR_PVP_END_BATTLE_NOT Read(PacketDef.GD_GUILD_WAR_PVP_END_BATTLE_NOT value, ProtoBuf.ProtoReader source) {
@@ -241,30 +241,30 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::PacketDef.GD_GUILD_WAR_PLAYING_INFO_ACK value, ProtoBuf.ProtoWriter dest) {
         if ( value.GetType() != typeof(global::PacketDef.GD_GUILD_WAR_PLAYING_INFO_ACK) )
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GD_GUILD_WAR_PLAYING_INFO_ACK), value.GetType());
-        global::PacketDef.KGuildWarStatus __pv1 = value.kGuildWarStatus;
-        if (__pv1 != null) {
+        global::PacketDef.KGuildWarStatus kGuildWarStatus = value.kGuildWarStatus;
+        if (kGuildWarStatus != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv1, dest);
-            Write(__pv1, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kGuildWarStatus, dest);
+            Write(kGuildWarStatus, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::PacketDef.KGuildProfile __pv2 = value.kOpponentGuildProfile;
-        if (__pv2 != null) {
+        global::PacketDef.KGuildProfile kOpponentGuildProfile = value.kOpponentGuildProfile;
+        if (kOpponentGuildProfile != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv2, dest);
-            Write(__pv2, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kOpponentGuildProfile, dest);
+            Write(kOpponentGuildProfile, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::PacketDef.KResource __pv3 = value.kExpectedReward;
-        if (__pv3 != null) {
+        global::PacketDef.KResource kExpectedReward = value.kExpectedReward;
+        if (kExpectedReward != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv3, dest);
-            Write(__pv3, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kExpectedReward, dest);
+            Write(kExpectedReward, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        System.DateTime __pv4 = value.dtPlayingEndDate;
+        System.DateTime dtPlayingEndDate = value.dtPlayingEndDate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-        ProtoBuf.BclHelpers.WriteDateTime(__pv4, dest);
+        ProtoBuf.BclHelpers.WriteDateTime(dtPlayingEndDate, dest);
     }
 
     private static global::PacketDef.GD_GUILD_WAR_PLAYING_INFO_ACK Read(PacketDef.GD_GUILD_WAR_PLAYING_INFO_ACK value, ProtoBuf.ProtoReader source) {
@@ -339,9 +339,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_STARTED_NOT value, ProtoBuf.ProtoWriter dest) {
         if ( value.GetType() != typeof(global::PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_STARTED_NOT) )
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_STARTED_NOT), value.GetType());
-        System.DateTime __pv1 = value.dtCalculatingEndDate;
+        System.DateTime dtCalculatingEndDate = value.dtCalculatingEndDate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        ProtoBuf.BclHelpers.WriteDateTime(__pv1, dest);
+        ProtoBuf.BclHelpers.WriteDateTime(dtCalculatingEndDate, dest);
     }
 
     private static global::PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_STARTED_NOT Read(PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_STARTED_NOT value, ProtoBuf.ProtoReader source) {
@@ -377,9 +377,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_FINISHED_NOT value, ProtoBuf.ProtoWriter dest) {
         if ( value.GetType() != typeof(global::PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_FINISHED_NOT) )
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_FINISHED_NOT), value.GetType());
-        long __pv1 = value.biGuildWarUID;
+        long biGuildWarUID = value.biGuildWarUID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(__pv1, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(biGuildWarUID, dest);
     }
 
     private static global::PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_FINISHED_NOT Read(PacketDef.GD_GUILD_WAR_RESULT_CALCULATING_FINISHED_NOT value, ProtoBuf.ProtoReader source) {
@@ -415,38 +415,38 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::PacketDef.GD_GUILD_WAR_RESULT_ACK value, ProtoBuf.ProtoWriter dest) {
         if ( value.GetType() != typeof(global::PacketDef.GD_GUILD_WAR_RESULT_ACK) )
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GD_GUILD_WAR_RESULT_ACK), value.GetType());
-        global::PacketDef.KGuildProfile __pv1 = value.kOpponentGuildProfile;
-        if (__pv1 != null) {
+        global::PacketDef.KGuildProfile kOpponentGuildProfile = value.kOpponentGuildProfile;
+        if (kOpponentGuildProfile != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv1, dest);
-            Write(__pv1, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kOpponentGuildProfile, dest);
+            Write(kOpponentGuildProfile, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::PacketDef.KGuildWarStatus __pv2 = value.kGuildWarStatus;
-        if (__pv2 != null) {
+        global::PacketDef.KGuildWarStatus kGuildWarStatus = value.kGuildWarStatus;
+        if (kGuildWarStatus != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv2, dest);
-            Write(__pv2, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kGuildWarStatus, dest);
+            Write(kGuildWarStatus, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::PacketDef.KRewardResult __pv3 = value.kRewardResult;
-        if (__pv3 != null) {
+        global::PacketDef.KRewardResult kRewardResult = value.kRewardResult;
+        if (kRewardResult != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv3, dest);
-            Write(__pv3, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kRewardResult, dest);
+            Write(kRewardResult, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        bool __pv4 = value.bLeavedUser;
+        bool bLeavedUser = value.bLeavedUser;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(__pv4, dest);
-        bool __pv5 = value.bGameEventEffectApplied;
+        ProtoBuf.ProtoWriter.WriteBoolean(bLeavedUser, dest);
+        bool bGameEventEffectApplied = value.bGameEventEffectApplied;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(__pv5, dest);
-        global::PacketDef.KObtainedReward __pv6 = value.kObtainedReward;
-        if (__pv6 != null) {
+        ProtoBuf.ProtoWriter.WriteBoolean(bGameEventEffectApplied, dest);
+        global::PacketDef.KObtainedReward kObtainedReward = value.kObtainedReward;
+        if (kObtainedReward != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv6, dest);
-            Write(__pv6, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kObtainedReward, dest);
+            Write(kObtainedReward, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -545,18 +545,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::PacketDef.GD_GUILD_WAR_STATUS_ACK value, ProtoBuf.ProtoWriter dest) {
         if ( value.GetType() != typeof(global::PacketDef.GD_GUILD_WAR_STATUS_ACK) )
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PacketDef.GD_GUILD_WAR_STATUS_ACK), value.GetType());
-        global::PacketDef.KGuildProfile __pv1 = value.kOpponentGuildProfile;
-        if (__pv1 != null) {
+        global::PacketDef.KGuildProfile kOpponentGuildProfile = value.kOpponentGuildProfile;
+        if (kOpponentGuildProfile != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv1, dest);
-            Write(__pv1, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kOpponentGuildProfile, dest);
+            Write(kOpponentGuildProfile, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::PacketDef.KGuildWarStatus __pv2 = value.kGuildWarStatus;
-        if (__pv2 != null) {
+        global::PacketDef.KGuildWarStatus kGuildWarStatus = value.kGuildWarStatus;
+        if (kGuildWarStatus != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__pv2, dest);
-            Write(__pv2, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kGuildWarStatus, dest);
+            Write(kGuildWarStatus, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
