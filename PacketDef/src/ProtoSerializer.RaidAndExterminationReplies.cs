@@ -5,792 +5,776 @@ using System.Collections.Generic;
 
 public sealed partial class ProtoSerializer : TypeModel
 {
-	private static PacketDef.BS_RAID_LIST_ACK Read(PacketDef.BS_RAID_LIST_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoReader ProtoBufReaderObject_)
+	private static PacketDef.BS_RAID_LIST_ACK Read(PacketDef.BS_RAID_LIST_ACK obj, ProtoBuf.ProtoReader reader)
 	{
-		int FieldNumber;
-		while ((FieldNumber = ProtoBufReaderObject_.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (FieldNumber)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_LIST_ACK ProtoBufMemberVariableName_local_B = new PacketDef.BS_RAID_LIST_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_B, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_B;
+						PacketDef.BS_RAID_LIST_ACK created = new PacketDef.BS_RAID_LIST_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<PacketDef.KRaidData> ProtoBufLocalVariable_4 = ProtoBufMemberVariableName_.lstRaidData;
-					List<PacketDef.KRaidData> OriginalListCopyForDeserializationE = ProtoBufLocalVariable_4;
-					if (ProtoBufLocalVariable_4 == null)
+					List<PacketDef.KRaidData> list = obj.lstRaidData;
+					List<PacketDef.KRaidData> original = list;
+					if (list == null)
 					{
-						ProtoBufLocalVariable_4 = new List<PacketDef.KRaidData>();
+						list = new List<PacketDef.KRaidData>();
 					}
-					int ProtoBuf__FieldNumber_ = ProtoBufReaderObject_.FieldNumber;
+					int listFieldNumber = reader.FieldNumber;
 					do
 					{
-						List<PacketDef.KRaidData> ProtoBufLocalVariableDeserialization_ = ProtoBufLocalVariable_4;
-						ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-						PacketDef.KRaidData KRaidData = Read((PacketDef.KRaidData)null, ProtoBufReaderObject_);
-						ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-						ProtoBufLocalVariableDeserialization_.Add(KRaidData);
-					} while (ProtoBufReaderObject_.TryReadFieldHeader(ProtoBuf__FieldNumber_));
-					List<PacketDef.KRaidData> ProtoBufProtoBufLocalVariable_WherePacketDef_KRaidData____1 = ((object)ProtoBufLocalVariable_4 == (object)OriginalListCopyForDeserializationE ? null : ProtoBufLocalVariable_4);
-					if (ProtoBufProtoBufLocalVariable_WherePacketDef_KRaidData____1 != null)
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						PacketDef.KRaidData item = Read((PacketDef.KRaidData)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
+					} while (reader.TryReadFieldHeader(listFieldNumber));
+					List<PacketDef.KRaidData> lstRaidData = ((object)list == (object)original ? null : list);
+					if (lstRaidData != null)
 					{
-						ProtoBufMemberVariableName_.lstRaidData = ProtoBufProtoBufLocalVariable_WherePacketDef_KRaidData____1;
+						obj.lstRaidData = lstRaidData;
 					}
 					break;
 				}
 				default:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_LIST_ACK ProtoBufMemberVariableName_local_A = new PacketDef.BS_RAID_LIST_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_A, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_A;
+						PacketDef.BS_RAID_LIST_ACK created = new PacketDef.BS_RAID_LIST_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					ProtoBufReaderObject_.SkipField();
+					reader.SkipField();
 					break;
 				}
 			}
 		}
-		if (ProtoBufMemberVariableName_ == null)
+		if (obj == null)
 		{
-			PacketDef.BS_RAID_LIST_ACK ProtoBuf_newObject_9029216 = new PacketDef.BS_RAID_LIST_ACK();
-			ProtoBuf.ProtoReader.NoteObject(ProtoBuf_newObject_9029216, ProtoBufReaderObject_);
-			ProtoBufMemberVariableName_ = ProtoBuf_newObject_9029216;
+			PacketDef.BS_RAID_LIST_ACK created = new PacketDef.BS_RAID_LIST_ACK();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
-		return ProtoBufMemberVariableName_;
+		return obj;
 	}
 
-	private static void Write(PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoWriter ProtoBufWriterObject_)
+	private static void Write(PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((ProtoBufMemberVariableName_).GetType() != typeof(PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK)))
+		if (obj.GetType() != typeof(PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK), (((PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK)(ProtoBufMemberVariableName_))).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK), obj.GetType());
 		}
-		int ProtoBuf_iRaidID_3319790 = ProtoBufMemberVariableName_.iRaidID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ProtoBufWriterObject_);
-		ProtoBuf.ProtoWriter.WriteInt32(ProtoBuf_iRaidID_3319790, ProtoBufWriterObject_);
-		int ProtoBuf_iContentsID_89920942 = ProtoBufMemberVariableName_.iContentsID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ProtoBufWriterObject_);
-		ProtoBuf.ProtoWriter.WriteInt32(ProtoBuf_iContentsID_89920942, ProtoBufWriterObject_);
-		int ProtoBuf_iRandNum_207910068 = ProtoBufMemberVariableName_.iRandNum;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, ProtoBufWriterObject_);
-		ProtoBuf.ProtoWriter.WriteInt32(ProtoBuf_iRandNum_207910068, ProtoBufWriterObject_);
-		PacketDef.KSynchContentsData ProtoBuf_kBaseAILevelInfo_913284366 = ProtoBufMemberVariableName_.kBaseAILevelInfo;
-		if (ProtoBuf_kBaseAILevelInfo_913284366 != null)
+		int iRaidID = obj.iRaidID;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(iRaidID, writer);
+		int iContentsID = obj.iContentsID;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(iContentsID, writer);
+		int iRandNum = obj.iRandNum;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(iRandNum, writer);
+		PacketDef.KSynchContentsData kBaseAILevelInfo = obj.kBaseAILevelInfo;
+		if (kBaseAILevelInfo != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-			ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kBaseAILevelInfo_913284366, ProtoBufWriterObject_);
-			Write(ProtoBuf_kBaseAILevelInfo_913284366, ProtoBufWriterObject_);
-			ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kBaseAILevelInfo, writer);
+			Write(kBaseAILevelInfo, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
-	private static PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK Read(PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoReader ProtoBufReaderObject_)
+	private static PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK Read(PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK obj, ProtoBuf.ProtoReader reader)
 	{
-		int FieldNumber;
-		while ((FieldNumber = ProtoBufReaderObject_.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (FieldNumber)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK ProtoBufMemberVariableName_local_F = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_F, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_F;
+						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int ProtoBufDeserializationLocalVariable_6 = ProtoBufReaderObject_.ReadInt32();
-					ProtoBufMemberVariableName_.iRaidID = ProtoBufDeserializationLocalVariable_6;
+					int iRaidID = reader.ReadInt32();
+					obj.iRaidID = iRaidID;
 					break;
 				}
 				case 2:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK ProtoBufMemberVariableName_local_E = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_E, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_E;
+						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int ProtoBufDeserializationLocalVariable_7 = ProtoBufReaderObject_.ReadInt32();
-					ProtoBufMemberVariableName_.iContentsID = ProtoBufDeserializationLocalVariable_7;
+					int iContentsID = reader.ReadInt32();
+					obj.iContentsID = iContentsID;
 					break;
 				}
 				case 3:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK ProtoBufMemberVariableName_local_D = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_D, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_D;
+						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int ProtoBufDeserializationLocalVariable_8 = ProtoBufReaderObject_.ReadInt32();
-					ProtoBufMemberVariableName_.iRandNum = ProtoBufDeserializationLocalVariable_8;
+					int iRandNum = reader.ReadInt32();
+					obj.iRandNum = iRandNum;
 					break;
 				}
 				case 4:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK ProtoBufMemberVariableName_local_C = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_C, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_C;
+						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					PacketDef.KSynchContentsData ProtoBufLocalVariableDeserialization_ = ProtoBufMemberVariableName_.kBaseAILevelInfo;
-					ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-					PacketDef.KSynchContentsData ProtoBufPacketDef_KSynchContentsData__ = Read(ProtoBufLocalVariableDeserialization_, ProtoBufReaderObject_);
-					ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-					PacketDef.KSynchContentsData ProtoBufPacketDef_KSynchContentsDataLocalVariable_WhereProtoBufProtoBufPacketDef_KSynchContentsData__ = ProtoBufPacketDef_KSynchContentsData__;
-					if (ProtoBufPacketDef_KSynchContentsDataLocalVariable_WhereProtoBufProtoBufPacketDef_KSynchContentsData__ != null)
+					PacketDef.KSynchContentsData existing = obj.kBaseAILevelInfo;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					PacketDef.KSynchContentsData kBaseAILevelInfo = Read(existing, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if (kBaseAILevelInfo != null)
 					{
-						ProtoBufMemberVariableName_.kBaseAILevelInfo = ProtoBufPacketDef_KSynchContentsDataLocalVariable_WhereProtoBufProtoBufPacketDef_KSynchContentsData__;
+						obj.kBaseAILevelInfo = kBaseAILevelInfo;
 					}
 					break;
 				}
 				default:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK ProtoBufMemberVariableName_local_G = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_G, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_G;
+						PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					ProtoBufReaderObject_.SkipField();
+					reader.SkipField();
 					break;
 				}
 			}
 		}
-		if (ProtoBufMemberVariableName_ == null)
+		if (obj == null)
 		{
-			PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK ProtoBuf_newObject_17890965 = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
-			ProtoBuf.ProtoReader.NoteObject(ProtoBuf_newObject_17890965, ProtoBufReaderObject_);
-			ProtoBufMemberVariableName_ = ProtoBuf_newObject_17890965;
+			PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_START_BATTLE_ACK();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
-		return ProtoBufMemberVariableName_;
+		return obj;
 	}
 
-	private static void Write(PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoWriter ProtoBufWriterObject_)
+	private static void Write(PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((ProtoBufMemberVariableName_).GetType() != typeof(PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK)))
+		if (obj.GetType() != typeof(PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK), (((PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK)(ProtoBufMemberVariableName_))).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK), obj.GetType());
 		}
-		int ProtoBuf_iRaidID_156851874 = ProtoBufMemberVariableName_.iRaidID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ProtoBufWriterObject_);
-		ProtoBuf.ProtoWriter.WriteInt32(ProtoBuf_iRaidID_156851874, ProtoBufWriterObject_);
-		PacketDef.KRaidDungeonData ProtoBuf_kDungeonData_20957351 = ProtoBufMemberVariableName_.kDungeonData;
-		if (ProtoBuf_kDungeonData_20957351 != null)
+		int iRaidID = obj.iRaidID;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(iRaidID, writer);
+		PacketDef.KRaidDungeonData kDungeonData = obj.kDungeonData;
+		if (kDungeonData != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-			ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kDungeonData_20957351, ProtoBufWriterObject_);
-			Write(ProtoBuf_kDungeonData_20957351, ProtoBufWriterObject_);
-			ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kDungeonData, writer);
+			Write(kDungeonData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		PacketDef.KRewardResult ProtoBuf_kRewardResult_1841792787 = ProtoBufMemberVariableName_.kRewardResult;
-		if (ProtoBuf_kRewardResult_1841792787 != null)
+		PacketDef.KRewardResult kRewardResult = obj.kRewardResult;
+		if (kRewardResult != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-			ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kRewardResult_1841792787, ProtoBufWriterObject_);
-			Write(ProtoBuf_kRewardResult_1841792787, ProtoBufWriterObject_);
-			ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kRewardResult, writer);
+			Write(kRewardResult, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		List<PacketDef.KGameEventEffectApplied> ProtoBufLocalVariable_3 = ProtoBufMemberVariableName_.lstGameEventEffectApplied;
-		if (ProtoBufLocalVariable_3 != null)
+		List<PacketDef.KGameEventEffectApplied> lstGameEventEffectApplied = obj.lstGameEventEffectApplied;
+		if (lstGameEventEffectApplied != null)
 		{
-			List<PacketDef.KGameEventEffectApplied> ProtoBufLocalVariableEnumerable_ = ProtoBufLocalVariable_3;
-			foreach (PacketDef.KGameEventEffectApplied ProtoBuf_kGameEventEffect_961835668 in ProtoBufLocalVariableEnumerable_)
+			foreach (PacketDef.KGameEventEffectApplied kGameEventEffect in lstGameEventEffectApplied)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-				ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kGameEventEffect_961835668, ProtoBufWriterObject_);
-				Write(ProtoBuf_kGameEventEffect_961835668, ProtoBufWriterObject_);
-				ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kGameEventEffect, writer);
+				Write(kGameEventEffect, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 	}
 
-	private static PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK Read(PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoReader ProtoBufReaderObject_)
+	private static PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK Read(PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK obj, ProtoBuf.ProtoReader reader)
 	{
-		int FieldNumber;
-		while ((FieldNumber = ProtoBufReaderObject_.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (FieldNumber)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK ProtoBufMemberVariableName_local_L = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_L, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_L;
+						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int ProtoBufDeserializationLocalVariable_3 = ProtoBufReaderObject_.ReadInt32();
-					ProtoBufMemberVariableName_.iRaidID = ProtoBufDeserializationLocalVariable_3;
+					int iRaidID = reader.ReadInt32();
+					obj.iRaidID = iRaidID;
 					break;
 				}
 				case 2:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK ProtoBufMemberVariableName_local_K = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_K, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_K;
+						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					PacketDef.KRaidDungeonData ProtoBufLocalVariableDeserialization_ = ProtoBufMemberVariableName_.kDungeonData;
-					ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-					PacketDef.KRaidDungeonData ProtoBufPacketDef_KRaidDungeonData__ = Read(ProtoBufLocalVariableDeserialization_, ProtoBufReaderObject_);
-					ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-					PacketDef.KRaidDungeonData ProtoBufPacketDef_KRaidDungeonDataLocalVariable_WhereProtoBufProtoBufPacketDef_KRaidDungeonData__ = ProtoBufPacketDef_KRaidDungeonData__;
-					if (ProtoBufPacketDef_KRaidDungeonDataLocalVariable_WhereProtoBufProtoBufPacketDef_KRaidDungeonData__ != null)
+					PacketDef.KRaidDungeonData existing = obj.kDungeonData;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					PacketDef.KRaidDungeonData kDungeonData = Read(existing, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if (kDungeonData != null)
 					{
-						ProtoBufMemberVariableName_.kDungeonData = ProtoBufPacketDef_KRaidDungeonDataLocalVariable_WhereProtoBufProtoBufPacketDef_KRaidDungeonData__;
+						obj.kDungeonData = kDungeonData;
 					}
 					break;
 				}
 				case 3:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK ProtoBufMemberVariableName_local_J = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_J, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_J;
+						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					PacketDef.KRewardResult ProtoBufLocalVariableDeserialization_ = ProtoBufMemberVariableName_.kRewardResult;
-					ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-					PacketDef.KRewardResult ProtoBufPacketDef_KRewardResult__ = Read(ProtoBufLocalVariableDeserialization_, ProtoBufReaderObject_);
-					ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-					PacketDef.KRewardResult ProtoBufPacketDef_KRewardResultLocalVariable_WhereProtoBufProtoBufPacketDef_KRewardResult__ = ProtoBufPacketDef_KRewardResult__;
-					if (ProtoBufPacketDef_KRewardResultLocalVariable_WhereProtoBufProtoBufPacketDef_KRewardResult__ != null)
+					PacketDef.KRewardResult existing = obj.kRewardResult;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					PacketDef.KRewardResult kRewardResult = Read(existing, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if (kRewardResult != null)
 					{
-						ProtoBufMemberVariableName_.kRewardResult = ProtoBufPacketDef_KRewardResultLocalVariable_WhereProtoBufProtoBufPacketDef_KRewardResult__;
+						obj.kRewardResult = kRewardResult;
 					}
 					break;
 				}
 				case 4:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK ProtoBufMemberVariableName_local_I = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_I, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_I;
+						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<PacketDef.KGameEventEffectApplied> ProtoBufLocalVariable_9 = ProtoBufMemberVariableName_.lstGameEventEffectApplied;
-					List<PacketDef.KGameEventEffectApplied> OriginalListCopyForDeserializationE = ProtoBufLocalVariable_9;
-					if (ProtoBufLocalVariable_9 == null)
+					List<PacketDef.KGameEventEffectApplied> list = obj.lstGameEventEffectApplied;
+					List<PacketDef.KGameEventEffectApplied> original = list;
+					if (list == null)
 					{
-						ProtoBufLocalVariable_9 = new List<PacketDef.KGameEventEffectApplied>();
+						list = new List<PacketDef.KGameEventEffectApplied>();
 					}
-					int ProtoBuf__FieldNumber_ = ProtoBufReaderObject_.FieldNumber;
+					int listFieldNumber = reader.FieldNumber;
 					do
 					{
-						List<PacketDef.KGameEventEffectApplied> ProtoBufLocalVariableDeserialization_ = ProtoBufLocalVariable_9;
-						ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-						PacketDef.KGameEventEffectApplied KGameEventEffectApplied = Read((PacketDef.KGameEventEffectApplied)null, ProtoBufReaderObject_);
-						ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-						ProtoBufLocalVariableDeserialization_.Add(KGameEventEffectApplied);
-					} while (ProtoBufReaderObject_.TryReadFieldHeader(ProtoBuf__FieldNumber_));
-					List<PacketDef.KGameEventEffectApplied> ProtoBufProtoBufLocalVariable_WherePacketDef_KGameEventEffectApplied____9 = ((object)ProtoBufLocalVariable_9 == (object)OriginalListCopyForDeserializationE ? null : ProtoBufLocalVariable_9);
-					if (ProtoBufProtoBufLocalVariable_WherePacketDef_KGameEventEffectApplied____9 != null)
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						PacketDef.KGameEventEffectApplied item = Read((PacketDef.KGameEventEffectApplied)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
+					} while (reader.TryReadFieldHeader(listFieldNumber));
+					List<PacketDef.KGameEventEffectApplied> lstGameEventEffectApplied = ((object)list == (object)original ? null : list);
+					if (lstGameEventEffectApplied != null)
 					{
-						ProtoBufMemberVariableName_.lstGameEventEffectApplied = ProtoBufProtoBufLocalVariable_WherePacketDef_KGameEventEffectApplied____9;
+						obj.lstGameEventEffectApplied = lstGameEventEffectApplied;
 					}
 					break;
 				}
 				default:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK ProtoBufMemberVariableName_local_M = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_M, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_M;
+						PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					ProtoBufReaderObject_.SkipField();
+					reader.SkipField();
 					break;
 				}
 			}
 		}
-		if (ProtoBufMemberVariableName_ == null)
+		if (obj == null)
 		{
-			PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK ProtoBuf_newObject_20583494 = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
-			ProtoBuf.ProtoReader.NoteObject(ProtoBuf_newObject_20583494, ProtoBufReaderObject_);
-			ProtoBufMemberVariableName_ = ProtoBuf_newObject_20583494;
+			PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK created = new PacketDef.BS_RAID_DUNGEON_END_BATTLE_ACK();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
-		return ProtoBufMemberVariableName_;
+		return obj;
 	}
 
-	private static void Write(PacketDef.BS_RAID_RESET_NOT ProtoBufMemberVariableName_, ProtoBuf.ProtoWriter ProtoBufWriterObject_)
+	private static void Write(PacketDef.BS_RAID_RESET_NOT obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((ProtoBufMemberVariableName_).GetType() != typeof(PacketDef.BS_RAID_RESET_NOT)))
+		if (obj.GetType() != typeof(PacketDef.BS_RAID_RESET_NOT))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_RAID_RESET_NOT), (((PacketDef.BS_RAID_RESET_NOT)(ProtoBufMemberVariableName_))).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.BS_RAID_RESET_NOT), obj.GetType());
 		}
 	}
 
-	private static PacketDef.BS_RAID_RESET_NOT Read(PacketDef.BS_RAID_RESET_NOT ProtoBufMemberVariableName_, ProtoBuf.ProtoReader ProtoBufReaderObject_)
+	private static PacketDef.BS_RAID_RESET_NOT Read(PacketDef.BS_RAID_RESET_NOT obj, ProtoBuf.ProtoReader reader)
 	{
-		int FieldNumber;
-		while ((FieldNumber = ProtoBufReaderObject_.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (FieldNumber)
+			switch (fieldNumber)
 			{
 				default:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.BS_RAID_RESET_NOT ProtoBufMemberVariableName_local_A = new PacketDef.BS_RAID_RESET_NOT();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_A, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_A;
+						PacketDef.BS_RAID_RESET_NOT created = new PacketDef.BS_RAID_RESET_NOT();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					ProtoBufReaderObject_.SkipField();
+					reader.SkipField();
 					break;
 				}
 			}
 		}
-		if (ProtoBufMemberVariableName_ == null)
+		if (obj == null)
 		{
-			PacketDef.BS_RAID_RESET_NOT ProtoBuf_newObject_13420208 = new PacketDef.BS_RAID_RESET_NOT();
-			ProtoBuf.ProtoReader.NoteObject(ProtoBuf_newObject_13420208, ProtoBufReaderObject_);
-			ProtoBufMemberVariableName_ = ProtoBuf_newObject_13420208;
+			PacketDef.BS_RAID_RESET_NOT created = new PacketDef.BS_RAID_RESET_NOT();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
-		return ProtoBufMemberVariableName_;
+		return obj;
 	}
 
-	private static void Write(PacketDef.GD_EXTERMINATION_START_BATTLE_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoWriter ProtoBufWriterObject_)
+	private static void Write(PacketDef.GD_EXTERMINATION_START_BATTLE_ACK obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((ProtoBufMemberVariableName_).GetType() != typeof(PacketDef.GD_EXTERMINATION_START_BATTLE_ACK)))
+		if (obj.GetType() != typeof(PacketDef.GD_EXTERMINATION_START_BATTLE_ACK))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_EXTERMINATION_START_BATTLE_ACK), (((PacketDef.GD_EXTERMINATION_START_BATTLE_ACK)(ProtoBufMemberVariableName_))).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_EXTERMINATION_START_BATTLE_ACK), obj.GetType());
 		}
-		int ProtoBuf_iGrade_128649163 = ProtoBufMemberVariableName_.iGrade;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ProtoBufWriterObject_);
-		ProtoBuf.ProtoWriter.WriteInt32(ProtoBuf_iGrade_128649163, ProtoBufWriterObject_);
-		int ProtoBuf_iRandomNumber_166505298 = ProtoBufMemberVariableName_.iRandomNumber;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ProtoBufWriterObject_);
-		ProtoBuf.ProtoWriter.WriteInt32(ProtoBuf_iRandomNumber_166505298, ProtoBufWriterObject_);
-		PacketDef.KSynchContentsData ProtoBuf_kBaseAILevelInfo_880592249 = ProtoBufMemberVariableName_.kBaseAILevelInfo;
-		if (ProtoBuf_kBaseAILevelInfo_880592249 != null)
+		int iGrade = obj.iGrade;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(iGrade, writer);
+		int iRandomNumber = obj.iRandomNumber;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(iRandomNumber, writer);
+		PacketDef.KSynchContentsData kBaseAILevelInfo = obj.kBaseAILevelInfo;
+		if (kBaseAILevelInfo != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-			ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kBaseAILevelInfo_880592249, ProtoBufWriterObject_);
-			Write(ProtoBuf_kBaseAILevelInfo_880592249, ProtoBufWriterObject_);
-			ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kBaseAILevelInfo, writer);
+			Write(kBaseAILevelInfo, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
-	private static PacketDef.GD_EXTERMINATION_START_BATTLE_ACK Read(PacketDef.GD_EXTERMINATION_START_BATTLE_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoReader ProtoBufReaderObject_)
+	private static PacketDef.GD_EXTERMINATION_START_BATTLE_ACK Read(PacketDef.GD_EXTERMINATION_START_BATTLE_ACK obj, ProtoBuf.ProtoReader reader)
 	{
-		int FieldNumber;
-		while ((FieldNumber = ProtoBufReaderObject_.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (FieldNumber)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_START_BATTLE_ACK ProtoBufMemberVariableName_local_D = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_D, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_D;
+						PacketDef.GD_EXTERMINATION_START_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int ProtoBufDeserializationLocalVariable_1 = ProtoBufReaderObject_.ReadInt32();
-					ProtoBufMemberVariableName_.iGrade = ProtoBufDeserializationLocalVariable_1;
+					int iGrade = reader.ReadInt32();
+					obj.iGrade = iGrade;
 					break;
 				}
 				case 2:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_START_BATTLE_ACK ProtoBufMemberVariableName_local_C = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_C, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_C;
+						PacketDef.GD_EXTERMINATION_START_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int ProtoBufDeserializationLocalVariable_2 = ProtoBufReaderObject_.ReadInt32();
-					ProtoBufMemberVariableName_.iRandomNumber = ProtoBufDeserializationLocalVariable_2;
+					int iRandomNumber = reader.ReadInt32();
+					obj.iRandomNumber = iRandomNumber;
 					break;
 				}
 				case 3:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_START_BATTLE_ACK ProtoBufMemberVariableName_local_B = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_B, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_B;
+						PacketDef.GD_EXTERMINATION_START_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					PacketDef.KSynchContentsData ProtoBufLocalVariableDeserialization_ = ProtoBufMemberVariableName_.kBaseAILevelInfo;
-					ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-					PacketDef.KSynchContentsData ProtoBufPacketDef_KSynchContentsData__ = Read(ProtoBufLocalVariableDeserialization_, ProtoBufReaderObject_);
-					ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-					PacketDef.KSynchContentsData ProtoBufPacketDef_KSynchContentsDataLocalVariable_WhereProtoBufProtoBufPacketDef_KSynchContentsData__ = ProtoBufPacketDef_KSynchContentsData__;
-					if (ProtoBufPacketDef_KSynchContentsDataLocalVariable_WhereProtoBufProtoBufPacketDef_KSynchContentsData__ != null)
+					PacketDef.KSynchContentsData existing = obj.kBaseAILevelInfo;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					PacketDef.KSynchContentsData kBaseAILevelInfo = Read(existing, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if (kBaseAILevelInfo != null)
 					{
-						ProtoBufMemberVariableName_.kBaseAILevelInfo = ProtoBufPacketDef_KSynchContentsDataLocalVariable_WhereProtoBufProtoBufPacketDef_KSynchContentsData__;
+						obj.kBaseAILevelInfo = kBaseAILevelInfo;
 					}
 					break;
 				}
 				default:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_START_BATTLE_ACK ProtoBufMemberVariableName_local_E = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_E, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_E;
+						PacketDef.GD_EXTERMINATION_START_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					ProtoBufReaderObject_.SkipField();
+					reader.SkipField();
 					break;
 				}
 			}
 		}
-		if (ProtoBufMemberVariableName_ == null)
+		if (obj == null)
 		{
-			PacketDef.GD_EXTERMINATION_START_BATTLE_ACK ProtoBuf_newObject_4666766 = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
-			ProtoBuf.ProtoReader.NoteObject(ProtoBuf_newObject_4666766, ProtoBufReaderObject_);
-			ProtoBufMemberVariableName_ = ProtoBuf_newObject_4666766;
+			PacketDef.GD_EXTERMINATION_START_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_START_BATTLE_ACK();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
-		return ProtoBufMemberVariableName_;
+		return obj;
 	}
 
-	private static void Write(PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoWriter ProtoBufWriterObject_)
+	private static void Write(PacketDef.GD_EXTERMINATION_END_BATTLE_ACK obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((ProtoBufMemberVariableName_).GetType() != typeof(PacketDef.GD_EXTERMINATION_END_BATTLE_ACK)))
+		if (obj.GetType() != typeof(PacketDef.GD_EXTERMINATION_END_BATTLE_ACK))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_EXTERMINATION_END_BATTLE_ACK), (((PacketDef.GD_EXTERMINATION_END_BATTLE_ACK)(ProtoBufMemberVariableName_))).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GD_EXTERMINATION_END_BATTLE_ACK), obj.GetType());
 		}
-		int ProtoBuf_iGrade_922816487 = ProtoBufMemberVariableName_.iGrade;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ProtoBufWriterObject_);
-		ProtoBuf.ProtoWriter.WriteInt32(ProtoBuf_iGrade_922816487, ProtoBufWriterObject_);
-		bool ProtoBuf_bClear_304566972 = ProtoBufMemberVariableName_.bClear;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ProtoBufWriterObject_);
-		ProtoBuf.ProtoWriter.WriteBoolean(ProtoBuf_bClear_304566972, ProtoBufWriterObject_);
-		PacketDef.KExterminationPoint ProtoBuf_kPoint_995342544 = ProtoBufMemberVariableName_.kPoint;
-		if (ProtoBuf_kPoint_995342544 != null)
+		int iGrade = obj.iGrade;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(iGrade, writer);
+		bool bClear = obj.bClear;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(bClear, writer);
+		PacketDef.KExterminationPoint kPoint = obj.kPoint;
+		if (kPoint != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-			ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kPoint_995342544, ProtoBufWriterObject_);
-			Write(ProtoBuf_kPoint_995342544, ProtoBufWriterObject_);
-			ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kPoint, writer);
+			Write(kPoint, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		PacketDef.KDailyTowerClearData ProtoBuf_kDailyTowerClearData_102171822 = ProtoBufMemberVariableName_.kDailyTowerClearData;
-		if (ProtoBuf_kDailyTowerClearData_102171822 != null)
+		PacketDef.KDailyTowerClearData kDailyTowerClearData = obj.kDailyTowerClearData;
+		if (kDailyTowerClearData != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-			ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kDailyTowerClearData_102171822, ProtoBufWriterObject_);
-			Write(ProtoBuf_kDailyTowerClearData_102171822, ProtoBufWriterObject_);
-			ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kDailyTowerClearData, writer);
+			Write(kDailyTowerClearData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		PacketDef.KRewardResult ProtoBuf_kRewardResult_491440895 = ProtoBufMemberVariableName_.kRewardResult;
-		if (ProtoBuf_kRewardResult_491440895 != null)
+		PacketDef.KRewardResult kRewardResult = obj.kRewardResult;
+		if (kRewardResult != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-			ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kRewardResult_491440895, ProtoBufWriterObject_);
-			Write(ProtoBuf_kRewardResult_491440895, ProtoBufWriterObject_);
-			ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kRewardResult, writer);
+			Write(kRewardResult, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		List<PacketDef.KGameEventEffectApplied> ProtoBufLocalVariable_78 = ProtoBufMemberVariableName_.lstGameEventEffectApplied;
-		if (ProtoBufLocalVariable_78 != null)
+		List<PacketDef.KGameEventEffectApplied> lstGameEventEffectApplied = obj.lstGameEventEffectApplied;
+		if (lstGameEventEffectApplied != null)
 		{
-			List<PacketDef.KGameEventEffectApplied> ProtoBufLocalVariableEnumerable_ = ProtoBufLocalVariable_78;
-			foreach (PacketDef.KGameEventEffectApplied ProtoBuf_kGameEventEffect_498730634 in ProtoBufLocalVariableEnumerable_)
+			foreach (PacketDef.KGameEventEffectApplied kGameEventEffect in lstGameEventEffectApplied)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-				ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kGameEventEffect_498730634, ProtoBufWriterObject_);
-				Write(ProtoBuf_kGameEventEffect_498730634, ProtoBufWriterObject_);
-				ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kGameEventEffect, writer);
+				Write(kGameEventEffect, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		bool ProtoBuf_bAutoClear_353332780 = ProtoBufMemberVariableName_.bAutoClear;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, ProtoBufWriterObject_);
-		ProtoBuf.ProtoWriter.WriteBoolean(ProtoBuf_bAutoClear_353332780, ProtoBufWriterObject_);
-		List<PacketDef.KLimitedCountData> ProtoBufLocalVariable_181 = ProtoBufMemberVariableName_.lstUpdatedLimitedCountData;
-		if (ProtoBufLocalVariable_181 != null)
+		bool bAutoClear = obj.bAutoClear;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(bAutoClear, writer);
+		List<PacketDef.KLimitedCountData> lstUpdatedLimitedCountData = obj.lstUpdatedLimitedCountData;
+		if (lstUpdatedLimitedCountData != null)
 		{
-			List<PacketDef.KLimitedCountData> ProtoBufLocalVariableEnumerable_ = ProtoBufLocalVariable_181;
-			foreach (PacketDef.KLimitedCountData ProtoBuf_kLimitedCountData_734138795 in ProtoBufLocalVariableEnumerable_)
+			foreach (PacketDef.KLimitedCountData kLimitedCountData in lstUpdatedLimitedCountData)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-				ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kLimitedCountData_734138795, ProtoBufWriterObject_);
-				Write(ProtoBuf_kLimitedCountData_734138795, ProtoBufWriterObject_);
-				ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kLimitedCountData, writer);
+				Write(kLimitedCountData, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 	}
 
-	private static PacketDef.GD_EXTERMINATION_END_BATTLE_ACK Read(PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoReader ProtoBufReaderObject_)
+	private static PacketDef.GD_EXTERMINATION_END_BATTLE_ACK Read(PacketDef.GD_EXTERMINATION_END_BATTLE_ACK obj, ProtoBuf.ProtoReader reader)
 	{
-		int FieldNumber;
-		while ((FieldNumber = ProtoBufReaderObject_.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (FieldNumber)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_local_N = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_N, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_N;
+						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int ProtoBufDeserializationLocalVariable_1 = ProtoBufReaderObject_.ReadInt32();
-					ProtoBufMemberVariableName_.iGrade = ProtoBufDeserializationLocalVariable_1;
+					int iGrade = reader.ReadInt32();
+					obj.iGrade = iGrade;
 					break;
 				}
 				case 2:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_local_M = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_M, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_M;
+						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					bool ProtoBufDeserializationLocalVariable_2 = ProtoBufReaderObject_.ReadBoolean();
-					ProtoBufMemberVariableName_.bClear = ProtoBufDeserializationLocalVariable_2;
+					bool bClear = reader.ReadBoolean();
+					obj.bClear = bClear;
 					break;
 				}
 				case 3:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_local_L = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_L, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_L;
+						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					PacketDef.KExterminationPoint ProtoBufLocalVariableDeserialization_ = ProtoBufMemberVariableName_.kPoint;
-					ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-					PacketDef.KExterminationPoint ProtoBufPacketDef_KExterminationPoint__ = Read(ProtoBufLocalVariableDeserialization_, ProtoBufReaderObject_);
-					ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-					PacketDef.KExterminationPoint ProtoBufPacketDef_KExterminationPointLocalVariable_WhereProtoBufProtoBufPacketDef_KExterminationPoint__ = ProtoBufPacketDef_KExterminationPoint__;
-					if (ProtoBufPacketDef_KExterminationPointLocalVariable_WhereProtoBufProtoBufPacketDef_KExterminationPoint__ != null)
+					PacketDef.KExterminationPoint existing = obj.kPoint;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					PacketDef.KExterminationPoint kPoint = Read(existing, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if (kPoint != null)
 					{
-						ProtoBufMemberVariableName_.kPoint = ProtoBufPacketDef_KExterminationPointLocalVariable_WhereProtoBufProtoBufPacketDef_KExterminationPoint__;
+						obj.kPoint = kPoint;
 					}
 					break;
 				}
 				case 4:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_local_K = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_K, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_K;
+						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					PacketDef.KDailyTowerClearData ProtoBufLocalVariableDeserialization_ = ProtoBufMemberVariableName_.kDailyTowerClearData;
-					ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-					PacketDef.KDailyTowerClearData ProtoBufPacketDef_KDailyTowerClearData__ = Read(ProtoBufLocalVariableDeserialization_, ProtoBufReaderObject_);
-					ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-					PacketDef.KDailyTowerClearData ProtoBufPacketDef_KDailyTowerClearDataLocalVariable_WhereProtoBufProtoBufPacketDef_KDailyTowerClearData__ = ProtoBufPacketDef_KDailyTowerClearData__;
-					if (ProtoBufPacketDef_KDailyTowerClearDataLocalVariable_WhereProtoBufProtoBufPacketDef_KDailyTowerClearData__ != null)
+					PacketDef.KDailyTowerClearData existing = obj.kDailyTowerClearData;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					PacketDef.KDailyTowerClearData kDailyTowerClearData = Read(existing, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if (kDailyTowerClearData != null)
 					{
-						ProtoBufMemberVariableName_.kDailyTowerClearData = ProtoBufPacketDef_KDailyTowerClearDataLocalVariable_WhereProtoBufProtoBufPacketDef_KDailyTowerClearData__;
+						obj.kDailyTowerClearData = kDailyTowerClearData;
 					}
 					break;
 				}
 				case 5:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_local_J = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_J, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_J;
+						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					PacketDef.KRewardResult ProtoBufLocalVariableDeserialization_ = ProtoBufMemberVariableName_.kRewardResult;
-					ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-					PacketDef.KRewardResult ProtoBufPacketDef_KRewardResult__ = Read(ProtoBufLocalVariableDeserialization_, ProtoBufReaderObject_);
-					ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-					PacketDef.KRewardResult ProtoBufPacketDef_KRewardResultLocalVariable_WhereProtoBufProtoBufPacketDef_KRewardResult__ = ProtoBufPacketDef_KRewardResult__;
-					if (ProtoBufPacketDef_KRewardResultLocalVariable_WhereProtoBufProtoBufPacketDef_KRewardResult__ != null)
+					PacketDef.KRewardResult existing = obj.kRewardResult;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					PacketDef.KRewardResult kRewardResult = Read(existing, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if (kRewardResult != null)
 					{
-						ProtoBufMemberVariableName_.kRewardResult = ProtoBufPacketDef_KRewardResultLocalVariable_WhereProtoBufProtoBufPacketDef_KRewardResult__;
+						obj.kRewardResult = kRewardResult;
 					}
 					break;
 				}
 				case 6:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_local_I = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_I, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_I;
+						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<PacketDef.KGameEventEffectApplied> ProtoBufLocalVariable_4 = ProtoBufMemberVariableName_.lstGameEventEffectApplied;
-					List<PacketDef.KGameEventEffectApplied> OriginalListCopyForDeserializationE = ProtoBufLocalVariable_4;
-					if (ProtoBufLocalVariable_4 == null)
+					List<PacketDef.KGameEventEffectApplied> list = obj.lstGameEventEffectApplied;
+					List<PacketDef.KGameEventEffectApplied> original = list;
+					if (list == null)
 					{
-						ProtoBufLocalVariable_4 = new List<PacketDef.KGameEventEffectApplied>();
+						list = new List<PacketDef.KGameEventEffectApplied>();
 					}
-					int ProtoBuf__FieldNumber_ = ProtoBufReaderObject_.FieldNumber;
+					int listFieldNumber = reader.FieldNumber;
 					do
 					{
-						List<PacketDef.KGameEventEffectApplied> ProtoBufLocalVariableDeserialization_ = ProtoBufLocalVariable_4;
-						ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-						PacketDef.KGameEventEffectApplied KGameEventEffectApplied = Read((PacketDef.KGameEventEffectApplied)null, ProtoBufReaderObject_);
-						ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-						ProtoBufLocalVariableDeserialization_.Add(KGameEventEffectApplied);
-					} while (ProtoBufReaderObject_.TryReadFieldHeader(ProtoBuf__FieldNumber_));
-					List<PacketDef.KGameEventEffectApplied> ProtoBufProtoBufLocalVariable_WherePacketDef_KGameEventEffectApplied____4 = ((object)ProtoBufLocalVariable_4 == (object)OriginalListCopyForDeserializationE ? null : ProtoBufLocalVariable_4);
-					if (ProtoBufProtoBufLocalVariable_WherePacketDef_KGameEventEffectApplied____4 != null)
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						PacketDef.KGameEventEffectApplied item = Read((PacketDef.KGameEventEffectApplied)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
+					} while (reader.TryReadFieldHeader(listFieldNumber));
+					List<PacketDef.KGameEventEffectApplied> lstGameEventEffectApplied = ((object)list == (object)original ? null : list);
+					if (lstGameEventEffectApplied != null)
 					{
-						ProtoBufMemberVariableName_.lstGameEventEffectApplied = ProtoBufProtoBufLocalVariable_WherePacketDef_KGameEventEffectApplied____4;
+						obj.lstGameEventEffectApplied = lstGameEventEffectApplied;
 					}
 					break;
 				}
 				case 7:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_local_H = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_H, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_H;
+						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					bool ProtoBufDeserializationLocalVariable_7 = ProtoBufReaderObject_.ReadBoolean();
-					ProtoBufMemberVariableName_.bAutoClear = ProtoBufDeserializationLocalVariable_7;
+					bool bAutoClear = reader.ReadBoolean();
+					obj.bAutoClear = bAutoClear;
 					break;
 				}
 				case 8:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_local_G = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_G, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_G;
+						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<PacketDef.KLimitedCountData> ProtoBufLocalVariable_19 = ProtoBufMemberVariableName_.lstUpdatedLimitedCountData;
-					List<PacketDef.KLimitedCountData> OriginalListCopyForDeserializationE = ProtoBufLocalVariable_19;
-					if (ProtoBufLocalVariable_19 == null)
+					List<PacketDef.KLimitedCountData> list = obj.lstUpdatedLimitedCountData;
+					List<PacketDef.KLimitedCountData> original = list;
+					if (list == null)
 					{
-						ProtoBufLocalVariable_19 = new List<PacketDef.KLimitedCountData>();
+						list = new List<PacketDef.KLimitedCountData>();
 					}
-					int ProtoBuf__FieldNumber_ = ProtoBufReaderObject_.FieldNumber;
+					int listFieldNumber = reader.FieldNumber;
 					do
 					{
-						List<PacketDef.KLimitedCountData> ProtoBufLocalVariableDeserialization_ = ProtoBufLocalVariable_19;
-						ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-						PacketDef.KLimitedCountData KLimitedCountData = Read((PacketDef.KLimitedCountData)null, ProtoBufReaderObject_);
-						ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-						ProtoBufLocalVariableDeserialization_.Add(KLimitedCountData);
-					} while (ProtoBufReaderObject_.TryReadFieldHeader(ProtoBuf__FieldNumber_));
-					List<PacketDef.KLimitedCountData> ProtoBufProtoBufLocalVariable_WherePacketDef_KLimitedCountData____19 = ((object)ProtoBufLocalVariable_19 == (object)OriginalListCopyForDeserializationE ? null : ProtoBufLocalVariable_19);
-					if (ProtoBufProtoBufLocalVariable_WherePacketDef_KLimitedCountData____19 != null)
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						PacketDef.KLimitedCountData item = Read((PacketDef.KLimitedCountData)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
+					} while (reader.TryReadFieldHeader(listFieldNumber));
+					List<PacketDef.KLimitedCountData> lstUpdatedLimitedCountData = ((object)list == (object)original ? null : list);
+					if (lstUpdatedLimitedCountData != null)
 					{
-						ProtoBufMemberVariableName_.lstUpdatedLimitedCountData = ProtoBufProtoBufLocalVariable_WherePacketDef_KLimitedCountData____19;
+						obj.lstUpdatedLimitedCountData = lstUpdatedLimitedCountData;
 					}
 					break;
 				}
 				default:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBufMemberVariableName_local_F = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_F, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_F;
+						PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					ProtoBufReaderObject_.SkipField();
+					reader.SkipField();
 					break;
 				}
 			}
 		}
-		if (ProtoBufMemberVariableName_ == null)
+		if (obj == null)
 		{
-			PacketDef.GD_EXTERMINATION_END_BATTLE_ACK ProtoBuf_newObject_4699276 = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
-			ProtoBuf.ProtoReader.NoteObject(ProtoBuf_newObject_4699276, ProtoBufReaderObject_);
-			ProtoBufMemberVariableName_ = ProtoBuf_newObject_4699276;
+			PacketDef.GD_EXTERMINATION_END_BATTLE_ACK created = new PacketDef.GD_EXTERMINATION_END_BATTLE_ACK();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
-		return ProtoBufMemberVariableName_;
+		return obj;
 	}
 
-	private static void Write(PacketDef.GS_COMPETITION_ENTER_ROOM_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoWriter ProtoBufWriterObject_)
+	private static void Write(PacketDef.GS_COMPETITION_ENTER_ROOM_ACK obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((ProtoBufMemberVariableName_).GetType() != typeof(PacketDef.GS_COMPETITION_ENTER_ROOM_ACK)))
+		if (obj.GetType() != typeof(PacketDef.GS_COMPETITION_ENTER_ROOM_ACK))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_COMPETITION_ENTER_ROOM_ACK), (((PacketDef.GS_COMPETITION_ENTER_ROOM_ACK)(ProtoBufMemberVariableName_))).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_COMPETITION_ENTER_ROOM_ACK), obj.GetType());
 		}
-		List<PacketDef.KRoomUserInfo> ProtoBuf_m_listUser_317444692 = ProtoBufMemberVariableName_.m_listUser;
-		if (ProtoBuf_m_listUser_317444692 != null)
+		List<PacketDef.KRoomUserInfo> m_listUser = obj.m_listUser;
+		if (m_listUser != null)
 		{
-			List<PacketDef.KRoomUserInfo> ProtoBufLocalVariableEnumerable_ = ProtoBuf_m_listUser_317444692;
-			foreach (PacketDef.KRoomUserInfo ProtoBuf_roomUserInfo_587704457 in ProtoBufLocalVariableEnumerable_)
+			foreach (PacketDef.KRoomUserInfo roomUserInfo in m_listUser)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-				ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_roomUserInfo_587704457, ProtoBufWriterObject_);
-				Write(ProtoBuf_roomUserInfo_587704457, ProtoBufWriterObject_);
-				ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(roomUserInfo, writer);
+				Write(roomUserInfo, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 	}
 
-	private static PacketDef.GS_COMPETITION_ENTER_ROOM_ACK Read(PacketDef.GS_COMPETITION_ENTER_ROOM_ACK ProtoBufMemberVariableName_, ProtoBuf.ProtoReader ProtoBufReaderObject_)
+	private static PacketDef.GS_COMPETITION_ENTER_ROOM_ACK Read(PacketDef.GS_COMPETITION_ENTER_ROOM_ACK obj, ProtoBuf.ProtoReader reader)
 	{
-		int FieldNumber;
-		while ((FieldNumber = ProtoBufReaderObject_.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (FieldNumber)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GS_COMPETITION_ENTER_ROOM_ACK ProtoBufMemberVariableName_local_B = new PacketDef.GS_COMPETITION_ENTER_ROOM_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_B, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_B;
+						PacketDef.GS_COMPETITION_ENTER_ROOM_ACK created = new PacketDef.GS_COMPETITION_ENTER_ROOM_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<PacketDef.KRoomUserInfo> ProtoBufLocalVariable_1 = ProtoBufMemberVariableName_.m_listUser;
-					List<PacketDef.KRoomUserInfo> OriginalListCopyForDeserializationE = ProtoBufLocalVariable_1;
-					if (ProtoBufLocalVariable_1 == null)
+					List<PacketDef.KRoomUserInfo> list = obj.m_listUser;
+					List<PacketDef.KRoomUserInfo> original = list;
+					if (list == null)
 					{
-						ProtoBufLocalVariable_1 = new List<PacketDef.KRoomUserInfo>();
+						list = new List<PacketDef.KRoomUserInfo>();
 					}
-					int ProtoBuf__FieldNumber_ = ProtoBufReaderObject_.FieldNumber;
+					int listFieldNumber = reader.FieldNumber;
 					do
 					{
-						List<PacketDef.KRoomUserInfo> ProtoBufLocalVariableDeserialization_ = ProtoBufLocalVariable_1;
-						ProtoBuf.SubItemToken ProtoBufMemberVariableObjectStart__ = ProtoBuf.ProtoReader.StartSubItem(ProtoBufReaderObject_);
-						PacketDef.KRoomUserInfo KRoomUserInfo = Read((PacketDef.KRoomUserInfo)null, ProtoBufReaderObject_);
-						ProtoBuf.ProtoReader.EndSubItem(ProtoBufMemberVariableObjectStart__, ProtoBufReaderObject_);
-						ProtoBufLocalVariableDeserialization_.Add(KRoomUserInfo);
-					} while (ProtoBufReaderObject_.TryReadFieldHeader(ProtoBuf__FieldNumber_));
-					List<PacketDef.KRoomUserInfo> ProtoBufProtoBufLocalVariable_WherePacketDef_KRoomUserInfo____1 = ((object)ProtoBufLocalVariable_1 == (object)OriginalListCopyForDeserializationE ? null : ProtoBufLocalVariable_1);
-					if (ProtoBufProtoBufLocalVariable_WherePacketDef_KRoomUserInfo____1 != null)
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						PacketDef.KRoomUserInfo item = Read((PacketDef.KRoomUserInfo)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
+					} while (reader.TryReadFieldHeader(listFieldNumber));
+					List<PacketDef.KRoomUserInfo> m_listUser = ((object)list == (object)original ? null : list);
+					if (m_listUser != null)
 					{
-						ProtoBufMemberVariableName_.m_listUser = ProtoBufProtoBufLocalVariable_WherePacketDef_KRoomUserInfo____1;
+						obj.m_listUser = m_listUser;
 					}
 					break;
 				}
 				default:
 				{
-					if (ProtoBufMemberVariableName_ == null)
+					if (obj == null)
 					{
-						PacketDef.GS_COMPETITION_ENTER_ROOM_ACK ProtoBufMemberVariableName_local_A = new PacketDef.GS_COMPETITION_ENTER_ROOM_ACK();
-						ProtoBuf.ProtoReader.NoteObject(ProtoBufMemberVariableName_local_A, ProtoBufReaderObject_);
-						ProtoBufMemberVariableName_ = ProtoBufMemberVariableName_local_A;
+						PacketDef.GS_COMPETITION_ENTER_ROOM_ACK created = new PacketDef.GS_COMPETITION_ENTER_ROOM_ACK();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					ProtoBufReaderObject_.SkipField();
+					reader.SkipField();
 					break;
 				}
 			}
 		}
-		if (ProtoBufMemberVariableName_ == null)
+		if (obj == null)
 		{
-			PacketDef.GS_COMPETITION_ENTER_ROOM_ACK ProtoBuf_newObject_3992177 = new PacketDef.GS_COMPETITION_ENTER_ROOM_ACK();
-			ProtoBuf.ProtoReader.NoteObject(ProtoBuf_newObject_3992177, ProtoBufReaderObject_);
-			ProtoBufMemberVariableName_ = ProtoBuf_newObject_3992177;
+			PacketDef.GS_COMPETITION_ENTER_ROOM_ACK created = new PacketDef.GS_COMPETITION_ENTER_ROOM_ACK();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
-		return ProtoBufMemberVariableName_;
+		return obj;
 	}
 
-	private static void Write(PacketDef.GS_COMPETITION_ENTER_ROOM_NOT ProtoBufMemberVariableName_, ProtoBuf.ProtoWriter ProtoBufWriterObject_)
+	private static void Write(PacketDef.GS_COMPETITION_ENTER_ROOM_NOT obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((ProtoBufMemberVariableName_).GetType() != typeof(PacketDef.GS_COMPETITION_ENTER_ROOM_NOT)))
+		if (obj.GetType() != typeof(PacketDef.GS_COMPETITION_ENTER_ROOM_NOT))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_COMPETITION_ENTER_ROOM_NOT), (((PacketDef.GS_COMPETITION_ENTER_ROOM_NOT)(ProtoBufMemberVariableName_))).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PacketDef.GS_COMPETITION_ENTER_ROOM_NOT), obj.GetType());
 		}
-		PacketDef.KRoomUserInfo ProtoBuf_kRoomUserInfo_71789093 = ProtoBufMemberVariableName_.kRoomUserInfo;
-		if (ProtoBuf_kRoomUserInfo_71789093 != null)
+		PacketDef.KRoomUserInfo kRoomUserInfo = obj.kRoomUserInfo;
+		if (kRoomUserInfo != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, ProtoBufWriterObject_);
-			ProtoBuf.SubItemToken ProtoBufMemberVariableSubItem__ = ProtoBuf.ProtoWriter.StartSubItem(ProtoBuf_kRoomUserInfo_71789093, ProtoBufWriterObject_);
-			Write(ProtoBuf_kRoomUserInfo_71789093, ProtoBufWriterObject_);
-			ProtoBuf.ProtoWriter.EndSubItem(ProtoBufMemberVariableSubItem__, ProtoBufWriterObject_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kRoomUserInfo, writer);
+			Write(kRoomUserInfo, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 }
