@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class ProtoSerializer : TypeModel
 {
-		private static PacketDef.CN_SERVER_LOAD_INFO_ACK Read(PacketDef.CN_SERVER_LOAD_INFO_ACK each, ProtoReader source)
+		private static PacketDef.CN_SERVER_LOAD_INFO_ACK Read(PacketDef.CN_SERVER_LOAD_INFO_ACK message, ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -14,13 +14,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 1:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.CN_SERVER_LOAD_INFO_ACK cN_SERVER_LOAD_INFO_ACK = new PacketDef.CN_SERVER_LOAD_INFO_ACK();
 						ProtoReader.NoteObject(cN_SERVER_LOAD_INFO_ACK, source);
-						each = cN_SERVER_LOAD_INFO_ACK;
+						message = cN_SERVER_LOAD_INFO_ACK;
 					}
-					List<PacketDef.KServerLoadInfo> list = each.lstServerLoadInfo;
+					List<PacketDef.KServerLoadInfo> list = message.lstServerLoadInfo;
 					List<PacketDef.KServerLoadInfo> list2 = list;
 					if (list == null)
 					{
@@ -49,30 +49,30 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					if (list4 != null)
 					{
-						each.lstServerLoadInfo = list2;
+						message.lstServerLoadInfo = list2;
 					}
 					break;
 				}
 				default:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.CN_SERVER_LOAD_INFO_ACK cN_SERVER_LOAD_INFO_ACK2 = new PacketDef.CN_SERVER_LOAD_INFO_ACK();
 						ProtoReader.NoteObject(cN_SERVER_LOAD_INFO_ACK2, source);
-						each = cN_SERVER_LOAD_INFO_ACK2;
+						message = cN_SERVER_LOAD_INFO_ACK2;
 					}
 					source.SkipField();
 					break;
 				}
 				}
 			}
-			if (each == null)
+			if (message == null)
 			{
 				PacketDef.CN_SERVER_LOAD_INFO_ACK cN_SERVER_LOAD_INFO_ACK3 = new PacketDef.CN_SERVER_LOAD_INFO_ACK();
 				ProtoReader.NoteObject(cN_SERVER_LOAD_INFO_ACK3, source);
-				each = cN_SERVER_LOAD_INFO_ACK3;
+				message = cN_SERVER_LOAD_INFO_ACK3;
 			}
-			return each;
+			return message;
 		}
 
 		private static void Write(PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK writer, ProtoWriter source)
@@ -99,7 +99,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 
-		private static PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK Read(PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK each, ProtoReader source)
+		private static PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK Read(PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK message, ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -108,62 +108,62 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 1:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK gB_GIGANTIC_BOSS_UNSUMMON_ACK = new PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK();
 						ProtoReader.NoteObject(gB_GIGANTIC_BOSS_UNSUMMON_ACK, source);
-						each = gB_GIGANTIC_BOSS_UNSUMMON_ACK;
+						message = gB_GIGANTIC_BOSS_UNSUMMON_ACK;
 					}
-					PacketDef.KGBData kGBData = each.kGBData;
+					PacketDef.KGBData kGBData = message.kGBData;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					PacketDef.KGBData kGBData2 = ProtoSerializer.Read(kGBData, source);
 					ProtoReader.EndSubItem(token, source);
 					PacketDef.KGBData kGBData3 = kGBData2;
 					if (kGBData3 != null)
 					{
-						each.kGBData = kGBData3;
+						message.kGBData = kGBData3;
 					}
 					break;
 				}
 				case 2:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK gB_GIGANTIC_BOSS_UNSUMMON_ACK2 = new PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK();
 						ProtoReader.NoteObject(gB_GIGANTIC_BOSS_UNSUMMON_ACK2, source);
-						each = gB_GIGANTIC_BOSS_UNSUMMON_ACK2;
+						message = gB_GIGANTIC_BOSS_UNSUMMON_ACK2;
 					}
-					PacketDef.KRewardResult kRewardResult = each.kRewardResult;
+					PacketDef.KRewardResult kRewardResult = message.kRewardResult;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					PacketDef.KRewardResult kRewardResult2 = ProtoSerializer.Read(kRewardResult, source);
 					ProtoReader.EndSubItem(token, source);
 					PacketDef.KRewardResult kRewardResult3 = kRewardResult2;
 					if (kRewardResult3 != null)
 					{
-						each.kRewardResult = kRewardResult3;
+						message.kRewardResult = kRewardResult3;
 					}
 					break;
 				}
 				default:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK gB_GIGANTIC_BOSS_UNSUMMON_ACK3 = new PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK();
 						ProtoReader.NoteObject(gB_GIGANTIC_BOSS_UNSUMMON_ACK3, source);
-						each = gB_GIGANTIC_BOSS_UNSUMMON_ACK3;
+						message = gB_GIGANTIC_BOSS_UNSUMMON_ACK3;
 					}
 					source.SkipField();
 					break;
 				}
 				}
 			}
-			if (each == null)
+			if (message == null)
 			{
 				PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK gB_GIGANTIC_BOSS_UNSUMMON_ACK4 = new PacketDef.GB_GIGANTIC_BOSS_UNSUMMON_ACK();
 				ProtoReader.NoteObject(gB_GIGANTIC_BOSS_UNSUMMON_ACK4, source);
-				each = gB_GIGANTIC_BOSS_UNSUMMON_ACK4;
+				message = gB_GIGANTIC_BOSS_UNSUMMON_ACK4;
 			}
-			return each;
+			return message;
 		}
 
 		private static void Write(PacketDef.GS_FAIL_GUIDE_QUEST_ACK writer, ProtoWriter source)
@@ -182,7 +182,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 
-		private static PacketDef.GS_FAIL_GUIDE_QUEST_ACK Read(PacketDef.GS_FAIL_GUIDE_QUEST_ACK each, ProtoReader source)
+		private static PacketDef.GS_FAIL_GUIDE_QUEST_ACK Read(PacketDef.GS_FAIL_GUIDE_QUEST_ACK message, ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -191,43 +191,43 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 1:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GS_FAIL_GUIDE_QUEST_ACK gS_FAIL_GUIDE_QUEST_ACK = new PacketDef.GS_FAIL_GUIDE_QUEST_ACK();
 						ProtoReader.NoteObject(gS_FAIL_GUIDE_QUEST_ACK, source);
-						each = gS_FAIL_GUIDE_QUEST_ACK;
+						message = gS_FAIL_GUIDE_QUEST_ACK;
 					}
-					PacketDef.KMissionData kUpdatedMissionData = each.kUpdatedMissionData;
+					PacketDef.KMissionData kUpdatedMissionData = message.kUpdatedMissionData;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					PacketDef.KMissionData kMissionData = ProtoSerializer.Read(kUpdatedMissionData, source);
 					ProtoReader.EndSubItem(token, source);
 					PacketDef.KMissionData kMissionData2 = kMissionData;
 					if (kMissionData2 != null)
 					{
-						each.kUpdatedMissionData = kMissionData2;
+						message.kUpdatedMissionData = kMissionData2;
 					}
 					break;
 				}
 				default:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GS_FAIL_GUIDE_QUEST_ACK gS_FAIL_GUIDE_QUEST_ACK2 = new PacketDef.GS_FAIL_GUIDE_QUEST_ACK();
 						ProtoReader.NoteObject(gS_FAIL_GUIDE_QUEST_ACK2, source);
-						each = gS_FAIL_GUIDE_QUEST_ACK2;
+						message = gS_FAIL_GUIDE_QUEST_ACK2;
 					}
 					source.SkipField();
 					break;
 				}
 				}
 			}
-			if (each == null)
+			if (message == null)
 			{
 				PacketDef.GS_FAIL_GUIDE_QUEST_ACK gS_FAIL_GUIDE_QUEST_ACK3 = new PacketDef.GS_FAIL_GUIDE_QUEST_ACK();
 				ProtoReader.NoteObject(gS_FAIL_GUIDE_QUEST_ACK3, source);
-				each = gS_FAIL_GUIDE_QUEST_ACK3;
+				message = gS_FAIL_GUIDE_QUEST_ACK3;
 			}
-			return each;
+			return message;
 		}
 
 		private static void Write(PacketDef.GS_INVENTORY_EXTENSION_ACK writer, ProtoWriter source)
@@ -254,7 +254,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 
-		private static PacketDef.GS_INVENTORY_EXTENSION_ACK Read(PacketDef.GS_INVENTORY_EXTENSION_ACK each, ProtoReader source)
+		private static PacketDef.GS_INVENTORY_EXTENSION_ACK Read(PacketDef.GS_INVENTORY_EXTENSION_ACK message, ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -263,62 +263,62 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 1:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GS_INVENTORY_EXTENSION_ACK gS_INVENTORY_EXTENSION_ACK = new PacketDef.GS_INVENTORY_EXTENSION_ACK();
 						ProtoReader.NoteObject(gS_INVENTORY_EXTENSION_ACK, source);
-						each = gS_INVENTORY_EXTENSION_ACK;
+						message = gS_INVENTORY_EXTENSION_ACK;
 					}
-					PacketDef.KInventoryExtData kInventoryExtData = each.kInventoryExtData;
+					PacketDef.KInventoryExtData kInventoryExtData = message.kInventoryExtData;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					PacketDef.KInventoryExtData kInventoryExtData2 = ProtoSerializer.Read(kInventoryExtData, source);
 					ProtoReader.EndSubItem(token, source);
 					PacketDef.KInventoryExtData kInventoryExtData3 = kInventoryExtData2;
 					if (kInventoryExtData3 != null)
 					{
-						each.kInventoryExtData = kInventoryExtData3;
+						message.kInventoryExtData = kInventoryExtData3;
 					}
 					break;
 				}
 				case 2:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GS_INVENTORY_EXTENSION_ACK gS_INVENTORY_EXTENSION_ACK2 = new PacketDef.GS_INVENTORY_EXTENSION_ACK();
 						ProtoReader.NoteObject(gS_INVENTORY_EXTENSION_ACK2, source);
-						each = gS_INVENTORY_EXTENSION_ACK2;
+						message = gS_INVENTORY_EXTENSION_ACK2;
 					}
-					PacketDef.KRewardResult kRewardResult = each.kRewardResult;
+					PacketDef.KRewardResult kRewardResult = message.kRewardResult;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					PacketDef.KRewardResult kRewardResult2 = ProtoSerializer.Read(kRewardResult, source);
 					ProtoReader.EndSubItem(token, source);
 					PacketDef.KRewardResult kRewardResult3 = kRewardResult2;
 					if (kRewardResult3 != null)
 					{
-						each.kRewardResult = kRewardResult3;
+						message.kRewardResult = kRewardResult3;
 					}
 					break;
 				}
 				default:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GS_INVENTORY_EXTENSION_ACK gS_INVENTORY_EXTENSION_ACK3 = new PacketDef.GS_INVENTORY_EXTENSION_ACK();
 						ProtoReader.NoteObject(gS_INVENTORY_EXTENSION_ACK3, source);
-						each = gS_INVENTORY_EXTENSION_ACK3;
+						message = gS_INVENTORY_EXTENSION_ACK3;
 					}
 					source.SkipField();
 					break;
 				}
 				}
 			}
-			if (each == null)
+			if (message == null)
 			{
 				PacketDef.GS_INVENTORY_EXTENSION_ACK gS_INVENTORY_EXTENSION_ACK4 = new PacketDef.GS_INVENTORY_EXTENSION_ACK();
 				ProtoReader.NoteObject(gS_INVENTORY_EXTENSION_ACK4, source);
-				each = gS_INVENTORY_EXTENSION_ACK4;
+				message = gS_INVENTORY_EXTENSION_ACK4;
 			}
-			return each;
+			return message;
 		}
 
 		private static void Write(PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK writer, ProtoWriter source)
@@ -335,7 +335,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 
-		private static PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK Read(PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK each, ProtoReader source)
+		private static PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK Read(PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK message, ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -344,39 +344,39 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 1:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK lS_ACCOUNT_NICKNAME_SETTING_ACK = new PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK();
 						ProtoReader.NoteObject(lS_ACCOUNT_NICKNAME_SETTING_ACK, source);
-						each = lS_ACCOUNT_NICKNAME_SETTING_ACK;
+						message = lS_ACCOUNT_NICKNAME_SETTING_ACK;
 					}
 					string text = source.ReadString();
 					if (text != null)
 					{
-						each.strNickName = text;
+						message.strNickName = text;
 					}
 					break;
 				}
 				default:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK lS_ACCOUNT_NICKNAME_SETTING_ACK2 = new PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK();
 						ProtoReader.NoteObject(lS_ACCOUNT_NICKNAME_SETTING_ACK2, source);
-						each = lS_ACCOUNT_NICKNAME_SETTING_ACK2;
+						message = lS_ACCOUNT_NICKNAME_SETTING_ACK2;
 					}
 					source.SkipField();
 					break;
 				}
 				}
 			}
-			if (each == null)
+			if (message == null)
 			{
 				PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK lS_ACCOUNT_NICKNAME_SETTING_ACK3 = new PacketDef.LS_ACCOUNT_NICKNAME_SETTING_ACK();
 				ProtoReader.NoteObject(lS_ACCOUNT_NICKNAME_SETTING_ACK3, source);
-				each = lS_ACCOUNT_NICKNAME_SETTING_ACK3;
+				message = lS_ACCOUNT_NICKNAME_SETTING_ACK3;
 			}
-			return each;
+			return message;
 		}
 
 		private static void Write(PacketDef.FS_FIND_USER_BY_LOGINID_ACK writer, ProtoWriter source)
@@ -400,7 +400,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 
-		private static PacketDef.FS_FIND_USER_BY_LOGINID_ACK Read(PacketDef.FS_FIND_USER_BY_LOGINID_ACK each, ProtoReader source)
+		private static PacketDef.FS_FIND_USER_BY_LOGINID_ACK Read(PacketDef.FS_FIND_USER_BY_LOGINID_ACK message, ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -409,13 +409,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 1:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.FS_FIND_USER_BY_LOGINID_ACK fS_FIND_USER_BY_LOGINID_ACK = new PacketDef.FS_FIND_USER_BY_LOGINID_ACK();
 						ProtoReader.NoteObject(fS_FIND_USER_BY_LOGINID_ACK, source);
-						each = fS_FIND_USER_BY_LOGINID_ACK;
+						message = fS_FIND_USER_BY_LOGINID_ACK;
 					}
-					List<PacketDef.KUserDataSimpleView> list = each.lstUser;
+					List<PacketDef.KUserDataSimpleView> list = message.lstUser;
 					List<PacketDef.KUserDataSimpleView> list2 = list;
 					if (list == null)
 					{
@@ -444,30 +444,30 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					if (list4 != null)
 					{
-						each.lstUser = list2;
+						message.lstUser = list2;
 					}
 					break;
 				}
 				default:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.FS_FIND_USER_BY_LOGINID_ACK fS_FIND_USER_BY_LOGINID_ACK2 = new PacketDef.FS_FIND_USER_BY_LOGINID_ACK();
 						ProtoReader.NoteObject(fS_FIND_USER_BY_LOGINID_ACK2, source);
-						each = fS_FIND_USER_BY_LOGINID_ACK2;
+						message = fS_FIND_USER_BY_LOGINID_ACK2;
 					}
 					source.SkipField();
 					break;
 				}
 				}
 			}
-			if (each == null)
+			if (message == null)
 			{
 				PacketDef.FS_FIND_USER_BY_LOGINID_ACK fS_FIND_USER_BY_LOGINID_ACK3 = new PacketDef.FS_FIND_USER_BY_LOGINID_ACK();
 				ProtoReader.NoteObject(fS_FIND_USER_BY_LOGINID_ACK3, source);
-				each = fS_FIND_USER_BY_LOGINID_ACK3;
+				message = fS_FIND_USER_BY_LOGINID_ACK3;
 			}
-			return each;
+			return message;
 		}
 
 		private static void Write(PacketDef.GS_USE_COUPON_ACK writer, ProtoWriter source)
@@ -486,7 +486,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 
-		private static PacketDef.GS_USE_COUPON_ACK Read(PacketDef.GS_USE_COUPON_ACK each, ProtoReader source)
+		private static PacketDef.GS_USE_COUPON_ACK Read(PacketDef.GS_USE_COUPON_ACK message, ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -495,43 +495,43 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 1:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GS_USE_COUPON_ACK gS_USE_COUPON_ACK = new PacketDef.GS_USE_COUPON_ACK();
 						ProtoReader.NoteObject(gS_USE_COUPON_ACK, source);
-						each = gS_USE_COUPON_ACK;
+						message = gS_USE_COUPON_ACK;
 					}
-					PacketDef.KMailData m_kMailData = each.m_kMailData;
+					PacketDef.KMailData m_kMailData = message.m_kMailData;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					PacketDef.KMailData kMailData = ProtoSerializer.Read(m_kMailData, source);
 					ProtoReader.EndSubItem(token, source);
 					PacketDef.KMailData kMailData2 = kMailData;
 					if (kMailData2 != null)
 					{
-						each.m_kMailData = kMailData2;
+						message.m_kMailData = kMailData2;
 					}
 					break;
 				}
 				default:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.GS_USE_COUPON_ACK gS_USE_COUPON_ACK2 = new PacketDef.GS_USE_COUPON_ACK();
 						ProtoReader.NoteObject(gS_USE_COUPON_ACK2, source);
-						each = gS_USE_COUPON_ACK2;
+						message = gS_USE_COUPON_ACK2;
 					}
 					source.SkipField();
 					break;
 				}
 				}
 			}
-			if (each == null)
+			if (message == null)
 			{
 				PacketDef.GS_USE_COUPON_ACK gS_USE_COUPON_ACK3 = new PacketDef.GS_USE_COUPON_ACK();
 				ProtoReader.NoteObject(gS_USE_COUPON_ACK3, source);
-				each = gS_USE_COUPON_ACK3;
+				message = gS_USE_COUPON_ACK3;
 			}
-			return each;
+			return message;
 		}
 
 		private static void Write(PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK writer, ProtoWriter source)
@@ -555,7 +555,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 
-		private static PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK Read(PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK each, ProtoReader source)
+		private static PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK Read(PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK message, ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -564,13 +564,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 1:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK fS_GET_RECOMMAND_FRIEND_LIST_ACK = new PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK();
 						ProtoReader.NoteObject(fS_GET_RECOMMAND_FRIEND_LIST_ACK, source);
-						each = fS_GET_RECOMMAND_FRIEND_LIST_ACK;
+						message = fS_GET_RECOMMAND_FRIEND_LIST_ACK;
 					}
-					List<PacketDef.KUserDataSimpleView> list = each.lstUser;
+					List<PacketDef.KUserDataSimpleView> list = message.lstUser;
 					List<PacketDef.KUserDataSimpleView> list2 = list;
 					if (list == null)
 					{
@@ -599,30 +599,30 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					if (list4 != null)
 					{
-						each.lstUser = list2;
+						message.lstUser = list2;
 					}
 					break;
 				}
 				default:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK fS_GET_RECOMMAND_FRIEND_LIST_ACK2 = new PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK();
 						ProtoReader.NoteObject(fS_GET_RECOMMAND_FRIEND_LIST_ACK2, source);
-						each = fS_GET_RECOMMAND_FRIEND_LIST_ACK2;
+						message = fS_GET_RECOMMAND_FRIEND_LIST_ACK2;
 					}
 					source.SkipField();
 					break;
 				}
 				}
 			}
-			if (each == null)
+			if (message == null)
 			{
 				PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK fS_GET_RECOMMAND_FRIEND_LIST_ACK3 = new PacketDef.FS_GET_RECOMMAND_FRIEND_LIST_ACK();
 				ProtoReader.NoteObject(fS_GET_RECOMMAND_FRIEND_LIST_ACK3, source);
-				each = fS_GET_RECOMMAND_FRIEND_LIST_ACK3;
+				message = fS_GET_RECOMMAND_FRIEND_LIST_ACK3;
 			}
-			return each;
+			return message;
 		}
 
 		private static void Write(PacketDef.PS_TEAM_PVP_RANKING_ACK writer, ProtoWriter source)
@@ -650,7 +650,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteInt32(iTotalUserNum, source);
 		}
 
-		private static PacketDef.PS_TEAM_PVP_RANKING_ACK Read(PacketDef.PS_TEAM_PVP_RANKING_ACK each, ProtoReader source)
+		private static PacketDef.PS_TEAM_PVP_RANKING_ACK Read(PacketDef.PS_TEAM_PVP_RANKING_ACK message, ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -659,79 +659,79 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 1:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.PS_TEAM_PVP_RANKING_ACK pS_TEAM_PVP_RANKING_ACK = new PacketDef.PS_TEAM_PVP_RANKING_ACK();
 						ProtoReader.NoteObject(pS_TEAM_PVP_RANKING_ACK, source);
-						each = pS_TEAM_PVP_RANKING_ACK;
+						message = pS_TEAM_PVP_RANKING_ACK;
 					}
 					long uidAccount = source.ReadInt64();
-					each.uidAccount = uidAccount;
+					message.uidAccount = uidAccount;
 					break;
 				}
 				case 2:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.PS_TEAM_PVP_RANKING_ACK pS_TEAM_PVP_RANKING_ACK2 = new PacketDef.PS_TEAM_PVP_RANKING_ACK();
 						ProtoReader.NoteObject(pS_TEAM_PVP_RANKING_ACK2, source);
-						each = pS_TEAM_PVP_RANKING_ACK2;
+						message = pS_TEAM_PVP_RANKING_ACK2;
 					}
 					int iCurrentRank = source.ReadInt32();
-					each.iCurrentRank = iCurrentRank;
+					message.iCurrentRank = iCurrentRank;
 					break;
 				}
 				case 3:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.PS_TEAM_PVP_RANKING_ACK pS_TEAM_PVP_RANKING_ACK3 = new PacketDef.PS_TEAM_PVP_RANKING_ACK();
 						ProtoReader.NoteObject(pS_TEAM_PVP_RANKING_ACK3, source);
-						each = pS_TEAM_PVP_RANKING_ACK3;
+						message = pS_TEAM_PVP_RANKING_ACK3;
 					}
-					PacketDef.KTeamPVPAccountRecord kCurrentRecord = each.kCurrentRecord;
+					PacketDef.KTeamPVPAccountRecord kCurrentRecord = message.kCurrentRecord;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					PacketDef.KTeamPVPAccountRecord kTeamPVPAccountRecord = ProtoSerializer.Read(kCurrentRecord, source);
 					ProtoReader.EndSubItem(token, source);
 					PacketDef.KTeamPVPAccountRecord kTeamPVPAccountRecord2 = kTeamPVPAccountRecord;
 					if (kTeamPVPAccountRecord2 != null)
 					{
-						each.kCurrentRecord = kTeamPVPAccountRecord2;
+						message.kCurrentRecord = kTeamPVPAccountRecord2;
 					}
 					break;
 				}
 				case 4:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.PS_TEAM_PVP_RANKING_ACK pS_TEAM_PVP_RANKING_ACK4 = new PacketDef.PS_TEAM_PVP_RANKING_ACK();
 						ProtoReader.NoteObject(pS_TEAM_PVP_RANKING_ACK4, source);
-						each = pS_TEAM_PVP_RANKING_ACK4;
+						message = pS_TEAM_PVP_RANKING_ACK4;
 					}
 					int iTotalUserNum = source.ReadInt32();
-					each.iTotalUserNum = iTotalUserNum;
+					message.iTotalUserNum = iTotalUserNum;
 					break;
 				}
 				default:
 				{
-					if (each == null)
+					if (message == null)
 					{
 						PacketDef.PS_TEAM_PVP_RANKING_ACK pS_TEAM_PVP_RANKING_ACK5 = new PacketDef.PS_TEAM_PVP_RANKING_ACK();
 						ProtoReader.NoteObject(pS_TEAM_PVP_RANKING_ACK5, source);
-						each = pS_TEAM_PVP_RANKING_ACK5;
+						message = pS_TEAM_PVP_RANKING_ACK5;
 					}
 					source.SkipField();
 					break;
 				}
 				}
 			}
-			if (each == null)
+			if (message == null)
 			{
 				PacketDef.PS_TEAM_PVP_RANKING_ACK pS_TEAM_PVP_RANKING_ACK6 = new PacketDef.PS_TEAM_PVP_RANKING_ACK();
 				ProtoReader.NoteObject(pS_TEAM_PVP_RANKING_ACK6, source);
-				each = pS_TEAM_PVP_RANKING_ACK6;
+				message = pS_TEAM_PVP_RANKING_ACK6;
 			}
-			return each;
+			return message;
 		}
 
 		private static void Write(PacketDef.FS_FRIEND_SEND_PRESENT_ACK writer, ProtoWriter source)

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
 {
-    private static GS_COLLECTIONS_BOOK_REWARD_REQ Read(GS_COLLECTIONS_BOOK_REWARD_REQ model, ProtoReader source)
+    private static GS_COLLECTIONS_BOOK_REWARD_REQ Read(GS_COLLECTIONS_BOOK_REWARD_REQ obj, ProtoReader source)
     {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -17,8 +17,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if (model == null) { model = new GS_COLLECTIONS_BOOK_REWARD_REQ(); ProtoReader.NoteObject(model, source); }
-                    List<int> lstBookItems = model.lstBookItems;
+                    if (obj == null) { obj = new GS_COLLECTIONS_BOOK_REWARD_REQ(); ProtoReader.NoteObject(obj, source); }
+                    List<int> lstBookItems = obj.lstBookItems;
                     List<int> opt_lstBookItems = lstBookItems;
                     if (lstBookItems == null) lstBookItems = new List<int>();
                     if (source.WireType != ProtoBuf.WireType.String)
@@ -33,12 +33,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         ProtoReader.EndSubItem(subItemToken, source);
                     }
                     opt_lstBookItems = lstBookItems == opt_lstBookItems ? null : lstBookItems;
-                    if (opt_lstBookItems != null) model.lstBookItems = opt_lstBookItems;
+                    if (opt_lstBookItems != null) obj.lstBookItems = opt_lstBookItems;
                     continue;
                 case 2:
                     {
-                        if (model == null) { model = new GS_COLLECTIONS_BOOK_REWARD_REQ(); ProtoReader.NoteObject(model, source); }
-                        Dictionary<int, List<int>> dicBookHeroes = model.dicBookHeroes;
+                        if (obj == null) { obj = new GS_COLLECTIONS_BOOK_REWARD_REQ(); ProtoReader.NoteObject(obj, source); }
+                        Dictionary<int, List<int>> dicBookHeroes = obj.dicBookHeroes;
                         Dictionary<int, List<int>> opt_dicBookHeroes = dicBookHeroes;
                         if (dicBookHeroes == null) dicBookHeroes = new Dictionary<int, List<int>>();
                         int num4 = (int)source.FieldNumber;
@@ -52,21 +52,21 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         }
                         while (source.TryReadFieldHeader(num4));
                         opt_dicBookHeroes = dicBookHeroes == opt_dicBookHeroes ? null : dicBookHeroes;
-                        if (opt_dicBookHeroes != null) model.dicBookHeroes = opt_dicBookHeroes;
+                        if (opt_dicBookHeroes != null) obj.dicBookHeroes = opt_dicBookHeroes;
                         continue;
                     }
             }
-            if (model == null) { model = new GS_COLLECTIONS_BOOK_REWARD_REQ(); ProtoReader.NoteObject(model, source); }
+            if (obj == null) { obj = new GS_COLLECTIONS_BOOK_REWARD_REQ(); ProtoReader.NoteObject(obj, source); }
             source.SkipField();
         }
-        if (model == null) { model = new GS_COLLECTIONS_BOOK_REWARD_REQ(); ProtoReader.NoteObject(model, source); }
-        return model;
+        if (obj == null) { obj = new GS_COLLECTIONS_BOOK_REWARD_REQ(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
-    private static void Write(RP_LOGIN_REQ model, ProtoWriter dest)
+    private static void Write(RP_LOGIN_REQ obj, ProtoWriter dest)
     {
-        if (model.GetType() != typeof(RP_LOGIN_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(RP_LOGIN_REQ), model.GetType());
+        if (obj.GetType() != typeof(RP_LOGIN_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(RP_LOGIN_REQ), obj.GetType());
     }
 
 
@@ -90,14 +90,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         return RP_LOGIN_REQ;
     }
 
-    private static void Write(RP_UPLOAD_REPLAY_REQ model, ProtoWriter writer)
+    private static void Write(RP_UPLOAD_REPLAY_REQ obj, ProtoWriter writer)
     {
-        if (model.GetType() != typeof(RP_UPLOAD_REPLAY_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(RP_UPLOAD_REPLAY_REQ), model.GetType());
-        long biUID = model.biUID;
+        if (obj.GetType() != typeof(RP_UPLOAD_REPLAY_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(RP_UPLOAD_REPLAY_REQ), obj.GetType());
+        long biUID = obj.biUID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(biUID, writer);
-        EReplayType eReplayType = model.eReplayType;
+        EReplayType eReplayType = obj.eReplayType;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (eReplayType)
         {
@@ -117,13 +117,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 ProtoWriter.ThrowEnumException(writer, eReplayType);
                 break;
         }
-        byte[] binReplayData = model.binReplayData;
+        byte[] binReplayData = obj.binReplayData;
         if (binReplayData != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoWriter.WriteBytes(binReplayData, writer);
         }
-        string strReplayVersion = model.strReplayVersion;
+        string strReplayVersion = obj.strReplayVersion;
         if (strReplayVersion != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
@@ -212,14 +212,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         return RP_UPLOAD_REPLAY_REQ;
     }
 
-    private static void Write(RP_DOWNLOAD_REPLAY_REQ model, ProtoWriter writer)
+    private static void Write(RP_DOWNLOAD_REPLAY_REQ obj, ProtoWriter writer)
     {
-        if (model.GetType() != typeof(RP_DOWNLOAD_REPLAY_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(RP_DOWNLOAD_REPLAY_REQ), model.GetType());
-        long biUID = model.biUID;
+        if (obj.GetType() != typeof(RP_DOWNLOAD_REPLAY_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(RP_DOWNLOAD_REPLAY_REQ), obj.GetType());
+        long biUID = obj.biUID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(biUID, writer);
-        EReplayType eReplayType = model.eReplayType;
+        EReplayType eReplayType = obj.eReplayType;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (eReplayType)
         {
@@ -239,7 +239,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 ProtoWriter.ThrowEnumException(writer, eReplayType);
                 break;
         }
-        string strReplayVersion = model.strReplayVersion;
+        string strReplayVersion = obj.strReplayVersion;
         if (strReplayVersion != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -321,11 +321,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         return RP_DOWNLOAD_REPLAY_REQ;
     }
 
-    private static void Write(GS_RESET_RAISE_LEVEL_REQ model, ProtoWriter writer)
+    private static void Write(GS_RESET_RAISE_LEVEL_REQ obj, ProtoWriter writer)
     {
-        if (model.GetType() != typeof(GS_RESET_RAISE_LEVEL_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(GS_RESET_RAISE_LEVEL_REQ), model.GetType());
-        long biHeroUID = model.biHeroUID;
+        if (obj.GetType() != typeof(GS_RESET_RAISE_LEVEL_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS_RESET_RAISE_LEVEL_REQ), obj.GetType());
+        long biHeroUID = obj.biHeroUID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(biHeroUID, writer);
     }
@@ -361,11 +361,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         return GS_RESET_RAISE_LEVEL_REQ;
     }
 
-    private static void Write(GS_RANDOMLY_PICK_USING_RANDOM_PICK_ASSET_REQ model, ProtoWriter writer)
+    private static void Write(GS_RANDOMLY_PICK_USING_RANDOM_PICK_ASSET_REQ obj, ProtoWriter writer)
     {
-        if (model.GetType() != typeof(GS_RANDOMLY_PICK_USING_RANDOM_PICK_ASSET_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(GS_RANDOMLY_PICK_USING_RANDOM_PICK_ASSET_REQ), model.GetType());
-        int iRandomPickID = model.iRandomPickID;
+        if (obj.GetType() != typeof(GS_RANDOMLY_PICK_USING_RANDOM_PICK_ASSET_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS_RANDOMLY_PICK_USING_RANDOM_PICK_ASSET_REQ), obj.GetType());
+        int iRandomPickID = obj.iRandomPickID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iRandomPickID, writer);
     }
@@ -401,11 +401,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         return GS_RANDOMLY_PICK_USING_RANDOM_PICK_ASSET_REQ;
     }
 
-    private static void Write(GS_GUIDE_QUEST_CLEAR_REQ model, ProtoWriter writer)
+    private static void Write(GS_GUIDE_QUEST_CLEAR_REQ obj, ProtoWriter writer)
     {
-        if (model.GetType() != typeof(GS_GUIDE_QUEST_CLEAR_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(GS_GUIDE_QUEST_CLEAR_REQ), model.GetType());
-        int iGuideQuestID = model.iGuideQuestID;
+        if (obj.GetType() != typeof(GS_GUIDE_QUEST_CLEAR_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS_GUIDE_QUEST_CLEAR_REQ), obj.GetType());
+        int iGuideQuestID = obj.iGuideQuestID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iGuideQuestID, writer);
     }
@@ -441,10 +441,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         return GS_GUIDE_QUEST_CLEAR_REQ;
     }
 
-    private static void Write(GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ model, ProtoWriter dest)
+    private static void Write(GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ obj, ProtoWriter dest)
     {
-        if (model.GetType() != typeof(GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ), model.GetType());
+        if (obj.GetType() != typeof(GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ), obj.GetType());
     }
 
     private static GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ Read(GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ, ProtoReader reader)
@@ -467,11 +467,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         return GS_OPEN_PARTY_SKILL_RESEARCH_SLOT_REQ;
     }
 
-    private static void Write(GS_START_PARTY_SKILL_RESEARCH_REQ model, ProtoWriter writer)
+    private static void Write(GS_START_PARTY_SKILL_RESEARCH_REQ obj, ProtoWriter writer)
     {
-        if (model.GetType() != typeof(GS_START_PARTY_SKILL_RESEARCH_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(GS_START_PARTY_SKILL_RESEARCH_REQ), model.GetType());
-        EPartyHeroSkillType ePartySkillType = model.ePartySkillType;
+        if (obj.GetType() != typeof(GS_START_PARTY_SKILL_RESEARCH_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS_START_PARTY_SKILL_RESEARCH_REQ), obj.GetType());
+        EPartyHeroSkillType ePartySkillType = obj.ePartySkillType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (ePartySkillType)
         {
@@ -494,7 +494,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 ProtoWriter.ThrowEnumException(writer, ePartySkillType);
                 break;
         }
-        int iPartySkillID = model.iPartySkillID;
+        int iPartySkillID = obj.iPartySkillID;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iPartySkillID, writer);
     }
@@ -566,14 +566,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         return GS_START_PARTY_SKILL_RESEARCH_REQ;
     }
 
-    private static void Write(GS_COMPLETE_PARTY_SKILL_RESEARCH_REQ model, ProtoWriter writer)
+    private static void Write(GS_COMPLETE_PARTY_SKILL_RESEARCH_REQ obj, ProtoWriter writer)
     {
-        if (model.GetType() != typeof(GS_COMPLETE_PARTY_SKILL_RESEARCH_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(GS_COMPLETE_PARTY_SKILL_RESEARCH_REQ), model.GetType());
-        DateTime dtClientTime = model.dtClientTime;
+        if (obj.GetType() != typeof(GS_COMPLETE_PARTY_SKILL_RESEARCH_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS_COMPLETE_PARTY_SKILL_RESEARCH_REQ), obj.GetType());
+        DateTime dtClientTime = obj.dtClientTime;
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         BclHelpers.WriteDateTime(dtClientTime, writer);
-        Dictionary<int, long> dicSlotIndexGemCost = model.dicSlotIndexGemCost;
+        Dictionary<int, long> dicSlotIndexGemCost = obj.dicSlotIndexGemCost;
         if (dicSlotIndexGemCost != null)
         {
             Dictionary<int, long> dictionary = dicSlotIndexGemCost;
@@ -642,9 +642,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         return GS_COMPLETE_PARTY_SKILL_RESEARCH_REQ;
     }
 
-    private static void Write(PS_LOGIN_REQ model, ProtoWriter dest)
+    private static void Write(PS_LOGIN_REQ obj, ProtoWriter dest)
     {
-        if (model.GetType() != typeof(PS_LOGIN_REQ))
-            TypeModel.ThrowUnexpectedSubtype(typeof(PS_LOGIN_REQ), model.GetType());
+        if (obj.GetType() != typeof(PS_LOGIN_REQ))
+            TypeModel.ThrowUnexpectedSubtype(typeof(PS_LOGIN_REQ), obj.GetType());
     }
 }
